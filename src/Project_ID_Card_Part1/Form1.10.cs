@@ -24,9 +24,6 @@ namespace Project_ID_Card_Part1
         public Mypanel Temp_front, Temp_back;
         public System.Windows.Forms.Control c;
 
-        //GUEST
-        public string WED_INV_TYPE_CATEGORY_STR { get; set; }
-
         public  Barcode_Software.ComboBox Text_cb_series;
         public  Barcode_Software.ComboBox Text_cb_datasource;
         private  Barcode_Software.ComboBox card_cb_category;
@@ -63,21 +60,6 @@ namespace Project_ID_Card_Part1
         private int HIGHEST_TAB_INDEX;
 
 
-        //CARD CLASS Object Parameter
-        public StartPage_Option MyCard_StartPage_Option { get; set; }
-        public ACTIVE_SIDE MyCard_Active_Side { get; set; }
-        public Lable_Shape MyCard_LabelSahpe { get; set; }
-
-        public int MyCard_crnr_radius { get; set; }
-
-        public PRESET MyCard_Preset { get; set; }
-        public CARD_CATEGORY MyCard_Category { get; set; }
-        
-
-        public String MyCard_Category_SubType { get; set; }
-        public String MyCard_Name { get; set; }
-
-        public DataTable Binding_DataTable { get; set; }
 
         //GUEST
 
@@ -91,8 +73,6 @@ namespace Project_ID_Card_Part1
         #endregion
         #region GLOBAL PROPERTY
 
-        private static StartPage_Option _Id_Card_Mode;
-        public static StartPage_Option Id_Card_Mode { get; set; }
 
         #endregion
         #region CONVERTING FUNCION

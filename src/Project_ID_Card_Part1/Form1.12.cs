@@ -21,16 +21,11 @@ namespace Project_ID_Card_Part1
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
-        public Mypanel canvas;
-        public Mypanel Activepanel;
-        public Control Selected_Control;
-        public Control c;
         private ToolStripMenuItem textToolStripMenuItem;
         private ToolStripSeparator toolStripMenuItem_txt_seprator;
         private ToolStripMenuItem insertImageToolStripMenuItem;
         private ToolStripMenuItem imageLibraryToolStripMenuItem;
         private ToolStripSeparator toolStripMenuItem_sep_image;
-        public Barcode_Software.ComboBox Text_cb_series;
         private ToolStripButton DTool_tsbtn_text;
         private ToolStripSeparator toolStripSeparator_txt_tool;
         private ToolStripButton DTool_tsbtn_browseimg;
@@ -38,8 +33,6 @@ namespace Project_ID_Card_Part1
         private ToolStripSeparator toolStripSeparator_image;
         public Barcode_Software.ComboBox imageediting_cb_series;
         public System.Windows.Forms.TabControl CardRHS_Properties_TabControl;
-        public NumericUpDown card_nm_width;
-        public NumericUpDown card_nm_height;
         public System.Windows.Forms.ToolStrip toolStrip_st_toolbar;
         public System.Windows.Forms.ToolStripMenuItem backGroundTemplateWindowToolStripMenuItem;
         public System.Windows.Forms.ToolStripComboBox toolStripCombo_ZOOM;
@@ -60,10 +53,8 @@ namespace Project_ID_Card_Part1
         public bool apply_all_msg = false;
         public string App_data_Path;
         public Mail_Configuration Mail_Cnfgr;
-        public PickBox pb = new PickBox();
         private System.Drawing.Rectangle rf_control_rect;
         private bool Find_nearset_Neighbour = false;
-        public static Form1 mainobj;
         private void card_nm_width_Leave(object sender, EventArgs e)
         {
             // An empty box is filled back with the control's current Value instead of applying, so

@@ -47,7 +47,6 @@ namespace Project_ID_Card_Part1
             Series,
             Excel
         }
-        public static Form1 mainobj = null;
         static StartPage_Option _Id_Card_Mode = StartPage_Option.Template;
 
         /// <summary>
