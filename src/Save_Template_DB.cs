@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 
 /// <summary>
 /// Every field must stay serializable, or serializing the template throws.

@@ -1,13 +1,7 @@
 using System;
 using System.Drawing;
-using System.Drawing.Printing;
 using System.Windows.Forms;
-using System.Drawing.Drawing2D;
-using System.ComponentModel.Design;
-using System.ComponentModel.Design.Serialization;
 using IDAutomation.Windows.Forms.QRCodeBarcode;
-using System.Resources;
-using System.Management;
 
 namespace Project_ID_Card_Part1
 {
@@ -602,6 +596,9 @@ namespace Project_ID_Card_Part1
                     case "V16":
                         QRCODE1.Version = QRCodeBarcode.Versions.V16;
                         break;
+                    case "V17":
+                        QRCODE1.Version = QRCodeBarcode.Versions.V17;
+                        break;
                     case "V18":
                         QRCODE1.Version = QRCodeBarcode.Versions.V18;
                         break;
@@ -1167,9 +1164,8 @@ namespace Project_ID_Card_Part1
                         {
                             return false;
                         }
-                        // Range and digit checks use mainmodule.IsValueNumeric, not this class's
-                        // own IsValueNumeric, so any change to the digit rule has to be made there
-                        // too.
+                        // Range and digit checks use mainmodule.IsValueNumeric, which is this
+                        // class's own IsValueNumeric.
                         if (barvalue.Length >= 7 && barvalue.Length <= 13)
                         {
                             if (mainmodule.IsValueNumeric(barvalue))
@@ -1335,7 +1331,7 @@ namespace Project_ID_Card_Part1
         /// . + % / $ -. Lower-case letters are rejected, so a caller that wants them must
         /// upper-case the value first. An empty string passes.
         /// </summary>
-        public bool Validation_for_Code39(string string1)
+        public static bool Validation_for_Code39(string string1)
         {
             //* http://www.idautomation.com/part2manual/Code39.html *//
 
@@ -1355,7 +1351,7 @@ namespace Project_ID_Card_Part1
         /// <summary>
         /// Same rule as IsValueNumeric: ASCII digits only, and an empty string returns true.
         /// </summary>
-        public bool Validation_for_numeric(string string1)
+        public static bool Validation_for_numeric(string string1)
         {
             int i = 0;
             for (i = 0; i <= string1.Length - 1; i++)
@@ -1373,7 +1369,7 @@ namespace Project_ID_Card_Part1
         /// <summary>
         /// Code 11 accepts the digits and the hyphen only.
         /// </summary>
-        public bool validation_for_code11(string string1)
+        public static bool validation_for_code11(string string1)
         {
             //* http://www.idautomation.com/part2manual/Code11.html *//
 
@@ -1394,7 +1390,7 @@ namespace Project_ID_Card_Part1
         /// Codabar accepts digits and the symbols - : . $ / +. The start and stop letters are not
         /// in this set, so a value that includes them is rejected.
         /// </summary>
-        public bool Validation_for_Codabar(string string1)
+        public static bool Validation_for_Codabar(string string1)
         {
             int i = 0;
             for (i = 0; i <= string1.Length - 1; i++)
@@ -1433,7 +1429,7 @@ namespace Project_ID_Card_Part1
         /// Each character must appear in strCheckString. Lower-case letters and characters such as
         /// ~ { } ` | are absent, so they fail.
         /// </summary>
-        public bool Validation_for_Code128A(string string1)
+        public static bool Validation_for_Code128A(string string1)
         {
             //* http://www.idautomation.com/part2manual/Code128.html *//
 
@@ -1455,7 +1451,7 @@ namespace Project_ID_Card_Part1
         /// This set adds lower-case letters and ~ { } | ` to the set-A list. A character outside
         /// the set fails, and an empty string passes.
         /// </summary>
-        public bool Validation_for_Code128B(string string1)
+        public static bool Validation_for_Code128B(string string1)
         {
             //* http://www.idautomation.com/part2manual/Code128.html *//
 
@@ -1473,7 +1469,7 @@ namespace Project_ID_Card_Part1
         /// <summary>
         /// Same allowed set as Code 39.
         /// </summary>
-        public bool Validation_for_Code93(string string1)
+        public static bool Validation_for_Code93(string string1)
         {
             //* http://www.idautomation.com/part2manual/Code93.html *//
 
@@ -1816,7 +1812,7 @@ namespace Project_ID_Card_Part1
         /// empty string returns true, so callers must reject empty input themselves, as both
         /// validators do.
         /// </summary>
-        public bool IsValueNumeric(string string1)
+        public static bool IsValueNumeric(string string1)
         {
             int i = 0;
             for (i = 0; i <= string1.Length - 1; i++)
@@ -1854,7 +1850,7 @@ namespace Project_ID_Card_Part1
         /// MICR values allow digits, space, hyphen, a d o t, and A B C D. The letters are
         /// case-sensitive, so for example "b" fails.
         /// </summary>
-        public bool IsValueMICR(string string1)
+        public static bool IsValueMICR(string string1)
         {
             int i = 0;
             for (i = 0; i <= string1.Length - 1; i++)

@@ -29,6 +29,9 @@ namespace Project_ID_Card_Part1
     /// <summary>Direction in which a side's watermark text is drawn.</summary>
     public enum WATERMARK_ALLINGMENT { Horizontal, Vertical, Diagonal }
 
+    /// <summary>Where a bound value comes from (same values as Form1.FillUserProfile_SourceMode).</summary>
+    public enum Data_SourceMode { Manual, Series, Excel }
+
     /// <summary>Layout of a side's background image.</summary>
     public enum Mycard_BG_Image_Style { None, Tile, Center, Stretch, Zoom }
 }

@@ -57,7 +57,7 @@ namespace Project_ID_Card_Part1
         public Boolean Only_Disgn_Change_Not_Text;
         public Boolean load_template_on_canvas;
         public Boolean loading_card;
-        private int HIGHEST_TAB_INDEX;
+        private static int HIGHEST_TAB_INDEX;
 
 
 

@@ -14,7 +14,6 @@ using PdfSharp.Drawing;
 using System.Drawing.Design;
 using Microsoft.Win32;
 using Barcode_Software;
-using RulerControl;
 using System.Management;
 using ClosedXML.Excel;
 namespace Project_ID_Card_Part1

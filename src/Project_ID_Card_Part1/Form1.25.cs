@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
 using System.Diagnostics;
-using Project_ID_Card_ActiveX;
 using Project_ID_Card_Part1;
 using ClosedXML.Excel;
 using TranspControl;

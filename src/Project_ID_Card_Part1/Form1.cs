@@ -13,7 +13,6 @@ using System.Data;
 using System.Security.Permissions;
 
 using System.Data.OleDb;
-using Excel;
 using System.Net.Mail;
 using System.Net.Sockets;
 using System.Security;

@@ -816,8 +816,6 @@ new float[] {   0,    0,    0, 0, 1}
                 if (image_shape_is == "S")
                 {
                     Image rect = Clip_to_rectangle(IMAGE_t_r);
-                    // Writes the clipped rectangle to rect.jpg in the current working directory.
-                    rect.Save("rect.jpg");
                     IMAGE_t_r = (Bitmap)rect;
                 }
                 else if (image_shape_is == "E")

@@ -184,6 +184,9 @@ namespace Project_ID_Card_Part1
         protected override void OnPaint(PaintEventArgs pe)
         {
             base.OnPaint(pe);
+            // The side draws every element; this element only shows the side's drawing of its own area.
+            Mypanel side = Parent as Mypanel;
+            if (side != null) side.Paint_Element_Area(pe.Graphics, this);
 
             // The Opaque style is updated during painting, so a change to Opacity only takes
             // effect when the control is next painted.

@@ -1,12 +1,6 @@
 #region Using directives
 using ClosedXML.Excel;
 using CtrlCloneTst;
-using DevComponents.Editors;
-using DevComponents.Editors.DateTimeAdv;
-using DevComponents.WinForms.Controls;
-using IDAutomation.Windows.Forms.LinearBarCode;
-using Pentacle;
-using RulerControl;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -16,7 +10,6 @@ using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
-using T;
 using Project_ID_Card_Part1;
 #endregion
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using IDAutomation.Windows.Forms.LinearBarcode;
 using System.Drawing.Drawing2D;
 using System.Data.OleDb;
 using System.IO;
@@ -175,7 +174,7 @@ namespace Project_ID_Card_Part1
             {
                 Form1.mainobj.Assign_Start_Time();
 
-                Populate_Sample_Templates();
+                this.Invoke((MethodInvoker)Populate_Sample_Templates);
 
                 Form1.mainobj.Calculate_Time_Taken("Mytemplate mode load sample");
             }
@@ -572,8 +571,7 @@ namespace Project_ID_Card_Part1
         }
 
         /// <summary>
-        /// Selects a template button by index and sets the dialog result to OK. Passing -2 picks
-        /// the last button. The work runs on the UI thread through Invoke, so background code can
+        /// Selects a template button by index. Passing -2 picks the last button. The work runs on the UI thread through Invoke, so background code can
         /// call this method.
         /// </summary>
         public void Select_Template_From_Panel(int selected_index = 0)
@@ -589,7 +587,7 @@ namespace Project_ID_Card_Part1
                     if (selected_index == -2)
                     {
                         // With an empty panel, -2 becomes -1 and the indexer throws. The exception
-                        // is logged inside the delegate, and DialogResult is not set.
+                        // is logged inside the delegate.
                         selected_index = controlsin_layoutpanel.Count - 1;
                     }
                     ((Template_button)controlsin_layoutpanel[selected_index]).MySelect = true;
@@ -601,8 +599,6 @@ namespace Project_ID_Card_Part1
                     {
                         checkBox_custom_size.Checked = true;
                     }
-
-                    DialogResult = DialogResult.OK;
                 }
                 catch (Exception ex)
                 {
@@ -964,16 +960,13 @@ namespace Project_ID_Card_Part1
 
                 Form1.mainobj.MyCard_StartPage_Option = StartPage_Option.Wizard;
 
-                // All four sides must already exist. If one is null, the exception is logged and
-                // DialogResult is not set.
-                MySample_Side_1.Controls.Clear();
-                MySample_Side_2.Controls.Clear();
-                MySample_Side_Left.Controls.Clear();
-                MySample_Side_Rite.Controls.Clear();
-                MySample_Side_1.Dispose();
-                MySample_Side_2.Dispose();
-                MySample_Side_Left.Dispose();
-                MySample_Side_Rite.Dispose();
+                // Sides that were never previewed are null and have nothing to release.
+                foreach (Mypanel old_side in new Mypanel[] { MySample_Side_1, MySample_Side_2, MySample_Side_Left, MySample_Side_Rite })
+                {
+                    if (old_side == null) continue;
+                    old_side.Controls.Clear();
+                    old_side.Dispose();
+                }
                 MySample_Side_1 = new Mypanel();
                 MySample_Side_2 = new Mypanel();
                 MySample_Side_Left = new Mypanel();

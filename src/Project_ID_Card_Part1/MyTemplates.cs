@@ -571,6 +571,7 @@ namespace Project_ID_Card_Part1
                     // changes to the thumbnail's size, margin or selection leave the master list
                     // untouched.
                     TB = (Template_button)ControlFactory.CloneCtrl(vk);
+                    TB.Click += new EventHandler(TB_Click);
                     // The preset is set to CUSTOM here, but the source preset is copied back
                     // below, so the thumbnail ends up with the template's own preset.
                     TB.MyCard_Preset = PRESET.CUSTOM;

@@ -7,7 +7,6 @@ using System.Drawing.Text;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using EditableComboxItems;
 using System.Drawing.Drawing2D;
 
 namespace Project_ID_Card_Part1

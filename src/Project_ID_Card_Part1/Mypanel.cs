@@ -82,6 +82,7 @@ namespace Project_ID_Card_Part1
         public void Paint_Element_Area(Graphics g, Control element)
         {
             GraphicsState st = g.Save();
+            g.IntersectClip(new Rectangle(0, 0, element.Width, element.Height));
             g.TranslateTransform(-element.Left, -element.Top);
             PrintFunction.Draw_Side(g, this, true, System.Drawing.Text.TextRenderingHint.AntiAlias);
             g.Restore(st);

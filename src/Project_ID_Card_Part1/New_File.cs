@@ -551,9 +551,9 @@ namespace Project_ID_Card_Part1
                     }
                     f1.Required_no_of_sides = 2;
                 }
-                f1.card_cb_reqsides.SelectedIndex = comboBox_sides_num.SelectedIndex;
-                f1.MyCard_Preset = PRESET.VERTICAL;
-                f1.MyCard_Category = CARD_CATEGORY.PVC_Card;
+                f1.card_cb_reqsides.SelectedIndex = (int)f1.SEL_ORIENT;
+                f1.MyCard_Preset = (PRESET)comboBox_preset.SelectedItem;
+                f1.MyCard_Category = (CARD_CATEGORY)comboBox_category.SelectedItem;
 
                 // Preset index 2 has no standard size list, so no sub-type is copied for it. For
                 // other presets a missing selection in the list would throw here.

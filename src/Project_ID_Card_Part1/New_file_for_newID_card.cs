@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using ExportToPdfPrintLibrary;
 namespace Project_ID_Card_Part1
 {
     public partial class New_File : Form 

@@ -608,6 +608,7 @@ namespace Project_ID_Card_Part1
 
 
                                 MYt_lable.LOCKED = single_save.LOCK;
+                                MYt_lable.PrintControl_is_Block = single_save.Print_BLOCK;
 
 
                                 MYt_lable.MyControl_IDname = single_save.MYControl_IDname;
@@ -766,6 +767,7 @@ namespace Project_ID_Card_Part1
                                 MY_word_control.TabIndex = single_save.Required_Sides;
 
                                 MY_word_control.LOCKED = single_save.LOCK;
+                                MY_word_control.PrintControl_is_Block = single_save.Print_BLOCK;
 
                                 if (single_save.Parent_name == "side1")
                                 {
@@ -822,6 +824,7 @@ namespace Project_ID_Card_Part1
                                 MY_image_pic.TabIndex = single_save.Required_Sides;
 
                                 MY_image_pic.LOCKED = single_save.LOCK;
+                                MY_image_pic.PrintControl_is_Block = single_save.Print_BLOCK;
 
                                 MY_image_pic.MyControl_IDname = single_save.MYControl_IDname;
 
@@ -972,6 +975,7 @@ namespace Project_ID_Card_Part1
                                 MY_line.Location = new Point(single_save.L_x, single_save.L_y);
                                 MY_line.Size = new Size(single_save.Wid, single_save.Hght);
                                 MY_line.LOCKED = single_save.LOCK;
+                                MY_line.PrintControl_is_Block = single_save.Print_BLOCK;
 
                                 if (single_save.Parent_name == "side1")
                                 {
@@ -1026,6 +1030,7 @@ namespace Project_ID_Card_Part1
                                 Logo_cont.OUTLINE_WIDTH = (int)single_save.TC_opacity;
                                 Logo_cont.Rotate_Angle = Convert.ToInt32(single_save.OTC_Rotation_value);
                                 Logo_cont.LOCKED = single_save.LOCK;
+                                Logo_cont.PrintControl_is_Block = single_save.Print_BLOCK;
 
                                 Logo_cont.TabIndex = single_save.Required_Sides;
 
@@ -1096,6 +1101,7 @@ namespace Project_ID_Card_Part1
                                 bar.TRANSPARENT_BACKGROUND = single_save.SEPIA;
 
                                 bar.LOCKED = single_save.LOCK;
+                                bar.PrintControl_is_Block = single_save.Print_BLOCK;
 
                                 bar.TRANSPRANCY = Math.Max(1, single_save._B);
 
@@ -1190,6 +1196,7 @@ namespace Project_ID_Card_Part1
                                 MY_signature.TabIndex = single_save.Required_Sides;
 
                                 MY_signature.LOCKED = single_save.LOCK;
+                                MY_signature.PrintControl_is_Block = single_save.Print_BLOCK;
 
                                 if (single_save.Parent_name == "side1")
                                 {

@@ -7,8 +7,8 @@ namespace Project_ID_Card_Part1
 {
     /// <summary>
     /// A Windows Forms control that keeps text, font, border, fill, alignment and
-    /// spreadsheet-binding settings and, on each paint, measures how its text fits; it draws
-    /// nothing itself.
+    /// spreadsheet-binding settings and, on each paint, measures how its text fits; the side
+    /// (Mypanel) draws it, and the control only shows the side's drawing of its area.
     /// </summary>
     public class OrientedTextLabel : System.Windows.Forms.Control
     {
@@ -513,6 +513,9 @@ namespace Project_ID_Card_Part1
         protected override void OnPaint(System.Windows.Forms.PaintEventArgs e)
         {
             base.OnPaint(e);
+            // The side draws every element; this element only shows the side's drawing of its own area.
+            Mypanel side = Parent as Mypanel;
+            if (side != null) side.Paint_Element_Area(e.Graphics, this);
 
             // A null Text skips all measuring, leaving the size and count fields from the previous
             // paint.

@@ -1,10 +1,6 @@
 using System;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
-using System.Data.OleDb;
-using Excel;
-using ClosedXML.Excel;
 
 namespace Project_ID_Card_Part1
 {

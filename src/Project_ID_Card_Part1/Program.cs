@@ -1,8 +1,6 @@
-using Barcode_Software.Form_generator_Class;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Barcode_Software.Forms.SW_Details_Forms;
 using System.IO;
 namespace Project_ID_Card_Part1
 {

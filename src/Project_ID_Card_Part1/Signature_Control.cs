@@ -147,6 +147,9 @@ namespace Project_ID_Card_Part1
         protected override void OnPaint(PaintEventArgs pe)
         {
            base.OnPaint(pe);
+           // The side draws every element; this element only shows the side's drawing of its own area.
+           Mypanel side = Parent as Mypanel;
+           if (side != null) side.Paint_Element_Area(pe.Graphics, this);
         }
 
         protected override CreateParams CreateParams

@@ -284,6 +284,9 @@ namespace Project_ID_Card_Part1
                     GRAPHIC_IMAGE_TEST = Properties.Resources.add;                    
                 }               
                 base.OnPaint(pe);                
+                // The side draws every element; this element only shows the side's drawing of its own area.
+                Mypanel side = Parent as Mypanel;
+                if (side != null) side.Paint_Element_Area(pe.Graphics, this);
             }
             catch (Exception ex)
             {

@@ -181,6 +181,9 @@ namespace TranspControl
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
+            // The side draws every element; this element only shows the side's drawing of its own area.
+            Project_ID_Card_Part1.Mypanel side = Parent as Project_ID_Card_Part1.Mypanel;
+            if (side != null) side.Paint_Element_Area(e.Graphics, this);
  
         }
 

@@ -1,10 +1,8 @@
 using System;
 using System.Windows.Forms;
-using Standard;
 using System.Drawing;
 using System.Drawing.Printing;
 using Project_ID_Card_Part1.Forms.A_Wedding;
-using Project_ID_Card_Part1.Forms.A_Header_Footer;
 #pragma warning disable CS3021
 #pragma warning disable CA1416
 #pragma warning disable CS0219

@@ -149,7 +149,7 @@ namespace Project_ID_Card_Part1.Forms.A_Wedding
 
         #endregion
         private System.Windows.Forms.Panel panel_TXT_VAL;
-        private System.Windows.Forms.TextBox label_VALUE;
+        protected System.Windows.Forms.TextBox label_VALUE;
         public System.Windows.Forms.Label label_ID;
         private System.Windows.Forms.Panel panel2;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;

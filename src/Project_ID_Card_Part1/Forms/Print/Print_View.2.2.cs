@@ -5,7 +5,6 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.IO.Ports;
-using Project_ID_Card_Part1.Forms.Design;
 
 
 namespace Project_ID_Card_Part1.Forms.Print

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Project_ID_Card_Part1;
 using System.Management;
 using System.Drawing.Drawing2D;
-using Project_ID_Card_Part1.Stream_Function;
 
 namespace Project_ID_Card_Part1.Forms.Print
 {
@@ -108,7 +107,10 @@ namespace Project_ID_Card_Part1.Forms.Print
                 COUNT_No_of_Printed_Cell = 0;
 
                 printPreviewDialog1.Document = printDocument1;
-                ((ToolStripButton)((ToolStrip)printPreviewDialog1.Controls[1]).Items[0]).Enabled = false;
+                // Windows keeps the tool strip at Controls[1]; other runtimes lay the dialog out
+                // differently, and there is nothing to switch off.
+                ToolStrip preview_tools = printPreviewDialog1.Controls[1] as ToolStrip;
+                if (preview_tools != null) preview_tools.Items[0].Enabled = false;
 
                 System.Drawing.Printing.PrinterSettings check_ps = new System.Drawing.Printing.PrinterSettings();
                 check_ps.PrinterName = pv_cb_printer.SelectedItem.ToString();

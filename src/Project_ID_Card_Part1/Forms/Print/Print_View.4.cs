@@ -88,7 +88,7 @@ namespace Project_ID_Card_Part1.Forms.Print
                 int Card_Number_Counter_per_Sheet = 0;
                 float new_x_local = 0;
                 float new_y_local = 0;
-                Project_ID_Card_Part1.UserControll.Custom_View_UserCtr.Mypanel tempPanel = paneltoprint;
+                Mypanel tempPanel = paneltoprint;
                 bool flipImage = false;
                 float X_Scaling_Local = 1; 
                 float Y_Scaling_Local = 1; 

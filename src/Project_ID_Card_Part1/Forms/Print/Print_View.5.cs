@@ -4,10 +4,8 @@ using System;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using Project_ID_Card_Part1.Class;
 using System.Data.SqlClient;
 using Project_ID_Card_Part1.Forms;
-using Project_ID_Card_Part1.Forms.ID_Card;
 using System.Linq;
 using System.Management;
 

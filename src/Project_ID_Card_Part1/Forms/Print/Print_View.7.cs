@@ -1,11 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Project_ID_Card_Part1.Classes;
-using Project_ID_Card_Part1.Forms.Print_Foms;
-using Project_ID_Card_Part1.RichMenu;
-using Project_ID_Card_Part1.printing_;
 using Barcode_Software.barcode_Designing.Controls;
-using Configuration;
 
 namespace Project_ID_Card_Part1.Forms.Print
 {

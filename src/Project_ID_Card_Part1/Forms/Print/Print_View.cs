@@ -717,7 +717,7 @@ namespace Project_ID_Card_Part1.Forms.Print
                                 {
                                     Current_setting.PaperSize = Form1.mainobj.A4_Paper_Size;
                                 }
-                                if (Form1.mainobj.MyCard_Preset == MyCard_Class.PRESET.HORIZONTAL)
+                                if (Form1.mainobj.MyCard_Preset == PRESET.HORIZONTAL)
                                 {
                                     Main_flag = false;
                                     Current_setting.Landscape = true;

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Management;
 using System.IO.Compression;
-using Project_ID_Card_Part1.my_other_tools;
 
 namespace Project_ID_Card_Part1.Forms.Print {
     public partial class Print_View: Form {
@@ -31,11 +30,11 @@ namespace Project_ID_Card_Part1.Forms.Print {
                     // with the selected name, so a network printer listed with a server prefix is
                     // still found.
                     String query = string.Format("SELECT * from Win32_Printer WHERE Name LIKE '%{0}'", selected_printer.Replace("\\", "\\\\").Replace("'", "\\'"));
+                    // A WMI failure, or no WMI on this system, is only reported; the page is
+                    // still printed.
+                    try {
                     using(ManagementObjectSearcher searcher = new ManagementObjectSearcher(query)) {
                         using(ManagementObjectCollection coll = searcher.Get()) {
-                            // A WMI failure while reading properties is only reported; the page is
-                            // still printed.
-                            try {
                                 Save_Print_Var_Log("W", "-------------------PRINTER PROPERTY-----------------");
                                 foreach (ManagementObject printer in coll) {
                                     foreach (PropertyData property in printer.Properties) {
@@ -44,10 +43,10 @@ namespace Project_ID_Card_Part1.Forms.Print {
                                 }
                                 Save_Print_Var_Log("W", "-------------------PRINTER PROPERTY-----------------");
                                 Save_Print_Var_Log("W", "\n");
-                            } catch (ManagementException ex) {
-                                Form1.mainobj.Message_Box_Log(ex.Message);
-                            }
                         }
+                    }
+                    } catch (Exception ex) {
+                        Form1.mainobj.Message_Box_Log(ex.Message);
                     }
                     // True when the document goes to a preview instead of a printer. It sets the
                     // 100-card preview limit checked below.

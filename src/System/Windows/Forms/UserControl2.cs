@@ -1,7 +1,5 @@
-using System;
 using System.Drawing;
 using System.Text;
-using System.Windows.Forms;
 
 namespace System.Windows.Forms
 {

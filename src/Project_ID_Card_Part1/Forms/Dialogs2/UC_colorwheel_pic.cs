@@ -1,0 +1,80 @@
+using System;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Windows.Forms;
+
+namespace Project_ID_Card_Part1
+{
+    /// <summary>
+    /// Right-hand editor for a picture element: where its image comes from (file, series,
+    /// Excel column), rotation and border.
+    /// </summary>
+    public partial class UC_colorwheel_pic : UserControl
+    {
+        private static UC_colorwheel_pic _UC_colorobj_pic;
+        /// <summary>The editor the main window shows; made on first use when the window has none.</summary>
+        public static UC_colorwheel_pic UC_colorobj_pic
+        {
+            get { if (_UC_colorobj_pic == null) _UC_colorobj_pic = new UC_colorwheel_pic(); return _UC_colorobj_pic; }
+            set { _UC_colorobj_pic = value; }
+        }
+
+        public UC_colorwheel_pic()
+        {
+            InitializeComponent();
+            _UC_colorobj_pic = this;
+            imageediting_cb_selectsource.Items.Add(Data_SourceMode.Manual);
+            imageediting_cb_selectsource.Items.Add(Data_SourceMode.Series);
+            foreach (DashStyle ds in new[] { DashStyle.Solid, DashStyle.Dash, DashStyle.Dot, DashStyle.DashDot, DashStyle.DashDotDot })
+                comboBox_brdr_style.Items.Add(ds);
+        }
+
+        /// <summary>Puts every picture setting back to its start value.</summary>
+        public void reset_image_processing()
+        {
+            textBox_img_path.Text = "";
+            numericUpDown_rotate_angle.Value = 0;
+            numericUpDown_border.Value = 0;
+            comboBox_brdr_style.SelectedIndex = -1;
+            imageediting_cb_selectsource.SelectedIndex = imageediting_cb_selectsource.Items.Count > 0 ? 0 : -1;
+            imageediting_cb_series.SelectedIndex = -1;
+            image_cb_excel_col.SelectedIndex = -1;
+            panel_ser_exl.Visible = false;
+        }
+
+        private void imageediting_cb_selectsource_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // Index 0 is a picture file, 1 a series column, 2 an Excel column.
+            panel_ser_exl.Visible = imageediting_cb_selectsource.SelectedIndex > 0;
+            imageediting_cb_series.Visible = imageediting_cb_selectsource.SelectedIndex == 1;
+            image_cb_excel_col.Visible = imageediting_cb_selectsource.SelectedIndex == 2;
+            groupBox_img_load_option.Enabled = imageediting_cb_selectsource.SelectedIndex <= 0;
+        }
+
+        private void button_browse_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                T_PicBox pic = Form1.mainobj.Selected_Control as T_PicBox;
+                if (pic == null || pic.LOCKED) return;
+                using (OpenFileDialog ofd = new OpenFileDialog())
+                {
+                    ofd.Filter = "Image Files|*.jpg;*.jpeg;*.png;*.bmp;*.gif;*.tif;*.tiff|All Files|*.*";
+                    if (ofd.ShowDialog(this) != DialogResult.OK) return;
+                    Image img = Form1.mainobj.Load_Image_From_File(ofd.FileName);
+                    if (img == null) return;
+                    textBox_img_path.Text = ofd.FileName;
+                    Right_Side_Properties.RHS_Image_Address = ofd.FileName;
+                    Right_Side_Properties.RHS_ImageControl_IMAGE_ORG = (Image)img.Clone();
+                    Right_Side_Properties.RHS_ImageControl_IMAGE = img;
+                    Right_Side_Properties.UPDATE_VALUES(pic, true);
+                    Form1.mainobj.Insert_in_undo_redo(false);
+                }
+            }
+            catch (Exception ex)
+            {
+                Form1.mainobj.Message_Box_Log(ex.Message);
+            }
+        }
+    }
+}

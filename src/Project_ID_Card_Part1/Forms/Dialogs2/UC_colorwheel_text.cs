@@ -1,0 +1,104 @@
+using System;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Windows.Forms;
+
+namespace Project_ID_Card_Part1
+{
+    /// <summary>
+    /// Right-hand editor for a text element: its text, data source (manual, series, Excel
+    /// column), colours, border and the format painter.
+    /// </summary>
+    public partial class UC_colorwheel_text : UserControl
+    {
+        private static UC_colorwheel_text _UC_colorobj_text;
+        /// <summary>The editor the main window shows; made on first use when the window has none.</summary>
+        public static UC_colorwheel_text UC_colorobj_text
+        {
+            get { if (_UC_colorobj_text == null) _UC_colorobj_text = new UC_colorwheel_text(); return _UC_colorobj_text; }
+            set { _UC_colorobj_text = value; }
+        }
+
+        public UC_colorwheel_text()
+        {
+            InitializeComponent();
+            _UC_colorobj_text = this;
+            Text_cb_datasource.Items.Add(Data_SourceMode.Manual);
+            Text_cb_datasource.Items.Add(Data_SourceMode.Series);
+            foreach (DashStyle ds in new[] { DashStyle.Solid, DashStyle.Dash, DashStyle.Dot, DashStyle.DashDot, DashStyle.DashDotDot })
+                comboBox_brdr_style.Items.Add(ds);
+        }
+
+        /// <summary>Shows the format painter as off again.</summary>
+        public void Reset_Format_painter_Color()
+        {
+            button_format_painter.BackColor = SystemColors.Control;
+            button_format_painter.UseVisualStyleBackColor = true;
+        }
+
+        /// <summary>The selected text element when it may be edited, otherwise null.</summary>
+        private OrientedTextLabel Editable_Label()
+        {
+            if (Form1.mainobj == null || Form1.mainobj.loading_card) return null;
+            OrientedTextLabel lb = Form1.mainobj.Selected_Control as OrientedTextLabel;
+            if (lb == null || lb.LOCKED) return null;
+            return lb;
+        }
+
+        private void Text_textBox_TextChanged(object sender, EventArgs e)
+        {
+            // Only typing changes the element; the text set from a data record must not write back.
+            if (!Text_textBox.Focused) return;
+            OrientedTextLabel lb = Editable_Label();
+            if (lb == null) return;
+            lb.Text = Text_textBox.Text;
+            lb.Invalidate();
+        }
+
+        private void Text_cb_datasource_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // Index 0 is manual text, 1 a series column, 2 an Excel column.
+            panel_ser_exl.Visible = Text_cb_datasource.SelectedIndex > 0;
+            Text_cb_series.Visible = Text_cb_datasource.SelectedIndex == 1;
+            Text_cb_Excel_Col.Visible = Text_cb_datasource.SelectedIndex == 2;
+        }
+
+        private void button_text_color_Click(object sender, EventArgs e)
+        {
+            OrientedTextLabel lb = Editable_Label();
+            if (lb == null) return;
+            using (ColorDialog cd = new ColorDialog())
+            {
+                cd.Color = lb.ForeColor1;
+                if (cd.ShowDialog(this) != DialogResult.OK) return;
+                lb.ForeColor1 = cd.Color;
+                button_text_color.BackColor = cd.Color;
+                lb.Invalidate();
+                Form1.mainobj.Insert_in_undo_redo(false);
+            }
+        }
+
+        private void button_back_color_Click(object sender, EventArgs e)
+        {
+            OrientedTextLabel lb = Editable_Label();
+            if (lb == null) return;
+            using (ColorDialog cd = new ColorDialog())
+            {
+                cd.Color = lb.cuteColor1;
+                if (cd.ShowDialog(this) != DialogResult.OK) return;
+                lb.cuteColor1 = cd.Color;
+                button_back_color.BackColor = cd.Color;
+                lb.Invalidate();
+                Form1.mainobj.Insert_in_undo_redo(false);
+            }
+        }
+
+        private void button_format_painter_Click(object sender, EventArgs e)
+        {
+            // Armed here; PickBox copies the style on the next text element clicked and resets it.
+            Form1.mainobj.Txt_Format_Painter = !Form1.mainobj.Txt_Format_Painter;
+            if (Form1.mainobj.Txt_Format_Painter) button_format_painter.BackColor = Color.Gold;
+            else Reset_Format_painter_Color();
+        }
+    }
+}
