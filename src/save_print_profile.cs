@@ -1,13 +1,15 @@
 using System;
 using Project_ID_Card_Part1;
 using System.Windows.Forms;
+using System.Drawing.Printing;
+using System.Runtime.Serialization;
 
 /// <summary>
 /// Binary serialised print profile; renaming or retyping fields breaks reading of profiles saved
 /// before.
 /// </summary>
 [global::System.Serializable]
-public class save_print_profile
+public class save_print_profile : ISerializable
 {
 
     [global::System.Serializable]
@@ -35,7 +37,66 @@ public class save_print_profile
 
     }
 
+    /// <summary>
+    /// The page settings as plain values, stored where the runtime cannot serialise PageSettings
+    /// itself (Mono: its printer settings hold collections that are not serialisable).
+    /// </summary>
+    [global::System.Serializable]
+    public class Page_Settings_Values
+    {
+        public string printer_name;
+        public string paper_name;
+        public int paper_width;
+        public int paper_height;
+        public int paper_raw_kind;
+        public bool landscape;
+        public int left, right, top, bottom;
 
+        public Page_Settings_Values(PageSettings settings)
+        {
+            printer_name = settings.PrinterSettings.PrinterName;
+            paper_name = settings.PaperSize.PaperName;
+            paper_width = settings.PaperSize.Width;
+            paper_height = settings.PaperSize.Height;
+            paper_raw_kind = settings.PaperSize.RawKind;
+            landscape = settings.Landscape;
+            left = settings.Margins.Left;
+            right = settings.Margins.Right;
+            top = settings.Margins.Top;
+            bottom = settings.Margins.Bottom;
+        }
+
+        public PageSettings To_PageSettings()
+        {
+            PageSettings settings = new PageSettings();
+            settings.PrinterSettings.PrinterName = printer_name;
+            PaperSize paper = null;
+            try
+            {
+                // The printer's own paper of that name and size, when it still has one.
+                foreach (PaperSize size in settings.PrinterSettings.PaperSizes)
+                {
+                    if (size.PaperName == paper_name && size.Width == paper_width && size.Height == paper_height)
+                    {
+                        paper = size;
+                        break;
+                    }
+                }
+            }
+            catch (Exception)
+            {
+            }
+            if (paper == null)
+            {
+                paper = new PaperSize(paper_name, paper_width, paper_height);
+                paper.RawKind = paper_raw_kind;
+            }
+            settings.PaperSize = paper;
+            settings.Landscape = landscape;
+            settings.Margins = new Margins(left, right, top, bottom);
+            return settings;
+        }
+    }
 
     public System.Drawing.Printing.PageSettings pagesettings { get; set; }
     private Page_Prop_Setting_Struct page_prop_st;
@@ -56,4 +117,42 @@ public class save_print_profile
     {
         page_prop_st = prop_struct;
     }
-} 
+
+    // The member names are those of the automatic serialisation used before, so older profiles
+    // still read.
+    private const string PAGE_SETTINGS_MEMBER = "<pagesettings>k__BackingField";
+    private const string PAGE_VALUES_MEMBER = "page_settings_values";
+    private const string PROP_MEMBER = "page_prop_st";
+
+    protected save_print_profile(SerializationInfo info, StreamingContext context)
+    {
+        foreach (SerializationEntry entry in info)
+        {
+            if (entry.Name == PAGE_SETTINGS_MEMBER)
+            {
+                pagesettings = (PageSettings)entry.Value;
+            }
+            else if (entry.Name == PAGE_VALUES_MEMBER && entry.Value != null)
+            {
+                pagesettings = ((Page_Settings_Values)entry.Value).To_PageSettings();
+            }
+            else if (entry.Name == PROP_MEMBER)
+            {
+                page_prop_st = (Page_Prop_Setting_Struct)entry.Value;
+            }
+        }
+    }
+
+    public void GetObjectData(SerializationInfo info, StreamingContext context)
+    {
+        if (pagesettings != null && Type.GetType("Mono.Runtime") != null)
+        {
+            info.AddValue(PAGE_VALUES_MEMBER, new Page_Settings_Values(pagesettings));
+        }
+        else
+        {
+            info.AddValue(PAGE_SETTINGS_MEMBER, pagesettings);
+        }
+        info.AddValue(PROP_MEMBER, page_prop_st);
+    }
+}

@@ -1,6 +1,7 @@
 // Small replacement for the tab-strip control family (RibbonPanel, TabStrip, Tab, TabPageSwitcher) that
 // TabStripPage, TabStripSystemRenderer and TabStripToolboxItem were written for; outside code, no package.
 // Only the members those files use, plus the wiring that makes a clicked tab show its page.
+using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
@@ -36,9 +37,15 @@ namespace Project_ID_Card_Part1
     {
         public Tab() { }
         public Tab(string text) : base(text) { }
+
+        protected override void OnClick(EventArgs e)
+        {
+            base.OnClick(e);
+            if (Owner is TabStrip) ((TabStrip)Owner).SelectedTab = this;
+        }
     }
 
-    /// <summary>Tool strip of Tab items drawn as system tabs; a click selects (checks) one tab.</summary>
+    /// <summary>Tool strip of Tab items drawn as system tabs; a clicked tab becomes the selected (checked) one.</summary>
     [ToolboxItem(typeof(TabStripToolboxItem))]
     public class TabStrip : ToolStrip
     {
@@ -50,6 +57,9 @@ namespace Project_ID_Card_Part1
             GripStyle = ToolStripGripStyle.Hidden;
         }
 
+        /// <summary>Raised when a tab is selected; the TabPageSwitcher listens to it.</summary>
+        internal event EventHandler SelectedTabChanged;
+
         public Tab SelectedTab
         {
             get { return selected; }
@@ -57,13 +67,8 @@ namespace Project_ID_Card_Part1
             {
                 selected = value;
                 foreach (Tab t in Items.OfType<Tab>()) t.Checked = t == value;
+                if (SelectedTabChanged != null) SelectedTabChanged(this, EventArgs.Empty);
             }
-        }
-
-        protected override void OnItemClicked(ToolStripItemClickedEventArgs e)
-        {
-            if (e.ClickedItem is Tab) SelectedTab = (Tab)e.ClickedItem;
-            base.OnItemClicked(e);
         }
     }
 
@@ -78,9 +83,9 @@ namespace Project_ID_Card_Part1
             get { return tabStrip; }
             set
             {
-                if (tabStrip != null) tabStrip.ItemClicked -= TabStrip_ItemClicked;
+                if (tabStrip != null) tabStrip.SelectedTabChanged -= TabStrip_SelectedTabChanged;
                 tabStrip = value;
-                if (tabStrip != null) tabStrip.ItemClicked += TabStrip_ItemClicked;
+                if (tabStrip != null) tabStrip.SelectedTabChanged += TabStrip_SelectedTabChanged;
             }
         }
 
@@ -96,9 +101,9 @@ namespace Project_ID_Card_Part1
             }
         }
 
-        void TabStrip_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
+        void TabStrip_SelectedTabChanged(object sender, EventArgs e)
         {
-            int index = tabStrip.Items.OfType<Tab>().ToList().IndexOf(e.ClickedItem as Tab);
+            int index = tabStrip.Items.OfType<Tab>().ToList().IndexOf(tabStrip.SelectedTab);
             TabStripPage page = Controls.OfType<TabStripPage>().ElementAtOrDefault(index);
             if (page != null) page.Activate();
         }

@@ -2,12 +2,10 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Barcode_Software.Forms;
-using Excel = Microsoft.Office.Interop.Excel;
 using System.Collections.Generic;
 using System.IO;
 using Microsoft.Win32;
 using System.Management;
-using Cool_id_card;
 using System.Runtime.Serialization.Formatters.Binary;
 using Project_ID_Card_Part1;
 

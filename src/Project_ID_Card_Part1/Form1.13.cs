@@ -188,13 +188,14 @@ namespace Project_ID_Card_Part1
             return pnt_txt;
         }
         /// <summary>
-        /// Only the exception wrapper exists here; the path argument is not used.
+        /// Shows the picture's image path in the image panels.
         /// </summary>
         public void activepanel_image_path(string imagepath)
         {
             try
             {
-
+                textBox_img_path.Text = imagepath;
+                UC_colorwheel_pic.UC_colorobj_pic.textBox_img_path.Text = imagepath;
             }
             catch (Exception ex) { mainobj.Message_Box_Log(ex.Message); }
         }
@@ -365,8 +366,36 @@ namespace Project_ID_Card_Part1
                 }
             }
         }
+        /// <summary>
+        /// The text counterpart of Show_Hide_Image_DS_Field: "M" (manual) shows the series combo
+        /// and lets value enable it and show the Excel combos, "S" shows only the series combo and
+        /// "E" only the Excel column and row combos.
+        /// </summary>
         public void Show_Hide_Text_DS_Field(bool value, string ds_type)
         {
+            if (ds_type == "M")
+            {
+                Text_cb_series.Enabled = value;
+                Text_cb_series.Visible = true;
+                Text_cb_Excel_Col.Visible = value;
+                Text_cb_Excel_Row.Visible = value;
+            }
+            else if (ds_type == "S")
+            {
+                Text_cb_series.Enabled = value;
+                Text_cb_series.Visible = value;
+                Text_cb_Excel_Col.Enabled = false;
+                Text_cb_Excel_Col.Visible = false;
+                Text_cb_Excel_Row.Visible = false;
+            }
+            else if (ds_type == "E")
+            {
+                Text_cb_Excel_Col.Enabled = value;
+                Text_cb_Excel_Col.Visible = value;
+                Text_cb_Excel_Row.Visible = value;
+                Text_cb_series.Enabled = false;
+                Text_cb_series.Visible = false;
+            }
         }
         /// <summary>
         /// The ds_type letters are "M", "S" and "E". With "M", the series label and combo are

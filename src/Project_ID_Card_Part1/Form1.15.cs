@@ -7,7 +7,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using TranspControl;
-using MapFolderEx;
 
 namespace Project_ID_Card_Part1
 {

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.IO.Ports;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using clsBarcodeAntiAliasing;
 
 using System.Drawing;
 using ELTETIX_Rich_Snippet_Generator;
@@ -15,7 +14,6 @@ using System.Data.OleDb;
 using System.Threading;
 using System.Data;
 using Barcode_Software;
-using ELTETIX_Rich_Snippet_Generator.Properties;
 using ClosedXML.Excel;
 using System.Management;
 using Microsoft.Win32;
@@ -246,8 +244,37 @@ namespace Project_ID_Card_Part1
         {
         }
 
+        /// <summary>
+        /// Shows the records bound to the card (series or Excel) read-only; call_fill_data
+        /// refills the record list afterwards.
+        /// </summary>
         public void Open_View_All_Data_On_Card_Dlg(bool call_fill_data)
         {
+            try
+            {
+                Check_Dataset_OR_Excel_is_Used();
+                DataTable data_table = Binding_DataTable != null ? Binding_DataTable : ExcelBatching.MyExcel_Table;
+                if (data_table == null)
+                {
+                    Message_Box_Show("You have not selected any Series/Excel datasource option for Card Fields.");
+                    return;
+                }
+                ViewExcelBindTable Fview = new ViewExcelBindTable();
+                Fview.ReadOnly_List = true;
+                Fview.Show_Image_Browse_Panel = false;
+                Fview.ExcelBatching_Table = data_table.Copy();
+                Fview.ShowDialog(this);
+                Fview.Dispose();
+                Fview = null;
+                if (call_fill_data)
+                {
+                    Fill_Card_Data_List();
+                }
+            }
+            catch (System.Exception ex)
+            {
+                mainobj.Message_Box_Log(ex.Message);
+            }
         }
 
         /// <summary>
@@ -256,8 +283,8 @@ namespace Project_ID_Card_Part1
         /// </summary>
         private void toolStripButton_Series_Data_Click(object sender, EventArgs e)
         {
-            if (MyCard_StartPage_Option == ELTETIX_Rich_Snippet_Generator.StartPage_Option.GroupLiveMode
-                   || MyCard_StartPage_Option == ELTETIX_Rich_Snippet_Generator.StartPage_Option.ExcelMode)
+            if (MyCard_StartPage_Option == StartPage_Option.GroupLiveMode
+                   || MyCard_StartPage_Option == StartPage_Option.ExcelMode)
             {
                 button_gp_view_excel_Click(sender, e);
             }
@@ -433,7 +460,7 @@ namespace Project_ID_Card_Part1
         }
         public void Fill_Card_Data_List()
         {
-
+            Fill_Card_Data_List_Thread_Fun();
         }
         #region                Thread to fill dataList
 
@@ -500,9 +527,9 @@ namespace Project_ID_Card_Part1
                 }));
 
 
-                if (MyCard_StartPage_Option == ELTETIX_Rich_Snippet_Generator.StartPage_Option.ExcelMode
-                    || MyCard_StartPage_Option == ELTETIX_Rich_Snippet_Generator.StartPage_Option.GroupLiveMode
-                    || MyCard_StartPage_Option == ELTETIX_Rich_Snippet_Generator.StartPage_Option.SingleLiveMode
+                if (MyCard_StartPage_Option == StartPage_Option.ExcelMode
+                    || MyCard_StartPage_Option == StartPage_Option.GroupLiveMode
+                    || MyCard_StartPage_Option == StartPage_Option.SingleLiveMode
                     )
                 {
 

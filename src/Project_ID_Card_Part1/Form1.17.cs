@@ -12,11 +12,6 @@ namespace Project_ID_Card_Part1
     using System.Management;
     using System.Windows.Forms;
     using ClosedXML.Excel;
-    using Project_ID_Card_Part1.Forms.Designing_mode;
-    using Weding_Card_Design.Database_Connectivity;
-    using Weding_Card_Design.Database_Connectivity.DB_Helper;
-    using Weding_Card_Design.Forms;
-    using Weding_Card_Design.Forms.Designing_Mode;
 
     public partial class Form1 : Form
     {
@@ -212,7 +207,7 @@ namespace Project_ID_Card_Part1
         {
             try
             {
-                this.mainobj.splitContainer_visitor.Visible = show_hide;
+                mainobj.splitContainer_visitor.Visible = show_hide;
 
                 if (show_hide)
                 {
@@ -451,7 +446,7 @@ namespace Project_ID_Card_Part1
             bool return_boolean = true;
             try
             {
-                Mypanel m = this.mainobj.Get_Selected_Side_Panel_Canvas();
+                Mypanel m = mainobj.Get_Selected_Side_Panel_Canvas();
                 foreach (var x in m.Controls)
                 {
                     Control c = (Control)x;
@@ -766,7 +761,7 @@ namespace Project_ID_Card_Part1
             }
             catch (Exception ex)
             {
-                this.mainobj.Message_Box_Log(ex.Message);
+                mainobj.Message_Box_Log(ex.Message);
             }
         }
 

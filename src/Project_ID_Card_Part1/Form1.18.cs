@@ -15,6 +15,7 @@ using System.Threading;
 using System.Runtime.InteropServices;
 using System.Data;
 using System.Data.SqlClient; 
+using Excel = ExcelDataReader;
 
 
 namespace Project_ID_Card_Part1

@@ -93,12 +93,12 @@ namespace Project_ID_Card_Part1
                 MyTranspCtrl.Name = get_shape_name_and_Update_Shape_Counter(MyTranspCtrl.style);
                 MyTranspCtrl.Border_Size_Ellips = 1;
                 MyTranspCtrl.Trans_Border = true;
-                MyTranspCtrl.Fillpaterrn = Fillstyle.None;
+                MyTranspCtrl.Fillpaterrn = TranspControl.Fillstyle.None;
                 // WordArt starts with a yellow-to-brown gradient. Those two colours are also
                 // pushed into the side panel so it matches the new shape.
                 if (shape_type == "WordArt")
                 {
-                    MyTranspCtrl.Fillpaterrn = Fillstyle.Gradient;
+                    MyTranspCtrl.Fillpaterrn = TranspControl.Fillstyle.Gradient;
                     MyTranspCtrl.FillColor1 = Color.Yellow;
                     MyTranspCtrl.FillColor2 = Color.Brown;
                     Right_Side_Properties.RHS_Update_BackColor1 = MyTranspCtrl.FillColor1;

@@ -76,11 +76,37 @@ namespace Project_ID_Card_Part1
             this.Update_Default_Wedding_Details_Var_On_Canvas("Fup_INV_RSVP", this.Fup_INV_RSVP_str, create_new_control);
         }
 
+        /// <summary>
+        /// Rebuilds the wedding-details list from the current detail texts, one item per detail in
+        /// the order Update_All_Wedding_Details_On_Canvas uses.
+        /// </summary>
         public void Fill_and_Refresh_Wedding_Details_Flow_Panel(bool create_new_control)
         {
             this.Invoke(new MethodInvoker(delegate ()
             {
-                return;
+                try
+                {
+                    flowLayoutPanel_WED_DET.SuspendLayout();
+                    flowLayoutPanel_WED_DET.Controls.Clear();
+                    Add_Wedding_Flow_Item("Fup_INV_Title", this.Fup_INV_Title_str, create_new_control);
+                    Add_Wedding_Flow_Item("Fup_INV_Message", this.Fup_INV_Message_str, create_new_control);
+                    Add_Wedding_Flow_Item("Fup_INV_TO_Recp", this.Fup_INV_TO_Recp_str, create_new_control);
+                    Add_Wedding_Flow_Item("Fup_INV_Wed_OF", this.Fup_INV_Wed_OF_str, create_new_control);
+                    Add_Wedding_Flow_Item("Fup_INV_WEDS", this.Fup_INV_WEDS_str, create_new_control);
+                    Add_Wedding_Flow_Item("Fup_INV_Wed_WITH", this.Fup_INV_Wed_WITH_str, create_new_control);
+                    Add_Wedding_Flow_Item("Fup_INV_Venue", this.Fup_INV_Venue_str, create_new_control);
+                    Add_Wedding_Flow_Item("Fup_INV_Date", this.Fup_INV_Date_str, create_new_control);
+                    Add_Wedding_Flow_Item("Fup_INV_Time", this.Fup_INV_Time_str, create_new_control);
+                    Add_Wedding_Flow_Item("Fup_INV_Time_AT", this.Fup_INV_Time_AT_str, create_new_control);
+                    Add_Wedding_Flow_Item("Fup_INV_Extra", this.Fup_INV_Extra_str, create_new_control);
+                    Add_Wedding_Flow_Item("Fup_INV_Contact", this.Fup_INV_Contact_str, create_new_control);
+                    Add_Wedding_Flow_Item("Fup_INV_RSVP", this.Fup_INV_RSVP_str, create_new_control);
+                    flowLayoutPanel_WED_DET.ResumeLayout();
+                }
+                catch (Exception ex)
+                {
+                    mainobj.Message_Box_Log(ex.Message);
+                }
             }));
         }
 

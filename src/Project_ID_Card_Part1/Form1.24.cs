@@ -153,7 +153,7 @@ namespace Project_ID_Card_Part1
             this.Tools_toolstrip_VERT.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.VerticalStackWithOverflow;
             this.Tools_toolstrip_VERT.Location = new System.Drawing.Point(0, 0);
             this.Tools_toolstrip_VERT.Name = "Tools_toolstrip_VERT";
-            this.Tools_toolstrip_VERT.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
+            this.Tools_toolstrip_VERT.RenderMode = System.Windows.Forms.ToolStripRenderMode.Professional;
             this.Tools_toolstrip_VERT.Size = new System.Drawing.Size(10, 607);
             this.Tools_toolstrip_VERT.TabIndex = 6;
             this.Tools_toolstrip_VERT.Text = "toolStrip2";
@@ -671,7 +671,7 @@ namespace Project_ID_Card_Part1
             this.toolStrip_status_bar.Location = new System.Drawing.Point(320, 0);
             this.toolStrip_status_bar.Name = "toolStrip_status_bar";
             this.toolStrip_status_bar.Padding = new System.Windows.Forms.Padding(1, 0, 20, 0);
-            this.toolStrip_status_bar.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
+            this.toolStrip_status_bar.RenderMode = System.Windows.Forms.ToolStripRenderMode.Professional;
             this.toolStrip_status_bar.Size = new System.Drawing.Size(629, 44);
             this.toolStrip_status_bar.TabIndex = 63;
             this.toolStrip_status_bar.Text = "toolStrip4";
@@ -849,7 +849,7 @@ namespace Project_ID_Card_Part1
             this.Tools_toolstrip.Location = new System.Drawing.Point(0, 0);
             this.Tools_toolstrip.Name = "Tools_toolstrip";
             this.Tools_toolstrip.Padding = new System.Windows.Forms.Padding(5, 0, 1, 0);
-            this.Tools_toolstrip.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
+            this.Tools_toolstrip.RenderMode = System.Windows.Forms.ToolStripRenderMode.Professional;
             this.Tools_toolstrip.Size = new System.Drawing.Size(1280, 38);
             this.Tools_toolstrip.TabIndex = 6;
             this.Tools_toolstrip.Text = "toolStrip2";

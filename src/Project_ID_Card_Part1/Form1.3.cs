@@ -9,14 +9,12 @@ using PdfSharp.Pdf;
 
 
 using System.Drawing.Imaging;
-using RulerControl;
 using TranspControl;
 // IMP Library for all common static class attributes 
 using Project_ID_Card_Part1;
 using System.Windows.Forms.Design;
 using System.ComponentModel;
 using System.Collections.Generic;
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace Project_ID_Card_Part1
 {

@@ -4,26 +4,22 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using ClosedXML.Excel;
-using ClosedXML_Test.Excel;
 using CtrlCloneTst;
-using IDAutomation.Windows.Forms.QRCode;
 using PdfSharp.Drawing;
 using PdfSharp.Pdf;
 using Project_ID_Card_Part1.Properties;
-using RulerControl;
 using Color = System.Drawing.Color;
 using Control = System.Windows.Forms.Control;
 using DataGridView = System.Windows.Forms.DataGridView;
 using Pen = System.Drawing.Pen;
-using PickBoxes;
 using Point = System.Drawing.Point;
 using Rectangle = System.Drawing.Rectangle;
 using SizeF = System.Drawing.SizeF;
 using System.Drawing.Printing;
 using System.Xml.Serialization;
 using System.Runtime;
-using WindowsFormsControlLibrary1;
 using DataTable = System.Data.DataTable;
+using Crtl_Prop = Project_ID_Card_Part1.Class1;
 
 namespace Project_ID_Card_Part1
 {

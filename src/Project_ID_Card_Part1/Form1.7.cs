@@ -9,15 +9,11 @@ using System.Net.Mail;
 using System.Security.Cryptography;
 using System.ComponentModel;
 
-using IDAutomation.Linear_1D;
 using PdfSharp.Drawing;
 using PdfSharp.Pdf;
-using Excel;
 using ClosedXML.Excel;
 using System.Media;
 using System.Reflection;
-using RulerControl;
-using resources = RulerControl.RulerControlResources;
 using CtrlCloneTst;
 
 using System.Management;

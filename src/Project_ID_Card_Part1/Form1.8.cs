@@ -11,7 +11,6 @@ using System.Drawing.Printing;
 using System.Linq;
 using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
-using RulerControl;
 using System.Data.OleDb;
 using System.Security.Principal;
 using System.Resources;

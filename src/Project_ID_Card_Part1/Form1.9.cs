@@ -173,10 +173,10 @@ namespace Project_ID_Card_Part1
 		{
 			// The loading flag is raised while the panel is reset, and lowered only at the end, so
 			// the change handlers can tell that these assignments are not user edits.
-			this.Right_Side_Properties.RHS_Loading_Properties = true;
+			Right_Side_Properties.RHS_Loading_Properties = true;
 			// A throwaway Label stands in as the edited control so no real card item receives the
 			// reset values.
-			this.Right_Side_Properties.RHS_Control = new Label();
+			Right_Side_Properties.RHS_Control = new Label();
 
 			CardRHS_Properties_TabControl.SelectedTab = tabPage_card_gen;
 			card_txt_pencolor.BackColor = Color.Gray;
@@ -199,7 +199,7 @@ namespace Project_ID_Card_Part1
 			// chosen on reset.
 			card_btn_solidcolor.Enabled = true;
 
-			this.Right_Side_Properties.RHS_Loading_Properties = false;
+			Right_Side_Properties.RHS_Loading_Properties = false;
 		}
 
 		public void Load_Default_Wedding_Details()

@@ -593,7 +593,7 @@ namespace Project_ID_Card_Part1
             this.toolStripButton_grid_2});
             this.toolStrip1.Location = new System.Drawing.Point(0, 0);
             this.toolStrip1.Name = "toolStrip1";
-            this.toolStrip1.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
+            this.toolStrip1.RenderMode = System.Windows.Forms.ToolStripRenderMode.Professional;
             this.toolStrip1.Size = new System.Drawing.Size(522, 27);
             this.toolStrip1.TabIndex = 0;
             // 
@@ -739,6 +739,7 @@ namespace Project_ID_Card_Part1
             // 
             // toolStripButton_Ruler
             // 
+            this.toolStripButton_Ruler.BackColor = System.Drawing.Color.SkyBlue;
             this.toolStripButton_Ruler.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.toolStripButton_Ruler.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolStripButton_Ruler.Name = "toolStripButton_Ruler";

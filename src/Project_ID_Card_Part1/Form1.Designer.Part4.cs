@@ -81,7 +81,7 @@ namespace Project_ID_Card_Part1
             this.groupBox_Shape_Rot.Name = "groupBox_Shape_Rot";
             this.groupBox_Shape_Rot.Size = new System.Drawing.Size(280, 110);
             this.groupBox_Shape_Rot.TabIndex = 0;
-            this.groupBox_Shape_Rot.Text = "Rotation & Transparency";
+            this.groupBox_Shape_Rot.Text = "Rotation && Transparency";
             // 
             // panel_Shape_Rot
             // 
@@ -628,7 +628,7 @@ namespace Project_ID_Card_Part1
             this.groupBox_Sym_Rot_Transp.Name = "groupBox_Sym_Rot_Transp";
             this.groupBox_Sym_Rot_Transp.Size = new System.Drawing.Size(280, 75);
             this.groupBox_Sym_Rot_Transp.TabIndex = 2;
-            this.groupBox_Sym_Rot_Transp.Text = "Rotation & Transparency";
+            this.groupBox_Sym_Rot_Transp.Text = "Rotation && Transparency";
             // 
             // label7
             // 

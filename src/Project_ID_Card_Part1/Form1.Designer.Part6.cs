@@ -412,7 +412,7 @@ namespace Project_ID_Card_Part1
             this.toolStripButton_crop_tool});
             this.toolStrip_zoom_strip.Location = new System.Drawing.Point(0, 0);
             this.toolStrip_zoom_strip.Name = "toolStrip_zoom_strip";
-            this.toolStrip_zoom_strip.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
+            this.toolStrip_zoom_strip.RenderMode = System.Windows.Forms.ToolStripRenderMode.Professional;
             this.toolStrip_zoom_strip.Size = new System.Drawing.Size(1282, 25);
             this.toolStrip_zoom_strip.TabIndex = 0;
             // 

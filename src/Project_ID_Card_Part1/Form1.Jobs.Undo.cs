@@ -101,9 +101,11 @@ namespace Project_ID_Card_Part1
 
         /// <summary>
         /// Runs just before the Pop of an undo ("U") or redo ("R") on the active side. Undo moves the
-        /// current state (the top) to the redo stack, so the Pop then yields the state before it;
-        /// when none is left, the first-stage snapshot is put there for the Pop. Redo copies the
-        /// state about to be restored onto the undo stack, where it is again the current state.
+        /// current state (the top) to the redo stack and puts a copy of the state before it on
+        /// top, so the Pop restores that state and leaves it as the current one; when none is
+        /// left, the first-stage snapshot is put there for the Pop, which then empties the stack.
+        /// Redo copies the state about to be restored onto the undo stack, where it is again the
+        /// current state.
         /// </summary>
         public void LastStack(string undo_or_redo)
         {
@@ -121,7 +123,13 @@ namespace Project_ID_Card_Part1
                     {
                         R.Push(U.Pop());
                     }
-                    if (U.Count == 0 && F.Count > 0)
+                    if (U.Count > 0)
+                    {
+                        // The state to restore stays on the stack as the current state after
+                        // the Pop.
+                        U.Push(U.Peek());
+                    }
+                    else if (F.Count > 0)
                     {
                         U.Push(F.Peek());
                     }

@@ -25,19 +25,17 @@ namespace Project_ID_Card_Part1
                 if (View_toolstrip_combobox.SelectedIndex < 0) return;
                 string zoom_item = Convert.ToString(View_toolstrip_combobox.SelectedItem);
                 float new_zoom = float.Parse(zoom_item.Trim('%'));
-                float old_zoom = 100;
-                if (!string.IsNullOrEmpty(Currrnt_Zoom_Value))
-                {
-                    old_zoom = float.Parse(Currrnt_Zoom_Value.Trim('%'));
-                }
 
-                if (new_zoom != old_zoom)
+                foreach (Mypanel side in new Mypanel[] { canvas, side2, In_Left_side, In_Rite_side })
                 {
-                    pb.HideHandles();
-                    pb.Red_Hide();
-                    foreach (Mypanel side in new Mypanel[] { canvas, side2, In_Left_side, In_Rite_side })
+                    if (side == null) continue;
+                    // Each side keeps the zoom it is shown at, so its elements are scaled from
+                    // that one.
+                    float old_zoom = side.Curnt_ZoomValue_For_Mypanel > 0 ? side.Curnt_ZoomValue_For_Mypanel : 100;
+                    if (new_zoom != old_zoom)
                     {
-                        if (side == null) continue;
+                        pb.HideHandles();
+                        pb.Red_Hide();
                         if (Final_IDcard_Width > 0 && Final_IDcard_Height > 0)
                         {
                             side.Size = new Size((int)(Final_IDcard_Width * new_zoom / 100), (int)(Final_IDcard_Height * new_zoom / 100));

@@ -165,14 +165,12 @@ namespace Project_ID_Card_Part1
 
             Image img = Load_Image_From_File(image_path, true, false, false, false, "F");
             T_PicBox Pbox = new T_PicBox();
+            Pbox.A_GRAPHIC_IMAGE_ORG = (Image)img.Clone();
             Pbox.GRAPHIC_IMAGE_TEST = img;
-            Pbox.A_GRAPHIC_IMAGE_ORG = null;
             Pbox.Image_Location = image_path;
             Pbox.Image_Shape = "S";
             Pbox.MyControl_IDname = "";
             Pbox.MyControl_visible = true;
-            Pbox.IMAGE_TRANSPRANCY = 1;
-            Pbox.IMAGE_HUE = 1;
             Pbox.ExcelBinding = false;
             Pbox.ExcelBinding_ColumnIndex = -1;
             Pbox.Size = Get_Propertioanl_Size(new Size(200, 200), img.Size);
@@ -200,7 +198,7 @@ namespace Project_ID_Card_Part1
         /// <summary>
         /// Puts a new element on the active side above all others in tab order and wires it to the
         /// pick box. select_it makes it the selection; add_undo records the change (the state
-        /// before it is pushed first when the side has no undo entry yet).
+        /// before it is the side's first-stage snapshot or the previous undo entry).
         /// </summary>
         public void Control_Adder(Control new_control, bool select_it, bool add_undo)
         {
@@ -210,10 +208,6 @@ namespace Project_ID_Card_Part1
                 if (active_side == null)
                 {
                     return;
-                }
-                if (add_undo && Get_Undo_Count() == 0)
-                {
-                    Ustack(false, false);
                 }
 
                 int TAB_INDEX = 2;
@@ -424,8 +418,10 @@ namespace Project_ID_Card_Part1
                 if (img_dlg.OpenMyImageDilog())
                 {
                     Image img = Load_Image_From_File(img_dlg.ImagePath, true, false, false, false, "F");
-                    Pbox.GRAPHIC_IMAGE_TEST = img;
-                    Pbox.A_GRAPHIC_IMAGE_ORG = null;
+                    Dispose_TPIC_IMG_Org_img(Pbox);
+                    Pbox.A_GRAPHIC_IMAGE_ORG = (Image)img.Clone();
+                    Pbox.GRAPHIC_IMAGE_TEST = Image_Processor.GET_MyPictureBox_Image(img, Pbox.GrayScale, Pbox.SEPIA, Pbox.FIV, Pbox.FIH, Pbox.IMAGE_HUE, (int)Pbox.Rotational_Angle, Pbox.BRITNESS, Pbox.CONTRAST, Pbox.IMAGE_TRANSPRANCY, Pbox.IMAGE_rgbR, Pbox.IMAGE_rgbG, Pbox.IMAGE_rgbB, img.Width, img.Height, Pbox.Invert_Color, true, Pbox.Image_Shape, false, true, false);
+                    img.Dispose();
                     Pbox.Image_Location = img_dlg.ImagePath;
                     Right_Side_Properties.Show_RightSide_Properties(this, c);
                     Pbox.Invalidate();

@@ -404,13 +404,20 @@ namespace Project_ID_Card_Part1
                         }
                 }
 
-                // Setting PageUnit to pixels makes DrawImage at (0,0) place the card image at the
-                // page's top-left corner.
+                // The card image is drawn from the page's top-left corner over the whole page, so
+                // it keeps the size the page was given from the panel.
                 XGraphics _xgraph = XGraphics.FromPdfPage(page);
 
-                _xgraph.Graphics.PageUnit = GraphicsUnit.Pixel;
                 _xgraph.SmoothingMode = PdfSharp.Drawing.XSmoothingMode.HighQuality;
-                _xgraph.DrawImage(card_image, 0, 0);
+                using (MemoryStream ms = new MemoryStream())
+                {
+                    card_image.Save(ms, ImageFormat.Png);
+                    ms.Position = 0;
+                    using (XImage xi = XImage.FromStream(ms))
+                    {
+                        _xgraph.DrawImage(xi, 0, 0, page.Width.Point, page.Height.Point);
+                    }
+                }
                 // The document is saved before the graphics object is disposed.
                 PDF_DOC.Save(file_Path);
                 _xgraph.Dispose();
@@ -499,6 +506,7 @@ namespace Project_ID_Card_Part1
         #region exitToolStripMenuItem
         private void closeToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            this.Close();
         }
         #endregion  exitToolStripMenuItem
         //****************************

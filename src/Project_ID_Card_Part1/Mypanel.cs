@@ -78,6 +78,14 @@ namespace Project_ID_Card_Part1
             base.OnPaint(e);
         }
 
+        /// <summary>Elements show the side's drawing of their area, so a repaint of the side also repaints the elements it covers.</summary>
+        protected override void OnInvalidated(InvalidateEventArgs e)
+        {
+            base.OnInvalidated(e);
+            foreach (Control c in Controls)
+                if (!(c is Label) && c.Bounds.IntersectsWith(e.InvalidRect)) c.Invalidate();
+        }
+
         /// <summary>Paints the part of this side under an element onto the element's own surface (elements draw nothing themselves).</summary>
         public void Paint_Element_Area(Graphics g, Control element)
         {

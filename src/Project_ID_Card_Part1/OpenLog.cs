@@ -1271,10 +1271,7 @@ namespace Project_ID_Card_Part1
 
 
 
-                                    if (Form1.mainobj.USE_Invitation_Details_Form)
-                                    {
-                                        Form1.mainobj.Fill_and_Refresh_Wedding_Details_Flow_Panel(false);
-                                    }
+                                    Form1.mainobj.Fill_and_Refresh_Wedding_Details_Flow_Panel(false);
                                 }
 
 

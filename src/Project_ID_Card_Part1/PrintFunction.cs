@@ -52,7 +52,7 @@ namespace Project_ID_Card_Part1
             {
                 g.SmoothingMode = SmoothingMode.AntiAlias;
                 g.InterpolationMode = InterpolationMode.HighQualityBicubic;
-                g.PixelOffsetMode = PixelOffsetMode.HighQuality;
+                g.PixelOffsetMode = PixelOffsetMode.Default;
                 g.TextRenderingHint = hint;
                 Rectangle card = new Rectangle(0, 0, side.Width, side.Height);
                 using (GraphicsPath outline = Card_Outline(side.LABLE_SHAPE, card, side.Card_Corner_radius_Fun))
@@ -77,6 +77,7 @@ namespace Project_ID_Card_Part1
                         using (GraphicsPath border = Card_Outline(side.LABLE_SHAPE, Rectangle.Round(inner), side.Card_Corner_radius_Fun))
                         using (Pen pen = new Pen(side.BORDER_COLOR, side.BORDER_WIDTH) { DashStyle = side.BORDER_DASHSTYLE })
                             g.DrawPath(pen, border);
+                        Reset_Dash(g);
                     }
                 }
             }
@@ -93,6 +94,15 @@ namespace Project_ID_Card_Part1
         private static void Log(Exception ex)
         {
             if (Form1.mainobj != null) Form1.mainobj.Message_Box_Log(ex.Message);
+        }
+
+        /// <summary>
+        /// libgdiplus (Mono) keeps the dash pattern of the last pen and applies it to the edges of later fills; a stroke with a
+        /// solid, fully transparent pen clears it. Harmless elsewhere.
+        /// </summary>
+        private static void Reset_Dash(Graphics g)
+        {
+            using (Pen solid = new Pen(Color.Transparent)) g.DrawLine(solid, 0, 0, 0, 0);
         }
 
         private static bool Is_Print_Blocked(Control c)
@@ -279,6 +289,7 @@ namespace Project_ID_Card_Part1
                 if (l.TEXT_BORDER && l.TEXT_BORDER_WIDTH > 0)
                     using (Pen p = new Pen(l.TEXT_BORDER_COLOR, l.TEXT_BORDER_WIDTH) { DashStyle = l.TEXT_BORDERSTYLE })
                         g.DrawRectangle(p, r.X + l.TEXT_BORDER_WIDTH / 2f, r.Y + l.TEXT_BORDER_WIDTH / 2f, r.Width - l.TEXT_BORDER_WIDTH, r.Height - l.TEXT_BORDER_WIDTH);
+                Reset_Dash(g);
             }
             finally { g.Restore(st); }
         }
@@ -295,6 +306,7 @@ namespace Project_ID_Card_Part1
                     int inset = t.Brder_Width / 2;
                     Form1.mainobj.Draw_Image_Shape_border(g, p, t.Image_Shape ?? "S", new Rectangle(r.X + inset, r.Y + inset, r.Width - t.Brder_Width, r.Height - t.Brder_Width));
                 }
+            Reset_Dash(g);
         }
 
         private static void Draw_Barcode(Graphics g, BarCode_PicBox b)
@@ -349,6 +361,7 @@ namespace Project_ID_Card_Part1
                 if (s.Border && s.Border_Width > 0)
                     using (Pen p = new Pen(s.Border_Color, s.Border_Width) { DashStyle = s.Border_Style })
                         g.DrawRectangle(p, r.X + s.Border_Width / 2f, r.Y + s.Border_Width / 2f, r.Width - s.Border_Width, r.Height - s.Border_Width);
+                Reset_Dash(g);
             }
             finally { g.Restore(st); }
         }
@@ -372,6 +385,7 @@ namespace Project_ID_Card_Part1
                 p.EndCap = l.End_Cap;
                 g.DrawLine(p, p1, p2);
             }
+            Reset_Dash(g);
         }
 
         private static void Draw_Signature(Graphics g, Signature_Control s)
@@ -460,6 +474,7 @@ namespace Project_ID_Card_Part1
                     if (s.Trans_Border && s.Border_Size_Ellips > 0)
                         using (Pen p = new Pen(Color.FromArgb(alpha * s.BorderColorEllipsPen.A / 255, s.BorderColorEllipsPen), s.Border_Size_Ellips) { DashStyle = s.BorderStyle })
                             g.DrawPath(p, path);
+                    Reset_Dash(g);
                 }
             }
             finally { g.Restore(st); }
@@ -501,6 +516,7 @@ namespace Project_ID_Card_Part1
                 for (int x = step; x < card.Width; x += step) g.DrawLine(p, x, 0, x, card.Height);
                 for (int y = step; y < card.Height; y += step) g.DrawLine(p, 0, y, card.Width, y);
             }
+            Reset_Dash(g);
         }
     }
 }

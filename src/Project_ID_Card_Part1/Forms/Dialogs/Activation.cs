@@ -60,12 +60,20 @@ namespace Project_ID_Card_Part1
 
             MessageBox.Show("The software has been activated successfully.", "Activation", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
-            this.Hide();
-            Program.Fill_Asociation();
-            Form1 main = new Form1("");
-            // This form runs the message loop, so it closes when the main window closes.
-            main.FormClosed += (s, ev) => this.Close();
-            main.Show();
+            try
+            {
+                this.Hide();
+                Program.Fill_Asociation();
+                Form1 main = new Form1("");
+                // This form runs the message loop, so it closes when the main window closes.
+                main.FormClosed += (s, ev) => this.Close();
+                main.Show();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                this.Close();
+            }
         }
 
         private void button_exit_Click(object sender, EventArgs e)

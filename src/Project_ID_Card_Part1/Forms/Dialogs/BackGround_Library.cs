@@ -87,7 +87,9 @@ namespace Project_ID_Card_Part1
                     {
                         continue;
                     }
-                    foreach (string file in Directory.GetFiles(folder, "*.*", SearchOption.AllDirectories))
+                    string[] files = Directory.GetFiles(folder, "*.*", SearchOption.AllDirectories);
+                    Array.Sort(files, StringComparer.OrdinalIgnoreCase);
+                    foreach (string file in files)
                     {
                         if (Array.IndexOf(image_extensions, Path.GetExtension(file).ToLower()) < 0)
                         {

@@ -50,7 +50,9 @@ namespace Project_ID_Card_Part1.Forms.Card_Creation_mode
             {
                 return;
             }
-            foreach (string file in Directory.GetFiles(Template_Folder, "*.wdr", SearchOption.AllDirectories))
+            string[] files = Directory.GetFiles(Template_Folder, "*.wdr", SearchOption.AllDirectories);
+            Array.Sort(files, StringComparer.OrdinalIgnoreCase);
+            foreach (string file in files)
             {
                 ListViewItem item = new ListViewItem(Path.GetFileNameWithoutExtension(file));
                 item.SubItems.Add(File.GetLastWriteTime(file).ToString("g"));

@@ -17,7 +17,6 @@ namespace Project_ID_Card_Part1
         public enum Export_Type { Image, PDF }
 
         private Form1 F1;
-        private string Call_From;
 
         public Export_Type My_Export_type = Export_Type.Image;
         /// <summary>True while the caller prepares the dialog and Load fills it; handlers wait.</summary>
@@ -32,11 +31,11 @@ namespace Project_ID_Card_Part1
         // Item order of comboBox_name: the name tags Form1.Export_Name_With_Option understands.
         private static readonly string[] Name_Tags = { "<DEF>", "<SN>", "<SV>", "<SNV>", "<EC>", "" };
 
+        /// <summary>call_from names the opener ("MP": the main window's export menu).</summary>
         public Export_Side(Form1 owner, string call_from)
         {
             InitializeComponent();
             F1 = owner;
-            Call_From = call_from;
         }
 
         private void Export_Side_Load(object sender, EventArgs e)

@@ -55,7 +55,7 @@ namespace BarcodeLibTest
 
                 textBox_value.Text = Barcode.BARCODE_VALUE;
                 Fore_Color = Barcode.BARCODE_FORCOLOR;
-                Back_Color = Barcode.BARCODE_BACKCOLOR;
+                Back_Color = Barcode.BARCODE_BACKCOLOR.A == 0 ? Color.White : Barcode.BARCODE_BACKCOLOR;
                 button_fore_color.BackColor = Fore_Color;
                 button_back_color.BackColor = Back_Color;
                 checkBox_transparent.Checked = Barcode.TRANSPARENT_BACKGROUND;
@@ -128,7 +128,7 @@ namespace BarcodeLibTest
             try
             {
                 string value = textBox_value.Text.Trim();
-                if (!Value_Is_Valid(value) || Mode == "Prop") return;
+                if (!Value_Is_Valid(value) || Mode != "QR_CODE") return;
                 BarCode_PicBox temp = new BarCode_PicBox();
                 Copy_Settings_To(temp);
                 IDAutomation.Windows.Forms.QRCodeBarcode.QRCodeBarcode q = F1.Convert_To_ID_QR_Barcode(temp, value, temp.FILP_TYPE);
@@ -185,7 +185,11 @@ namespace BarcodeLibTest
                     Barcode.QRCode_xdimention = Barcode.QR_SCALE;
                     Barcode.QRCode_Header = textBox_header.Text;
                     Barcode.QRCode_Footer = textBox_footer.Text;
+                }
+                if (Mode == "QR_CODE")
+                {
                     // Drawn the way a data record draws it: an image of the code, sized to fit.
+                    // Only QR codes have an encoder; the other kinds keep their image.
                     if (Barcode.QRCODE1 != null) Barcode.QRCODE1.Dispose();
                     Barcode.QRCODE1 = F1.Convert_To_ID_QR_Barcode(Barcode, value, Barcode.FILP_TYPE);
                     try { Barcode.GRAPHIC_BARCODE_IMAGE = (Image)Barcode.QRCODE1.IndependentEMF.Clone(); }

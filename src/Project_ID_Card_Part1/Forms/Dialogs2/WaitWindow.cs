@@ -2,13 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Resources;
-using System.Threading;
 using System.Windows.Forms;
 
 namespace Project_ID_Card_Part1
 {
     /// <summary>
-    /// Modal "Please wait" window that runs a job on a background thread and returns its result.
+    /// Modal "Please wait" window that runs a job, shows its progress and returns its result.
     /// </summary>
     public partial class WaitWindow : Form
     {
@@ -89,13 +88,18 @@ namespace Project_ID_Card_Part1
 
         #endregion
 
-        /// <summary>Runs a UI change on the window's thread; ignored once the window is gone.</summary>
+        /// <summary>
+        /// Applies a UI change and lets pending messages through, so the window repaints and
+        /// Cancel can be clicked while the job runs; from another thread the change is posted.
+        /// </summary>
         private void Set_UI(MethodInvoker m)
         {
             try
             {
                 if (IsDisposed || !IsHandleCreated) return;
-                if (InvokeRequired) BeginInvoke(m); else m();
+                if (InvokeRequired) { BeginInvoke(m); return; }
+                m();
+                Application.DoEvents();
             }
             catch (Exception) { }
         }
@@ -116,11 +120,11 @@ namespace Project_ID_Card_Part1
 
         private void WaitWindow_Shown(object sender, EventArgs e)
         {
-            // The job runs off the UI thread so this window keeps painting; it closes itself when
-            // the job returns.
-            Thread worker = new Thread(Run_Work);
-            worker.IsBackground = true;
-            worker.Start();
+            // The job starts once the window has painted. It runs on this thread, because it
+            // renders the card sides and may open the keep/replace dialog; the window stays live
+            // through the progress setters, which let pending messages (Cancel) through.
+            Refresh();
+            BeginInvoke(new MethodInvoker(Run_Work));
         }
 
         private void Run_Work()
@@ -133,12 +137,9 @@ namespace Project_ID_Card_Part1
             {
                 Form1.mainobj.Message_Box_Log(ex.Message);
             }
-            Set_UI(() =>
-            {
-                _Finished = true;
-                _Result = _Cancelled ? "Abort" : _Args.Result;
-                Close();
-            });
+            _Finished = true;
+            _Result = _Cancelled ? "Abort" : _Args.Result;
+            Close();
         }
 
         private void buttonCancel_Click(object sender, EventArgs e)

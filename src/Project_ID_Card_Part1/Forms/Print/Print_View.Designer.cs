@@ -1379,9 +1379,9 @@ namespace Project_ID_Card_Part1.Forms.Print
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(252)))), ((int)(((byte)(254)))));
             this.ClientSize = new System.Drawing.Size(1200, 720);
+            this.Controls.Add(this.panel_prev_back);
             this.Controls.Add(this.panel_settings);
             this.Controls.Add(this.panel_buttons);
-            this.Controls.Add(this.panel_prev_back);
             this.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.MinimizeBox = false;
             this.MinimumSize = new System.Drawing.Size(900, 560);

@@ -120,10 +120,13 @@ namespace Project_ID_Card_Part1.Forms.Print
                 paneltoprint_Rite = f1.Normalize_panel_4_Rite;
 
                 pv_cb_sizein.SelectedIndex = 0;
+                // The card and page sizes are not known yet, so the layout handlers are held back.
+                Main_flag = true;
                 pv_cb_orientation.SelectedIndex = 0;
                 pv_cb_printside_align_2.SelectedIndex = 0;
                 comboBox_FRNT_ORI.SelectedIndex = 0;
                 comboBox_BACK_ORI.SelectedIndex = 0;
+                Main_flag = false;
 
                 // Sides offered follow the fold of the card.
                 Card_Orientation orient = Form1.mainobj.SEL_ORIENT;

@@ -44,7 +44,9 @@ namespace Project_ID_Card_Part1.Forms.Print
                     {
                         Create_Default_Print_Profile();
                     }
-                    if (Current_setting.PaperSize.PaperName == "custom")
+                    // Sizes made from the typed width and height are named "Custom"
+                    // (SET_Paper_Size_From_Size).
+                    if (Current_setting.PaperSize.PaperName == "custom" || Current_setting.PaperSize.Kind == PaperKind.Custom)
                     {
                         pageSetupDialog1.PageSettings = new PageSettings();
                         pageSetupDialog1.PageSettings.Margins.Top = 0;
