@@ -45,21 +45,28 @@ public class save_print_profile : ISerializable
     public class Page_Settings_Values
     {
         public string printer_name;
-        public string paper_name;
-        public int paper_width;
-        public int paper_height;
-        public int paper_raw_kind;
+        public string paper_name = "A4";
+        public int paper_width = 827;
+        public int paper_height = 1169;
+        public int paper_raw_kind = (int)PaperKind.A4;
         public bool landscape;
         public int left, right, top, bottom;
 
         public Page_Settings_Values(PageSettings settings)
         {
             printer_name = settings.PrinterSettings.PrinterName;
-            paper_name = settings.PaperSize.PaperName;
-            paper_width = settings.PaperSize.Width;
-            paper_height = settings.PaperSize.Height;
-            paper_raw_kind = settings.PaperSize.RawKind;
-            landscape = settings.Landscape;
+            try
+            {
+                paper_name = settings.PaperSize.PaperName;
+                paper_width = settings.PaperSize.Width;
+                paper_height = settings.PaperSize.Height;
+                paper_raw_kind = settings.PaperSize.RawKind;
+                landscape = settings.Landscape;
+            }
+            catch (InvalidPrinterException)
+            {
+                // The printer is gone; A4 portrait is kept.
+            }
             left = settings.Margins.Left;
             right = settings.Margins.Right;
             top = settings.Margins.Top;

@@ -220,6 +220,15 @@ namespace Project_ID_Card_Part1
                 }
                 new_control.TabIndex = TAB_INDEX + 1;
 
+                // A new element's size and place are given at 100 %; they are brought to the zoom
+                // the side is shown at, as Undo_Adder does for restored elements.
+                float zoom = active_side.Curnt_ZoomValue_For_Mypanel > 0 ? active_side.Curnt_ZoomValue_For_Mypanel : 100;
+                if (select_it && zoom != 100)
+                {
+                    new_control.Size = new Size((int)(new_control.Width * zoom / 100), (int)(new_control.Height * zoom / 100));
+                    new_control.Location = new Point((int)(new_control.Location.X * zoom / 100), (int)(new_control.Location.Y * zoom / 100));
+                }
+
                 // New elements are placed one after another from (60,60), moving 10 px each time
                 // and starting again near the corner when they would leave the side.
                 if (new_control.Location.X == 0 && new_control.Location.Y == 0)

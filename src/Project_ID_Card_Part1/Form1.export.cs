@@ -546,11 +546,11 @@ namespace Project_ID_Card_Part1
         }
         private void _200ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            View_toolstrip_combobox.SelectedIndex = 1;
+            View_toolstrip_combobox.SelectedIndex = 4;
         }
         private void _150toolStripMenuItem25_Click(object sender, EventArgs e)
         {
-            View_toolstrip_combobox.SelectedIndex = 1;
+            View_toolstrip_combobox.SelectedIndex = 6;
         }
         private void _100toolStripMenuItem26_Click(object sender, EventArgs e)
         {
@@ -558,11 +558,11 @@ namespace Project_ID_Card_Part1
         }
         private void _80toolStripMenuItem27_Click(object sender, EventArgs e)
         {
-            View_toolstrip_combobox.SelectedIndex = 4;
+            View_toolstrip_combobox.SelectedIndex = 10;
         }
         private void _40toolStripMenuItem28_Click(object sender, EventArgs e)
         {
-            View_toolstrip_combobox.SelectedIndex = 5;
+            View_toolstrip_combobox.SelectedIndex = 13;
         }
         private void actualSizeToolStripMenuItem_Click(object sender, EventArgs e)
         {
