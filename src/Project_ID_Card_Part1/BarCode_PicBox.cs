@@ -477,6 +477,8 @@ namespace Project_ID_Card_Part1
         protected override void OnPaint(PaintEventArgs pe)
         {
             base.OnPaint(pe);
+            Mypanel side = Parent as Mypanel;
+            if (side != null) side.Paint_Element_Area(pe.Graphics, this);
         }
 
         /// <summary>

@@ -1365,14 +1365,13 @@ namespace Project_ID_Card_Part1
             return null;
         }
         /// <summary>
-        /// Save without a format argument lets GDI+ choose the encoder, so the file name extension
-        /// does not pick the format.
+        /// Saves the bitmap in JPEG format.
         /// </summary>
         public void save_jpg_image(string file_path_name, System.Drawing.Bitmap saved_bitmap)
         {
             try
             {
-                saved_bitmap.Save(file_path_name);
+                saved_bitmap.Save(file_path_name, ImageFormat.Jpeg);
             }
             catch (Exception ex)
             {

@@ -739,7 +739,6 @@ namespace Project_ID_Card_Part1
             // 
             // toolStripButton_Ruler
             // 
-            this.toolStripButton_Ruler.BackColor = System.Drawing.Color.SkyBlue;
             this.toolStripButton_Ruler.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.toolStripButton_Ruler.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolStripButton_Ruler.Name = "toolStripButton_Ruler";
@@ -759,6 +758,7 @@ namespace Project_ID_Card_Part1
             // 
             // panel_rite
             // 
+            this.panel_rite.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.panel_rite.BackColor = System.Drawing.Color.White;
             this.panel_rite.Controls.Add(this.tableLayoutPanel_Batch_List_n_Sides);
             this.panel_rite.Dock = System.Windows.Forms.DockStyle.Right;
@@ -769,16 +769,18 @@ namespace Project_ID_Card_Part1
             // 
             // tableLayoutPanel_Batch_List_n_Sides
             // 
-            this.tableLayoutPanel_Batch_List_n_Sides.ColumnCount = 1;
-            this.tableLayoutPanel_Batch_List_n_Sides.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel_Batch_List_n_Sides.AutoSize = true;
+            this.tableLayoutPanel_Batch_List_n_Sides.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.tableLayoutPanel_Batch_List_n_Sides.ColumnCount = 2;
+            this.tableLayoutPanel_Batch_List_n_Sides.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.tableLayoutPanel_Batch_List_n_Sides.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
             this.tableLayoutPanel_Batch_List_n_Sides.Controls.Add(this.dataGridView_Card_Data, 0, 0);
-            this.tableLayoutPanel_Batch_List_n_Sides.Controls.Add(this.panel_Sides_View, 0, 1);
-            this.tableLayoutPanel_Batch_List_n_Sides.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel_Batch_List_n_Sides.Controls.Add(this.panel_Sides_View, 1, 0);
+            this.tableLayoutPanel_Batch_List_n_Sides.Dock = System.Windows.Forms.DockStyle.Right;
             this.tableLayoutPanel_Batch_List_n_Sides.Location = new System.Drawing.Point(0, 0);
             this.tableLayoutPanel_Batch_List_n_Sides.Name = "tableLayoutPanel_Batch_List_n_Sides";
-            this.tableLayoutPanel_Batch_List_n_Sides.RowCount = 2;
+            this.tableLayoutPanel_Batch_List_n_Sides.RowCount = 1;
             this.tableLayoutPanel_Batch_List_n_Sides.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.tableLayoutPanel_Batch_List_n_Sides.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 260F));
             this.tableLayoutPanel_Batch_List_n_Sides.Size = new System.Drawing.Size(120, 524);
             this.tableLayoutPanel_Batch_List_n_Sides.TabIndex = 0;
             // 
@@ -800,8 +802,9 @@ namespace Project_ID_Card_Part1
             this.dataGridView_Card_Data.ReadOnly = true;
             this.dataGridView_Card_Data.RowHeadersVisible = false;
             this.dataGridView_Card_Data.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dataGridView_Card_Data.Size = new System.Drawing.Size(114, 258);
+            this.dataGridView_Card_Data.Size = new System.Drawing.Size(220, 518);
             this.dataGridView_Card_Data.TabIndex = 0;
+            this.dataGridView_Card_Data.Visible = false;
             this.dataGridView_Card_Data.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView_Card_Data_CellContentClick);
             this.dataGridView_Card_Data.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView_Card_Data_CellDoubleClick);
             this.dataGridView_Card_Data.SelectionChanged += new System.EventHandler(this.dataGridView_Card_Data_SelectionChanged);
@@ -831,13 +834,15 @@ namespace Project_ID_Card_Part1
             // 
             this.panel_Sides_View.Controls.Add(this.tableLayoutPanel_Card_Sides);
             this.panel_Sides_View.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.panel_Sides_View.Location = new System.Drawing.Point(3, 267);
+            this.panel_Sides_View.Location = new System.Drawing.Point(3, 3);
             this.panel_Sides_View.Name = "panel_Sides_View";
-            this.panel_Sides_View.Size = new System.Drawing.Size(114, 254);
+            this.panel_Sides_View.Size = new System.Drawing.Size(114, 518);
             this.panel_Sides_View.TabIndex = 1;
             // 
             // tableLayoutPanel_Card_Sides
             // 
+            this.tableLayoutPanel_Card_Sides.AutoSize = true;
+            this.tableLayoutPanel_Card_Sides.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tableLayoutPanel_Card_Sides.ColumnCount = 1;
             this.tableLayoutPanel_Card_Sides.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tableLayoutPanel_Card_Sides.Controls.Add(this.panel_SEL_Front, 0, 0);
@@ -845,16 +850,16 @@ namespace Project_ID_Card_Part1
             this.tableLayoutPanel_Card_Sides.Controls.Add(this.panel_SEL_Right, 0, 2);
             this.tableLayoutPanel_Card_Sides.Controls.Add(this.panel_SEL_Back, 0, 3);
             this.tableLayoutPanel_Card_Sides.Controls.Add(this.gray_Border_Panel1, 0, 4);
-            this.tableLayoutPanel_Card_Sides.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel_Card_Sides.Dock = System.Windows.Forms.DockStyle.Top;
             this.tableLayoutPanel_Card_Sides.Location = new System.Drawing.Point(0, 0);
             this.tableLayoutPanel_Card_Sides.Name = "tableLayoutPanel_Card_Sides";
             this.tableLayoutPanel_Card_Sides.RowCount = 5;
-            this.tableLayoutPanel_Card_Sides.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 20F));
-            this.tableLayoutPanel_Card_Sides.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 20F));
-            this.tableLayoutPanel_Card_Sides.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 20F));
-            this.tableLayoutPanel_Card_Sides.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 20F));
-            this.tableLayoutPanel_Card_Sides.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 20F));
-            this.tableLayoutPanel_Card_Sides.Size = new System.Drawing.Size(114, 254);
+            this.tableLayoutPanel_Card_Sides.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanel_Card_Sides.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanel_Card_Sides.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanel_Card_Sides.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanel_Card_Sides.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanel_Card_Sides.Size = new System.Drawing.Size(114, 260);
             this.tableLayoutPanel_Card_Sides.TabIndex = 0;
             // 
             // panel_SEL_Front
@@ -971,6 +976,7 @@ namespace Project_ID_Card_Part1
             this.panel_Drawing_TOP.Name = "panel_Drawing_TOP";
             this.panel_Drawing_TOP.Size = new System.Drawing.Size(402, 22);
             this.panel_Drawing_TOP.TabIndex = 2;
+            this.panel_Drawing_TOP.Visible = false;
             // 
             // rulerControl_h_Wdt
             // 
@@ -979,6 +985,7 @@ namespace Project_ID_Card_Part1
             this.rulerControl_h_Wdt.Name = "rulerControl_h_Wdt";
             this.rulerControl_h_Wdt.Size = new System.Drawing.Size(380, 22);
             this.rulerControl_h_Wdt.TabIndex = 0;
+            this.rulerControl_h_Wdt.Visible = false;
             // 
             // panel_right
             // 
@@ -988,6 +995,7 @@ namespace Project_ID_Card_Part1
             this.panel_right.Name = "panel_right";
             this.panel_right.Size = new System.Drawing.Size(22, 22);
             this.panel_right.TabIndex = 1;
+            this.panel_right.Visible = false;
             // 
             // panel_left
             // 
@@ -997,6 +1005,7 @@ namespace Project_ID_Card_Part1
             this.panel_left.Name = "panel_left";
             this.panel_left.Size = new System.Drawing.Size(22, 524);
             this.panel_left.TabIndex = 1;
+            this.panel_left.Visible = false;
             // 
             // rulerControl_V_Hgt
             // 
@@ -1005,6 +1014,7 @@ namespace Project_ID_Card_Part1
             this.rulerControl_V_Hgt.Name = "rulerControl_V_Hgt";
             this.rulerControl_V_Hgt.Size = new System.Drawing.Size(22, 524);
             this.rulerControl_V_Hgt.TabIndex = 0;
+            this.rulerControl_V_Hgt.Visible = false;
         }
     }
 }

@@ -176,7 +176,7 @@ namespace Project_ID_Card_Part1
             this.numericUpDown19.TabIndex = 5;
             this.numericUpDown19.KeyUp += new System.Windows.Forms.KeyEventHandler(this.numericUpDown19_KeyUp);
             this.numericUpDown19.Leave += new System.EventHandler(this.numericUpDown19_Leave);
-            this.numericUpDown19.ValueChanged += new System.EventHandler(this.numericUpDown19_ValueChanged);
+            this.numericUpDown19.ValueChanged += new System.EventHandler(this.numericUpDown19_ValueChanged_1);
             // 
             // textBox_card_border_clr
             // 
@@ -617,7 +617,6 @@ namespace Project_ID_Card_Part1
             this.listBox1.Name = "listBox1";
             this.listBox1.Size = new System.Drawing.Size(155, 43);
             this.listBox1.TabIndex = 2;
-            this.listBox1.Visible = false;
             this.listBox1.SelectedIndexChanged += new System.EventHandler(this.listBox1_SelectedIndexChanged);
             // 
             // label87
@@ -762,7 +761,7 @@ namespace Project_ID_Card_Part1
             this.label67.Location = new System.Drawing.Point(5, 64);
             this.label67.Name = "label67";
             this.label67.TabIndex = 5;
-            this.label67.Text = "Mode :";
+            this.label67.Text = "Angle :";
             // 
             // card_nm_gradientmode
             // 
@@ -773,10 +772,10 @@ namespace Project_ID_Card_Part1
             this.card_nm_gradientmode.Size = new System.Drawing.Size(150, 21);
             this.card_nm_gradientmode.TabIndex = 6;
             this.card_nm_gradientmode.Items.AddRange(new object[] {
-            "Horizontal",
-            "Vertical",
-            "ForwardDiagonal",
-            "BackwardDiagonal"});
+            "0",
+            "45",
+            "90",
+            "135"});
             this.card_nm_gradientmode.SelectedIndexChanged += new System.EventHandler(this.card_nm_gradientmode_SelectedIndexChanged);
             // 
             // card_btn_startcolor
@@ -985,11 +984,11 @@ namespace Project_ID_Card_Part1
             this.card_cb_lmglayout.Size = new System.Drawing.Size(150, 21);
             this.card_cb_lmglayout.TabIndex = 3;
             this.card_cb_lmglayout.Items.AddRange(new object[] {
-            System.Windows.Forms.ImageLayout.None,
-            System.Windows.Forms.ImageLayout.Tile,
-            System.Windows.Forms.ImageLayout.Center,
-            System.Windows.Forms.ImageLayout.Stretch,
-            System.Windows.Forms.ImageLayout.Zoom});
+            Mycard_BG_Image_Style.None,
+            Mycard_BG_Image_Style.Tile,
+            Mycard_BG_Image_Style.Center,
+            Mycard_BG_Image_Style.Stretch,
+            Mycard_BG_Image_Style.Zoom});
             // 
             // card_btn_slectlibrary
             // 

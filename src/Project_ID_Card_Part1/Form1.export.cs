@@ -271,6 +271,9 @@ namespace Project_ID_Card_Part1
                 //*************************
                 if ((BMP != null) && (Send_path != ""))
                 {
+                    // Bitmap.Save hands the path to the native image library as it is, so its
+                    // folder separators must be the system's own.
+                    Send_path = Send_path.Replace('\\', Path.DirectorySeparatorChar);
                     // This records that at least one file was written during the run.
                     Save_Any_File = true;
                     //**********************

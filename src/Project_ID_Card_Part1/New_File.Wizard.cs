@@ -83,8 +83,8 @@ namespace Project_ID_Card_Part1
                 MySample_Side_1.Click += new EventHandler(MySample_Side_1_Click);
 
                 pv_cb_sizein.SelectedIndex = 0;
-                comboBox_category.SelectedIndex = 0;
                 comboBox_preset.SelectedIndex = 0;
+                comboBox_category.SelectedIndex = 0;
                 comboBox_sides_num.SelectedIndex = 0;
                 radioButton_HORZ.Checked = true;
                 radioButton_single_side.Checked = true;

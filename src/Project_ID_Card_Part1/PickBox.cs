@@ -1118,12 +1118,6 @@ namespace Project_ID_Card_Part1
                         x = x < 0 ? 0 : (x + width) > m_control.Parent.ClientRectangle.Width ? m_control.Parent.ClientRectangle.Width - width : x;
                         y = y < 0 ? 0 : (y + height) > m_control.Parent.ClientRectangle.Height ? m_control.Parent.ClientRectangle.Height - height : y;
                     }
-                    // The control is hidden only when both coordinates change, so a purely
-                    // horizontal or vertical drag stays visible.
-                    if (m_control.Visible && (m_control.Left != x && m_control.Top != y))
-                    {
-                        m_control.Visible = false;
-                    }
                     m_control.Left = x;
                     m_control.Top = y;
                     m_control.Parent.Invalidate();

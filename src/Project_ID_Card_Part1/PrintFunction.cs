@@ -246,10 +246,10 @@ namespace Project_ID_Card_Part1
             else if (c is TranspControl.TranspControl) Draw_Shape(g, (TranspControl.TranspControl)c);
         }
 
-        /// <summary>A font sized in pixels at 96 DPI, so text keeps its size relative to the side at any scale.</summary>
+        /// <summary>A font sized in side pixels (96 DPI) as world units, so text keeps its size relative to the side at any scale and on any device.</summary>
         private static Font World_Font(Font f)
         {
-            return new Font(f.FontFamily, f.SizeInPoints * 96f / 72f, f.Style, GraphicsUnit.Pixel);
+            return new Font(f.FontFamily, f.SizeInPoints * 96f / 72f, f.Style, GraphicsUnit.World);
         }
 
         private static void Rotate_About_Center(Graphics g, Rectangle r, float angle)
@@ -269,6 +269,10 @@ namespace Project_ID_Card_Part1
             {
                 float angle = (float)l.RotationAngle;
                 Rotate_About_Center(g, r, angle);
+                // Turned nearer upright than flat, the text runs along the control's height.
+                double rad = angle * Math.PI / 180;
+                if (Math.Abs(Math.Sin(rad)) > Math.Abs(Math.Cos(rad)))
+                    r = new Rectangle(r.X + (r.Width - r.Height) / 2, r.Y + (r.Height - r.Width) / 2, r.Height, r.Width);
                 if (l.TEXT_FILLSTYLE == OrientedTextLabel.Text_BackGround_Fillstyle.Solid)
                     using (SolidBrush b = new SolidBrush(l.cuteColor1)) g.FillRectangle(b, r);
                 else if (l.TEXT_FILLSTYLE == OrientedTextLabel.Text_BackGround_Fillstyle.Gradient)
@@ -494,12 +498,12 @@ namespace Project_ID_Card_Part1
                 float length = angle == 0 ? card.Width : angle == -90 ? card.Height : (float)Math.Sqrt(card.Width * card.Width + card.Height * card.Height);
                 g.TranslateTransform(card.Width / 2f, card.Height / 2f);
                 g.RotateTransform(angle);
-                using (Font probe = new Font("Arial", 100f, FontStyle.Bold, GraphicsUnit.Pixel))
+                using (Font probe = new Font("Arial", 100f, FontStyle.Bold, GraphicsUnit.World))
                 {
                     SizeF size = g.MeasureString(side.WATER_MARK_TEXT, probe);
                     float em = Math.Max(4f, Math.Min(100f * length * 0.8f / Math.Max(1f, size.Width), card.Height * 0.3f));
                     int alpha = side.WATER_MARK_TRANSPRANCY <= 100 ? Alpha(side.WATER_MARK_TRANSPRANCY) : Math.Min(255, side.WATER_MARK_TRANSPRANCY);
-                    using (Font f = new Font("Arial", em, FontStyle.Bold, GraphicsUnit.Pixel))
+                    using (Font f = new Font("Arial", em, FontStyle.Bold, GraphicsUnit.World))
                     using (SolidBrush b = new SolidBrush(Color.FromArgb(alpha, side.WATER_MARK_COLOR)))
                     using (StringFormat sf = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
                         g.DrawString(side.WATER_MARK_TEXT, f, b, PointF.Empty, sf);

@@ -144,7 +144,6 @@ namespace Project_ID_Card_Part1
                     found.Visible = name == wanted;
             foreach (Control found in f.Controls.Find("panel_Card_Prop", true)) found.Visible = c is Mypanel;
             Set_Value(f, "numericUpDown_Card_Crnr_Radius", c is Mypanel ? card_corner : -1);
-            Set_Value(f, "Drawtools_nm_borderwidth", c is TranspControl.TranspControl ? border_width : -1);
             Set_Value(f, "Drawtools_nm_rotation", c is TranspControl.TranspControl ? rotate : -1);
             Set_Value(f, "Drawtools_nm_Transparency", c is TranspControl.TranspControl ? transprancy : -1);
             Set_Value(f, "Drawtools_nm_corner", c is TranspControl.TranspControl ? corner : -1);
