@@ -145,7 +145,7 @@ namespace Project_ID_Card_Part1
             // Drawtools_nm_Transparency
             // 
             this.Drawtools_nm_Transparency.Location = new System.Drawing.Point(140, 62);
-            this.Drawtools_nm_Transparency.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.Drawtools_nm_Transparency.Maximum = new decimal(new int[] {100, 0, 0, 0});
             this.Drawtools_nm_Transparency.Name = "Drawtools_nm_Transparency";
             this.Drawtools_nm_Transparency.Size = new System.Drawing.Size(80, 20);
             this.Drawtools_nm_Transparency.TabIndex = 5;
@@ -648,8 +648,8 @@ namespace Project_ID_Card_Part1
             // 
             // numericUpDown5
             // 
-            this.numericUpDown5.Location = new System.Drawing.Point(140, 46);
-            this.numericUpDown5.Maximum = new decimal(new int[] {255, 0, 0, 0});
+            this.numericUpDown5.Location = new System.Drawing.Point(140, 20);
+            this.numericUpDown5.Maximum = new decimal(new int[] {360, 0, 0, 0});
             this.numericUpDown5.Name = "numericUpDown5";
             this.numericUpDown5.Size = new System.Drawing.Size(80, 20);
             this.numericUpDown5.TabIndex = 2;
@@ -658,8 +658,8 @@ namespace Project_ID_Card_Part1
             // 
             // numericUpDown4
             // 
-            this.numericUpDown4.Location = new System.Drawing.Point(140, 20);
-            this.numericUpDown4.Maximum = new decimal(new int[] {360, 0, 0, 0});
+            this.numericUpDown4.Location = new System.Drawing.Point(140, 46);
+            this.numericUpDown4.Maximum = new decimal(new int[] {100, 0, 0, 0});
             this.numericUpDown4.Name = "numericUpDown4";
             this.numericUpDown4.Size = new System.Drawing.Size(80, 20);
             this.numericUpDown4.TabIndex = 3;

@@ -518,7 +518,7 @@ namespace Project_ID_Card_Part1
             this.pv_cb_sizein.Items.AddRange(new object[] {
             "mm",
             "cm",
-            "inch"});
+            "in"});
             this.pv_cb_sizein.SelectedIndexChanged += new System.EventHandler(this.pv_cb_sizein_SelectedIndexChanged);
             // 
             // panel_cus_size
