@@ -370,7 +370,10 @@ namespace Project_ID_Card_Part1
 		    		    {
 		    		try
 			        {
-			        	
+			        	// The previous rebuild's select buttons are taken out and the list starts
+			        	// empty; the list is kept after the rebuild for Select_control_menuItem_Click.
+			        	foreach (ToolStripItem old_item in mainobj.Contexm_Menu_Items) on_which_side.ContextMenuStrip.Items.Remove(old_item);
+			        	mainobj.Contexm_Menu_Items.Clear(); Menu_ctrl_List.Clear();
 				        foreach (Control ctrl in on_which_side.Controls)
 				        {
 				        	 // Standard form controls such as labels, text boxes and list boxes
@@ -393,15 +396,15 @@ namespace Project_ID_Card_Part1
 			        		int list_len=on_which_side.ContextMenuStrip.Items.Count;
 			        		ToolStripItem [] ALLMENUS=null;
 			        		ToolStripItem [] NEWMENUS=null;
-			        		// The rebuilt menu has room for every current item plus one select
-			        		// button per collected control.
-			        		NEWMENUS=new ToolStripItem [list_len+Menu_ctrl_List.Count];
+			        		// The rebuilt menu holds every current item; the select buttons are
+			        		// added after it.
+			        		NEWMENUS=new ToolStripItem [list_len];
 			        		if (mainobj.Currcard_is_dually_sided)
 			        		{
 			        			// The two-sided layout has three more entries than the one-sided
 			        			// one (the out-of-card separator, bring and paste). Each array is
 			        			// sized to its own layout.
-			        			ALLMENUS=new ToolStripItem [21+17];
+			        			ALLMENUS=new ToolStripItem [21+37];
 			        				ALLMENUS[0]=tsmi_Edit;
 									ALLMENUS[1]=tsread_count;
 									ALLMENUS[2]=tsmi_selectall;
@@ -472,7 +475,7 @@ namespace Project_ID_Card_Part1
 			        		}
 			        		else
 			        		{
-			        			ALLMENUS=new ToolStripItem [21+13];
+			        			ALLMENUS=new ToolStripItem [21+34];
 			        				ALLMENUS[0]=tsmi_Edit;
 									ALLMENUS[1]=tsread_count;
 									ALLMENUS[2]=tsmi_selectall;
@@ -573,8 +576,7 @@ namespace Project_ID_Card_Part1
 					        	
 							}
 							
-							// Clear and AddRange replace the whole menu in one pass. Any slot in
-							// NEWMENUS left unfilled stays null.
+							// Clear and AddRange replace the whole menu in one pass.
 							on_which_side.ContextMenuStrip.Items.Clear();
 							on_which_side.ContextMenuStrip.Items.AddRange(NEWMENUS);
 							
@@ -592,6 +594,10 @@ namespace Project_ID_Card_Part1
 				        		 b.Name="Select "+indx;			
 							     ToolStripControlHost tsh = new ToolStripControlHost(b);
 							     tsh.Size=new Size(100,20);
+							     tsh.Name=b.Name;
+							     // A click on the hosted button reaches the button, not the strip's
+							     // ItemClicked, so the button passes it on and closes the menu.
+							     b.Click += delegate { on_which_side.ContextMenuStrip.Close(); Select_control_menuItem_Click(on_which_side.ContextMenuStrip, new ToolStripItemClickedEventArgs(tsh)); };
 
 							     on_which_side.ContextMenuStrip.Items.Add(tsh);
 							       mainobj.Contexm_Menu_Items.Add(tsh);
@@ -605,15 +611,11 @@ namespace Project_ID_Card_Part1
 		 				
 
 
-					    	// Menu_ctrl_List is emptied on both the success and the error path, so
-					    	// the next rebuild starts from an empty list.
-					    	Menu_ctrl_List.Clear();
 			        }
 			        catch (Exception ex)
 			        {
 			        	mainobj.Message_Box_Log(ex.Message);
 			        }
-		    		Menu_ctrl_List.Clear();
 		    		    }));
 		    	}
 		    	catch (Exception ex)

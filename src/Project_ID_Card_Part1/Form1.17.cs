@@ -212,6 +212,7 @@ namespace Project_ID_Card_Part1
                 if (show_hide)
                 {
                     this.panel_start_label.Visible = false;
+                    this.panel_RHS_prop.Visible = true;
 
 
                     // box_cal makes Manage_Right_Property_Slider run only the first time the card

@@ -434,7 +434,7 @@ namespace Project_ID_Card_Part1
         {
             try
             {
-                if (Selected_Control == null)
+                if (Selected_Control == null || Right_Side_Properties.RHS_Loading_Properties)
                 {
                     return;
                 }

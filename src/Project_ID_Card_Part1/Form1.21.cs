@@ -284,7 +284,7 @@ namespace Project_ID_Card_Part1 {
 
         private void textBox_Word_Art_TextChanged(object sender, EventArgs e) {
             try {
-                if (Selected_Control == null) { return; } c = Selected_Control;
+                if (Selected_Control == null || Right_Side_Properties.RHS_Loading_Properties) { return; } c = Selected_Control;
                 ((TranspControl.TranspControl)(object)c).wordtext = textBox_Word_Art.Text; Right_Side_Properties.RHS_Word_Art_Text = textBox_Word_Art.Text; Right_Side_Properties.UPDATE_VALUES(c, true);
             } catch (Exception a) { mainobj.Message_Box_Log(a.Message); }
         }
@@ -393,6 +393,7 @@ namespace Project_ID_Card_Part1 {
 
         private void button_Update_Wedding_Details_Click(object sender, EventArgs e)
         {
+            Update_All_Wedding_Details_On_Canvas();
         }
         private void button_Collapse_Click(object sender, EventArgs e) { mainobj.Collapse_Wedding_Details_Side_Panel(true); }
     }

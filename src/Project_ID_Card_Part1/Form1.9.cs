@@ -847,9 +847,10 @@ namespace Project_ID_Card_Part1
 		{
 			try
 			{
-				// Leaves room for the card shape group box plus a 55 pixel margin. The distance is
-				// set only when it differs, so no needless resize events fire.
-				int spl_distnc = mainobj.splitContainer_property.Width - mainobj.groupBox_Card_Shape.Width - 55;
+				// Leaves room for the card shape group box plus a 55 pixel margin. The box's preferred
+				// width is used, as its docked width follows the panel. The distance is set only
+				// when it differs, so no needless resize events fire.
+				int spl_distnc = mainobj.splitContainer_property.Width - mainobj.groupBox_Card_Shape.PreferredSize.Width - 55;
 				if (mainobj.splitContainer_property.SplitterDistance != spl_distnc)
 				{
 					mainobj.splitContainer_property.SplitterDistance = spl_distnc;

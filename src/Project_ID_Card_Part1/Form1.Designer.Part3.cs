@@ -488,6 +488,7 @@ namespace Project_ID_Card_Part1
             this.panel_card_design.Name = "panel_card_design";
             this.panel_card_design.Size = new System.Drawing.Size(380, 524);
             this.panel_card_design.TabIndex = 0;
+            this.panel_card_design.SizeChanged += new System.EventHandler(this.panel13_SizeChanged);
             // 
             // panel_bottom
             // 

@@ -258,6 +258,7 @@ namespace Project_ID_Card_Part1
             "20%",
             "10%"});
             this.View_toolstrip_combobox.Click += new System.EventHandler(this.View_toolstrip_combobox_Click);
+            this.View_toolstrip_combobox.SelectedIndexChanged += new System.EventHandler(this.View_toolstrip_combobox_SelectedIndexChanged);
             // 
             // toolStripLabel_zoom_value
             // 

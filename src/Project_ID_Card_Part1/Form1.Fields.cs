@@ -151,9 +151,9 @@ namespace Project_ID_Card_Part1
         public ArrayList used_SER_In_Card = new ArrayList(), used_EXL_In_Card = new ArrayList();
         #endregion
 
-        #region Canvas context-menu items (Create_Control_Select_Menu; not created by the designer)
+        #region Canvas context-menu items (Create_Control_Select_Menu; not in contextMenuStrip1, so only the counter it writes is made)
         public ToolStripMenuItem tsmi_Edit, tsmi_selectall, tsmi_swap, tsmi_copy, tsmi_cut, tsmi_paste, tsmi_delete;
-        public ToolStripMenuItem Menu_paste_specialmenu_chk, Menu_style_properties, tsread_count;
+        public ToolStripMenuItem Menu_paste_specialmenu_chk, Menu_style_properties, tsread_count = new ToolStripMenuItem();
         public ToolStripMenuItem tsmi_Alignment, tsmi_halign, tsmi_valign, tsmi_left, tsmi_right, tsmi_center, tsmi_center_horizontal, tsmi_center_vertical;
         public ToolStripMenuItem tsmi_Equal_height, tsmi_Equal_width, tsmi_Horizontal_Flip, tsmi_Vertical_Flip, tsmi_SizeHandle, tsmi_LockProperties;
         public ToolStripMenuItem tsmi_To_Back, tsmi_To_Front, tsmi_bring_Up, tsmi_bring_down, tsmi_movebackward, tsmi_moveforward;

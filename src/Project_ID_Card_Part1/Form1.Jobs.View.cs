@@ -172,13 +172,14 @@ namespace Project_ID_Card_Part1
             try
             {
                 if (side == null || side.Parent == null) return;
-                Point side_pt = side.Parent.PointToScreen(side.Location);
-                Point top_pt = panel_Drawing_TOP.PointToScreen(Point.Empty);
-                Point left_pt = panel_left.PointToScreen(Point.Empty);
+                // The side's place in panel_canvas is summed from the parents' locations, as the
+                // screen positions lag behind while the ruler panels are being shown.
+                Point side_pt = side.Location;
+                for (Control p = side.Parent; p != null && p != panel_canvas; p = p.Parent) side_pt.Offset(p.Location);
                 rulerControl_h_Wdt.Dock = DockStyle.None;
                 rulerControl_V_Hgt.Dock = DockStyle.None;
-                rulerControl_h_Wdt.SetBounds(side_pt.X - top_pt.X, 0, side.Width, panel_Drawing_TOP.Height);
-                rulerControl_V_Hgt.SetBounds(0, side_pt.Y - left_pt.Y, panel_left.Width, side.Height);
+                rulerControl_h_Wdt.SetBounds(side_pt.X - panel_Drawing_TOP.Left, 0, side.Width, panel_Drawing_TOP.Height);
+                rulerControl_V_Hgt.SetBounds(0, side_pt.Y - panel_left.Top, panel_left.Width, side.Height);
                 rulerControl_h_Wdt.Invalidate();
                 rulerControl_V_Hgt.Invalidate();
             }
@@ -194,8 +195,9 @@ namespace Project_ID_Card_Part1
 
         /// <summary>
         /// Applies a colour theme by name and remembers it: the form and menu take the theme
-        /// colour, the focus colour is a lighter and the selected-side colour a darker shade of it.
-        /// Unknown names give the default theme.
+        /// colour, the focus colour is a lighter and the selected-side colour a darker shade of it;
+        /// the banner and heading text (label_bnr_clr) a much darker one, to stay readable over the
+        /// banner pattern. Unknown names give the default theme.
         /// </summary>
         public void SetStyle(string theme_name)
         {
@@ -221,7 +223,7 @@ namespace Project_ID_Card_Part1
                 menuStrip1.BackColor = theme_clr;
                 new_clr_To_Focus = Color.FromArgb((theme_clr.R + 255) / 2, (theme_clr.G + 255) / 2, (theme_clr.B + 255) / 2);
                 Selected_Side_Clr = Color.FromArgb(theme_clr.R * 3 / 5, theme_clr.G * 3 / 5, theme_clr.B * 3 / 5);
-                label_bnr_clr = Selected_Side_Clr;
+                label_bnr_clr = Color.FromArgb(theme_clr.R / 4, theme_clr.G / 4, theme_clr.B / 4);
                 Temp_SEL_CLR = Selected_Side_Clr;
                 color_change_according_theme();
                 SAVE_My_theme_File(theme_name);

@@ -53,6 +53,7 @@ namespace Project_ID_Card_Part1
                     Drawtools_cb_borderstyle.Items.Add("None");
                     foreach (DashStyle d in Enum.GetValues(typeof(DashStyle)))
                         if (d != DashStyle.Custom) Drawtools_cb_borderstyle.Items.Add(d);
+                    Drawtools_cb_borderstyle.SelectedIndex = 0;
                 }
                 if (Drawtools_cb_fillstyle.Items.Count == 0)
                     foreach (string h in Enum.GetNames(typeof(HatchStyle)))

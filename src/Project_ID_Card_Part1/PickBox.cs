@@ -506,6 +506,8 @@ namespace Project_ID_Card_Part1
                     Form1.mainobj.Txt_Format_Painter = false;
                     UC_colorwheel_text.UC_colorobj_text.Reset_Format_painter_Color();
                     Right_Side_Properties.Show_RightSide_Properties(f1, m_control);
+                    // Cut, Copy, Delete, Lock and the other element buttons follow the clicked element.
+                    f1.chk_ctrl_is_lock_or_not();
                 }
                 else
                 {

@@ -139,6 +139,7 @@ namespace Project_ID_Card_Part1
                 : c is Logo_Control ? "panel_Symbol_Prop"
                 : c is TranspControl.TranspControl ? "panel_Shape_Tool_Prop" : null;
             if (wanted == null) return;
+            f.RHS_Notification_Panel(false);
             foreach (string name in new[] { "CardRHS_Properties_TabControl", "panel_Text_Property", "panel_image_processing", "panel_Line_Prop", "panel_Symbol_Prop", "panel_Shape_Tool_Prop" })
                 foreach (Control found in f.Controls.Find(name, true))
                     found.Visible = name == wanted;
@@ -155,6 +156,19 @@ namespace Project_ID_Card_Part1
                 Set_Color(f, "Drawtools_txt_fillcolor", back1);
                 Set_Color(f, "Drawtools_txt_startcolor", back1);
                 Set_Color(f, "Drawtools_txt_Endcolor", back2);
+                f.textBox_Word_Art.Text = wordart_text;
+                f.textBox_Word_txt_font.Text = wordart_font == null ? "" : wordart_font.Name + " , " + wordart_font.Style + " , " + wordart_font.Size;
+                int shape_index = Array.IndexOf(new[] { "sqr", "clc", "triangle", "star", "R_Rect", "diamnd", "curv", "pie", "penta", "hexa", "octa", "deca", "poly1", "poly2", "poly3" }, ((TranspControl.TranspControl)c).style);
+                if (shape_index >= 0) f.comboBox_Shape_Type.SelectedIndex = shape_index;
+            }
+            else if (c is OrientedTextLabel)
+            {
+                UC_colorwheel_text t = UC_colorwheel_text.UC_colorobj_text;
+                t.Text_textBox.Text = text;
+                Set_Color(f, "button_text_color", ((OrientedTextLabel)c).ForeColor1);
+                Set_Color(f, "button_back_color", back1);
+                t.numericUpDown_border.Value = Math.Max(t.numericUpDown_border.Minimum, Math.Min(t.numericUpDown_border.Maximum, border_width));
+                t.comboBox_brdr_style.SelectedItem = border_style;
             }
             else if (c is Mypanel)
             {

@@ -1,0 +1,229 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using BarcodeLibTest;
+using ClosedXML.Excel;
+using Xunit;
+using ZXing;
+
+namespace Project_ID_Card_Part1.Tests
+{
+    /// <summary>One test per job of the main window, run the way its menus and tool buttons run it.</summary>
+    [Collection("main window")]
+    public class JobTests
+    {
+        readonly MainWindow W;
+        Form1 F { get { return W.F; } }
+        public JobTests(MainWindow w) { W = w; }
+
+        static void Press(Form1 f, string tool_button) { Ui.Get<ToolStripItem>(f, tool_button).PerformClick(); Ui.Pump(); }
+
+        static string Decode(Image img)
+        {
+            var reader = new BarcodeReader { AutoRotate = true, Options = { TryHarder = true, PossibleFormats = new[] { BarcodeFormat.QR_CODE } } };
+            var r = reader.Decode(new Bitmap(img));
+            return r == null ? null : r.Text;
+        }
+
+        [Fact]
+        public void New_card_wizard_size_gives_the_card_size()
+        {
+            W.NewCard(0); // CR80 - 85.6 x 53.98 mm
+            Assert.Equal(85.6 / 25.4 * 96, F.Final_IDcard_Width, 1);
+            Assert.Equal(53.98 / 25.4 * 96, F.Final_IDcard_Height, 1);
+            Assert.Equal("Test card", F.MyCard_Name);
+            Mypanel side = F.canvas;
+            float zoom = side.Curnt_ZoomValue_For_Mypanel / 100f;
+            Assert.InRange(side.Width / zoom, 322, 325);
+            Assert.InRange(side.Height / zoom, 203, 206);
+        }
+
+        [Fact]
+        public void Undo_removes_an_added_text_and_redo_brings_it_back()
+        {
+            W.NewCard();
+            Ui.Run(() =>
+            {
+                int before = W.On_Side<OrientedTextLabel>().Length;
+                Press(F, "DTool_tsbtn_text");
+                Assert.Equal(before + 1, W.On_Side<OrientedTextLabel>().Length);
+                Press(F, "toolStrip_UNDO");
+                Assert.Equal(before, W.On_Side<OrientedTextLabel>().Length);
+                Press(F, "toolStrip_REDO");
+                Assert.Equal(before + 1, W.On_Side<OrientedTextLabel>().Length);
+            });
+        }
+
+        [Fact]
+        public void Side_menu_lists_an_added_element_for_selection()
+        {
+            W.NewCard();
+            Ui.Run(() =>
+            {
+                Press(F, "DTool_tsbtn_text");
+                var hosts = F.canvas.ContextMenuStrip.Items.OfType<ToolStripControlHost>();
+                Assert.Contains(hosts, h => h.Control.Text == "Select Text" && (string)h.Control.Tag == "Oriented_Text");
+            });
+        }
+
+        [Fact]
+        public void Saved_design_opens_with_its_elements_and_settings()
+        {
+            W.NewCard();
+            string path = Path.Combine(W.Temp, "design.wdr");
+            Ui.Run(() =>
+            {
+                Press(F, "DTool_tsbtn_text");
+                var text = W.On_Side<OrientedTextLabel>().Last();
+                text.Text = "Saved name";
+                text.ForeColor1 = Color.DarkRed;
+                Press(F, "DTool_tsbtn_line");
+                var line = W.On_Side<LineControl>().Last();
+                line.Line_color = Color.Blue;
+                line.Line_width = 4;
+                F.SaveAS_Filename = path;
+                Assert.True(F.Save_DesignLog(false));
+
+                W.NewCard(2); // another card in between
+                Assert.True(F.File_Extractor_FORM(path, true, false));
+                Assert.Equal("Test card", F.MyCard_Name);
+                Assert.Equal(85.6 / 25.4 * 96, F.Final_IDcard_Width, 1);
+                var t2 = F.canvas.Controls.OfType<OrientedTextLabel>().Single(l => l.Text == "Saved name");
+                Assert.Equal(Color.DarkRed.ToArgb(), t2.ForeColor1.ToArgb());
+                var l2 = F.canvas.Controls.OfType<LineControl>().Single();
+                Assert.Equal(Color.Blue.ToArgb(), l2.Line_color.ToArgb());
+                Assert.Equal(4f, l2.Line_width);
+            });
+        }
+
+        [Fact]
+        public void Opening_a_file_that_is_not_a_design_is_refused_and_the_card_stays()
+        {
+            W.NewCard();
+            string bad = Path.Combine(W.Temp, "not-a-design.wdr");
+            File.WriteAllText(bad, "plain text, not a saved design");
+            Ui.Run(() =>
+            {
+                Mypanel card = F.canvas;
+                Assert.False(F.File_Extractor_FORM(bad, true, false));
+                Assert.False(F.File_Extractor_FORM(Path.Combine(W.Temp, "missing.wdr"), true, false));
+                Assert.Same(card, F.canvas);
+                Assert.Equal("Test card", F.MyCard_Name);
+            });
+        }
+
+        /// <summary>A red picture on the front, exported through the Export dialog as PNG.</summary>
+        [Fact]
+        public void Exported_png_holds_the_element_pixels()
+        {
+            W.NewCard();
+            string red = Path.Combine(W.Temp, "red.png"), dir = Path.Combine(W.Temp, "png");
+            Directory.CreateDirectory(dir);
+            using (var b = new Bitmap(60, 40)) { using (var g = Graphics.FromImage(b)) g.Clear(Color.Red); b.Save(red, ImageFormat.Png); }
+            Rectangle at = Rectangle.Empty;
+            Ui.Run(() =>
+            {
+                Ui.Call(F, "Add_Picture_From_File", red, EventArgs.Empty);
+                var pic = W.On_Side<T_PicBox>().Single();
+                float zoom = F.canvas.Curnt_ZoomValue_For_Mypanel / 100f;
+                at = new Rectangle((int)(pic.Left / zoom), (int)(pic.Top / zoom), (int)(pic.Width / zoom), (int)(pic.Height / zoom));
+                Export(false, dir, 3); // PNG
+            });
+            string file = Directory.GetFiles(dir, "*.png").Single();
+            using (var png = new Bitmap(file))
+            {
+                float s = png.Width / F.Final_IDcard_Width;
+                Color inside = png.GetPixel((int)((at.Left + at.Width / 2) * s), (int)((at.Top + at.Height / 2) * s));
+                Assert.True(inside.R > 200 && inside.G < 60 && inside.B < 60, "element pixel " + inside);
+                Color outside = png.GetPixel((int)((at.Right + 20) * s), (int)((at.Bottom + 20) * s));
+                Assert.True(outside.G > 200, "background pixel " + outside);
+            }
+        }
+
+        [Fact]
+        public void Pdf_export_writes_a_pdf_file()
+        {
+            W.NewCard();
+            string dir = Path.Combine(W.Temp, "pdf");
+            Directory.CreateDirectory(dir);
+            Ui.Run(() => { Press(F, "DTool_tsbtn_text"); Export(true, dir, 0); });
+            string file = Directory.GetFiles(dir, "*.pdf").Single();
+            Assert.StartsWith("%PDF", File.ReadAllText(file).Substring(0, 8));
+        }
+
+        /// <summary>File > Export as image or PDF, with the Export dialog set to folder dir and format index.</summary>
+        void Export(bool pdf, string dir, int format)
+        {
+            string done = null;
+            Ui.OnDialog<Export_Side>(d =>
+            {
+                Ui.Get<TextBox>(d, "textBox_path").Text = dir;
+                if (!pdf) Ui.Get<ComboBox>(d, "comboBox_format").SelectedIndex = format;
+                Ui.Click(d, "button_OK");
+            });
+            Ui.OnDialog<Barcode_Software.Forms.Open_File_Folder>(m => { done = m.message; m.Close(); });
+            Ui.Call(F, pdf ? "saveAsPdfFileToolStripMenuItem_Click" : "saveImageToolStripMenuItem_Click", F, EventArgs.Empty);
+            Assert.Contains("exported successfully", done);
+        }
+
+        [Fact]
+        public void Qr_element_decodes_to_its_text_and_to_the_edited_text()
+        {
+            W.NewCard();
+            Ui.Run(() =>
+            {
+                Press(F, "DTool_tsbtn_barcode");
+                var qr = W.On_Side<BarCode_PicBox>().Single();
+                Assert.Equal("12345678", Decode(qr.GRAPHIC_BARCODE_IMAGE));
+
+                Ui.OnDialog<TestApp>(d => { Ui.Get<TextBox>(d, "textBox_value").Text = "Card No. 42"; Ui.Click(d, "button_OK"); });
+                Ui.Call(F, "Barcode_MDC_f");
+                Assert.Equal("Card No. 42", Decode(qr.GRAPHIC_BARCODE_IMAGE));
+            });
+        }
+
+        [Fact]
+        public void Xlsx_sheet_read_for_batch_fills_the_table()
+        {
+            string xlsx = Path.Combine(W.Temp, "people.xlsx");
+            using (var wb = new XLWorkbook())
+            {
+                var ws = wb.AddWorksheet("People");
+                ws.Cell(1, 1).Value = "Name"; ws.Cell(1, 2).Value = "City";
+                ws.Cell(2, 1).Value = "Asha"; ws.Cell(2, 2).Value = "Pune";
+                ws.Cell(3, 1).Value = "Ravi"; ws.Cell(3, 2).Value = "Delhi";
+                wb.SaveAs(xlsx);
+            }
+            System.Data.DataTable t = Ui.Run(() =>
+            {
+                var form = new xlsx_mainform(xlsx) { ExcelBatch_ProcessingMode = true };
+                Ui.OnDialog<xlsx_mainform>(d =>
+                {
+                    if (!Ui.Get<Button>(d, "button_OK").Enabled) return false; // still reading
+                    Ui.Click(d, "button_OK");
+                    return true;
+                });
+                Assert.Equal(DialogResult.OK, form.ShowDialog(F));
+                return form.ExcelBatching_Table;
+            });
+            Assert.Equal(new[] { "Name", "City" }, t.Columns.Cast<System.Data.DataColumn>().Select(c => c.ColumnName));
+            var last = t.Rows[t.Rows.Count - 1];
+            Assert.Equal("Ravi", last[0]);
+            Assert.Equal("Delhi", last[1]);
+            Assert.Contains(t.Rows.Cast<System.Data.DataRow>(), r => (string)r[0] == "Asha" && (string)r[1] == "Pune");
+        }
+
+        [Fact]
+        public void Mail_is_refused_in_demo()
+        {
+            W.NewCard();
+            Ui.Closed.Clear();
+            Ui.Run(() => Ui.Call(F, "sendMailToolStripMenuItem_Click", F, EventArgs.Empty));
+            Assert.Contains(Ui.Closed, s => s.Contains("not available in Demo Version"));
+            Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is Mail);
+        }
+    }
+}
