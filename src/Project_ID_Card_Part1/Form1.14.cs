@@ -606,6 +606,7 @@ namespace Project_ID_Card_Part1
 
 				        	}
 				        	
+					    	on_which_side.ContextMenuStrip.ItemClicked -= new ToolStripItemClickedEventHandler(Select_control_menuItem_Click);
 					    	on_which_side.ContextMenuStrip.ItemClicked += new ToolStripItemClickedEventHandler(Select_control_menuItem_Click);
 		 				}
 		 				

@@ -600,7 +600,7 @@ namespace Project_ID_Card_Part1
             try
             {
 
-                HatchBrush brush = new HatchBrush(hatchstyle, lt_color, rt_color);
+                HatchBrush brush = new HatchBrush(hatchstyle, rt_color, lt_color);
 
                 gr.FillRectangle(brush, 0, 0, width, height);
                 brush.Dispose();

@@ -564,7 +564,11 @@ namespace Project_ID_Card_Part1
             {
                 if (show)
                 {
+                    // Shown for a locked element: the message and the button that unlocks it.
                     Hide_Panel_Other_Than_Notification_Panel();
+                    Notification_label.Text = ctrl_is_lock_msg_str;
+                    button_View_Properties.Visible = false;
+                    button_Unlock_RHS.Visible = true;
                     Notification_Panel.Dock = DockStyle.Fill;
                     Notification_Panel.Visible = true;
                 }

@@ -279,9 +279,13 @@ namespace Project_ID_Card_Part1
                 }
                 else
                 {
+                    // The locked element becomes the selection before its panel is loaded, and the
+                    // element buttons are switched to the locked state.
+                    f1.Selected_Control = Locked;
                     f1.c = f1.Selected_Control;
                     Form1.mainobj.Reset_RHS_Control();
                     Right_Side_Properties.Show_RightSide_Properties(f1, Locked);
+                    f1.chk_ctrl_is_lock_or_not();
                 }
             }
             catch (Exception ex)
