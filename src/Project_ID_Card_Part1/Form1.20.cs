@@ -145,6 +145,19 @@ namespace Project_ID_Card_Part1
             }
 	return tmpimage;
         }
+
+        /// <summary>
+        /// Creates the data folders the program lists beside itself where they are missing: images
+        /// (pictures saved without a file path point there), Templates\All, Background and Mini_BG.
+        /// </summary>
+        public void Create_Missing_Data_Folders()
+        {
+            foreach (string folder in new string[] { "images", Path.Combine("Templates", "All"), "Background", "Mini_BG" })
+            {
+                try { Directory.CreateDirectory(Path.Combine(Application.StartupPath, folder)); }
+                catch (Exception ex) { mainobj.Message_Box_Log(ex.Message); }
+            }
+        }
         #endregion
 
         #region "Error image to show"

@@ -1166,7 +1166,8 @@ namespace Project_ID_Card_Part1
 
         /// <summary>
         /// Deletes the selected element. A panel is never deleted and a locked element is refused.
-        /// The undo snapshot is taken before Dispose so that undo can bring the element back.
+        /// The undo snapshot is taken after Dispose, as for cut and paste: the top of the undo stack
+        /// is the current state, so undo brings the element back and redo deletes it again.
         /// </summary>
         private void deleteToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -1189,8 +1190,8 @@ namespace Project_ID_Card_Part1
                         }
                         else
                         {
-                            Insert_in_undo_redo(false);
                             Selected_Control.Dispose();
+                            Insert_in_undo_redo(false);
                             RHS_Image_Set_to_Null();
                             Selected_Control = null;
                             c = null;

@@ -104,9 +104,12 @@ namespace Project_ID_Card_Part1
 
                 // Front Side
 
-                float Curr_Val = float.Parse(Currrnt_Zoom_Value.Trim(new char[] { '%' }));
+                // Each side is scaled back from the zoom it is shown at (the View zoom handler keeps
+                // it per side), which the zoom combo's text need not match after a card is loaded.
+                float Curr_Val = 100;
                 if (canvas != null)
                 {
+                    Curr_Val = canvas.Curnt_ZoomValue_For_Mypanel;
                     _Normalize_panel_1 = (Mypanel)CtrlCloneTst.ControlFactory.CloneCtrl(canvas);
                     _Normalize_panel_1.GRID = false;
                     _Normalize_panel_1.Visible = true;
@@ -116,6 +119,9 @@ namespace Project_ID_Card_Part1
                     // wide canvas shown at 200% becomes 400 * 100 / 200 = 200 px. Results are
                     // truncated to int, so odd sizes can lose a pixel.
                     _Normalize_panel_1.Size = new System.Drawing.Size((int)((_Normalize_panel_1.Width) * Value / Curr_Val), (int)((_Normalize_panel_1.Height) * Value / Curr_Val));
+                    // A zoomed side was sized by the zoom handler from the card size, so its unzoomed size is
+                    // taken from the card size too; scaling its truncated width back would lose a pixel or two.
+                    if (Curr_Val != Value && Final_IDcard_Width > 0 && Final_IDcard_Height > 0) _Normalize_panel_1.Size = new System.Drawing.Size((int)(Final_IDcard_Width * Value / 100), (int)(Final_IDcard_Height * Value / 100));
                     int ctrlcount = canvas.Controls.Count;
                     foreach (Control item in canvas.Controls)
                     {
@@ -223,6 +229,7 @@ namespace Project_ID_Card_Part1
 
                     if (side2 != null)
                     {
+                        Curr_Val = side2.Curnt_ZoomValue_For_Mypanel;
                         _Normalize_panel_2 = (Mypanel)CtrlCloneTst.ControlFactory.CloneCtrl(side2);
                         // The clone's Name is set back to "side2" after cloning; code that later
                         // looks panels up by name depends on it.
@@ -232,6 +239,7 @@ namespace Project_ID_Card_Part1
                         _Normalize_panel_2.Curnt_ZoomValue_For_Mypanel = (int)Value;
 
                         _Normalize_panel_2.Size = new System.Drawing.Size((int)((_Normalize_panel_2.Width) * Value / Curr_Val), (int)((_Normalize_panel_2.Height) * Value / Curr_Val));
+                        if (Curr_Val != Value && Final_IDcard_Width > 0 && Final_IDcard_Height > 0) _Normalize_panel_2.Size = new System.Drawing.Size((int)(Final_IDcard_Width * Value / 100), (int)(Final_IDcard_Height * Value / 100));
                         int ctrlcount = side2.Controls.Count; ;
                         foreach (Control item in side2.Controls)
                         {
@@ -292,6 +300,7 @@ namespace Project_ID_Card_Part1
                         // QuaterSide 3
                         if (In_Left_side != null)
                         {
+                            Curr_Val = In_Left_side.Curnt_ZoomValue_For_Mypanel;
                             _Normalize_panel_3_Left = (Mypanel)CtrlCloneTst.ControlFactory.CloneCtrl(In_Left_side);
                             _Normalize_panel_3_Left.Name = "In_Left_side";
                             _Normalize_panel_3_Left.GRID = false;
@@ -299,6 +308,7 @@ namespace Project_ID_Card_Part1
                             _Normalize_panel_3_Left.Curnt_ZoomValue_For_Mypanel = (int)Value;
 
                             _Normalize_panel_3_Left.Size = new System.Drawing.Size((int)((_Normalize_panel_3_Left.Width) * Value / Curr_Val), (int)((_Normalize_panel_3_Left.Height) * Value / Curr_Val));
+                            if (Curr_Val != Value && Final_IDcard_Width > 0 && Final_IDcard_Height > 0) _Normalize_panel_3_Left.Size = new System.Drawing.Size((int)(Final_IDcard_Width * Value / 100), (int)(Final_IDcard_Height * Value / 100));
                             int ctrlcount = In_Left_side.Controls.Count;
                             foreach (Control item in In_Left_side.Controls)
                             {
@@ -355,6 +365,7 @@ namespace Project_ID_Card_Part1
                         // QuaterSide 4
                         if (In_Rite_side != null)
                         {
+                            Curr_Val = In_Rite_side.Curnt_ZoomValue_For_Mypanel;
                             _Normalize_panel_4_Rite = (Mypanel)CtrlCloneTst.ControlFactory.CloneCtrl(In_Rite_side);
                             _Normalize_panel_4_Rite.Name = "In_Rite_side";
                             _Normalize_panel_4_Rite.GRID = false;
@@ -363,6 +374,7 @@ namespace Project_ID_Card_Part1
 
 
                             _Normalize_panel_4_Rite.Size = new System.Drawing.Size((int)((_Normalize_panel_4_Rite.Width) * Value / Curr_Val), (int)((_Normalize_panel_4_Rite.Height) * Value / Curr_Val));
+                            if (Curr_Val != Value && Final_IDcard_Width > 0 && Final_IDcard_Height > 0) _Normalize_panel_4_Rite.Size = new System.Drawing.Size((int)(Final_IDcard_Width * Value / 100), (int)(Final_IDcard_Height * Value / 100));
                             int ctrlcount = In_Rite_side.Controls.Count;
                             foreach (Control item in In_Rite_side.Controls)
                             {

@@ -25,6 +25,7 @@ namespace Project_ID_Card_Part1
             try { Directory.CreateDirectory(App_data_Path); }
             catch (Exception ex) { Message_Box_Log(ex.Message); }
             blank_def_img_path = App_startup_Path + "\\images\\lp.dld";
+            Create_Missing_Data_Folders();
             Mail_Cnfgr = new Mail_Configuration();
 
             // The colour wheels of the right-hand property panels; their static instances are used everywhere.

@@ -217,7 +217,7 @@ new float[] {   0,    0,    0, 0, 1}
                 ColorMatrix _Angle_Ptr = new ColorMatrix(M);
                 System.Drawing.Imaging.ImageAttributes _Angle_Imgatt = new System.Drawing.Imaging.ImageAttributes();
                 _Angle_Imgatt.SetColorMatrix(_Angle_Ptr);
-                g.DrawImage(Row_Image, new System.Drawing.Rectangle(0, 0, Row_Image.Width, Row_Image.Height), 0, 0, Row_Image.Width, Row_Image.Height, GraphicsUnit.Pixel, _Angle_Imgatt);
+                using (Bitmap M_img = Apply_Color_Matrix(Row_Image, _Angle_Ptr)) g.DrawImage(M_img, 0, 0, M_img.Width, M_img.Height);
                 _Angle_Imgatt.Dispose();
                 g.Dispose();
                 return _Angle_Image;
@@ -254,7 +254,7 @@ new float[] {   0,    0,    0, 0, 1}
                 ColorMatrix Ptr = new ColorMatrix(matrix);
                 System.Drawing.Imaging.ImageAttributes _Angle_Imgatt = new System.Drawing.Imaging.ImageAttributes();
                 _Angle_Imgatt.SetColorMatrix(Ptr);
-                G.DrawImage(MyImage, new System.Drawing.Rectangle(0, 0, MyImage.Width, MyImage.Height), 0, 0, MyImage.Width, MyImage.Height, GraphicsUnit.Pixel, _Angle_Imgatt);
+                using (Bitmap M_img = Apply_Color_Matrix(MyImage, Ptr)) G.DrawImage(M_img, 0, 0, M_img.Width, M_img.Height);
                 G.Dispose();
                 G = null;
                 _Angle_Imgatt.Dispose();
@@ -445,7 +445,7 @@ new float[] {   0,    0,    0, 0, 1}
                 Rectangle re = new Rectangle(0, 0, MyImage.Width, MyImage.Height);
 
 
-                graph.DrawImage(MyImage, re, 0, 0, MyImage.Width, MyImage.Height, GraphicsUnit.Pixel, _angle_imageAttributes);
+                using (Bitmap M_img = Apply_Color_Matrix(MyImage, cm.ToColorMatrix())) graph.DrawImage(M_img, 0, 0, re.Width, re.Height);
                 _angle_imageAttributes.Dispose();
                 _angle_imageAttributes = null;
                 graph.Dispose();
@@ -459,6 +459,33 @@ new float[] {   0,    0,    0, 0, 1}
                 Form1.mainobj.Message_Box_Log(ex.Message);
             }
             return null;
+        }
+        /// <summary>
+        /// Applies a colour matrix pixel by pixel, each channel held to 0..255. Drawn through
+        /// ImageAttributes, libgdiplus (Mono) wraps a channel that comes out below zero round to
+        /// full strength, which turned a hue, contrast or darkening step into cyan or magenta noise.
+        /// </summary>
+        public static Bitmap Apply_Color_Matrix(Image Src, ColorMatrix M)
+        {
+            Bitmap Res = new Bitmap(Src.Width, Src.Height, PixelFormat.Format32bppArgb);
+            using (Graphics G = Graphics.FromImage(Res)) G.DrawImage(Src, 0, 0, Src.Width, Src.Height);
+            BitmapData D = Res.LockBits(new Rectangle(0, 0, Res.Width, Res.Height), ImageLockMode.ReadWrite, PixelFormat.Format32bppArgb);
+            byte[] Px = new byte[D.Stride * D.Height];
+            System.Runtime.InteropServices.Marshal.Copy(D.Scan0, Px, 0, Px.Length);
+            float[] In = new float[4];
+            for (int i = 0; i + 3 < Px.Length; i += 4)
+            {
+                // Stored as B, G, R, A; the matrix rows and columns are R, G, B, A, offset.
+                In[0] = Px[i + 2] / 255f; In[1] = Px[i + 1] / 255f; In[2] = Px[i] / 255f; In[3] = Px[i + 3] / 255f;
+                for (int j = 0; j < 4; j++)
+                {
+                    float v = In[0] * M[0, j] + In[1] * M[1, j] + In[2] * M[2, j] + In[3] * M[3, j] + M[4, j];
+                    Px[i + (j == 3 ? 3 : 2 - j)] = (byte)Math.Max(0, Math.Min(255, Math.Round(v * 255)));
+                }
+            }
+            System.Runtime.InteropServices.Marshal.Copy(Px, 0, D.Scan0, Px.Length);
+            Res.UnlockBits(D);
+            return Res;
         }
         /// <summary>
         /// Works on a copy, turning every pixel that exactly matches Back_color into a transparent
@@ -525,6 +552,9 @@ new float[] {   0,    0,    0, 0, 1}
                 }
 
                 Bitmap BM = new Bitmap(IMG, X_img_size, Y_img_size);
+                // A new bitmap has the screen's 96 DPI under Windows but 0 under Mono, which the
+                // resolution copy in Utilities.ResizeImage (thumbnails) refuses as InvalidParameter.
+                BM.SetResolution(96, 96);
 
                 if (dispose_passed_image)
                 {

@@ -872,6 +872,8 @@ namespace Project_ID_Card_Part1
                                         string ext1 = Path.GetExtension(a);
                                         if (ext1 == ".dld")
                                         {
+                                            // The folder is created when missing, so listing it cannot fail and drop the picture.
+                                            Form1.mainobj.Create_Missing_Data_Folders();
                                             string[] cc = System.IO.Directory.GetFiles(Application.StartupPath + "\\images", "*.dld", SearchOption.AllDirectories);
 
                                             foreach (string f in cc)

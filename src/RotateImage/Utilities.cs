@@ -313,8 +313,8 @@ namespace RotateImage
             {
                 
                 // Copying the source resolution keeps the printed physical size in step with the
-                // source's DPI.
-                img.SetResolution(image.HorizontalResolution, image.VerticalResolution);
+                // source's DPI. Mono gives a new bitmap no resolution (0), which it can't copy.
+                if (image.HorizontalResolution > 0) img.SetResolution(image.HorizontalResolution, image.VerticalResolution);
                 
                 using (Graphics gdi = Graphics.FromImage(img))
                 {
