@@ -387,6 +387,7 @@ namespace Project_ID_Card_Part1
                                 }
                         }
 
+                        if (pv_cb_sizein.SelectedIndex == -1) pv_cb_sizein.SelectedIndex = 0;
                         if (pv_cb_sizein.SelectedIndex == 0)
                         {
                             // Stored card sizes are in pixels at 96 per inch, so index 0 converts
@@ -662,6 +663,7 @@ namespace Project_ID_Card_Part1
                         {
                             Form1.mainobj.Show_Card_Canvas_And_Prop_Area(true);
                         }
+                        Show_Card_Values_On_Panel();
                         // After a plain open, the card is marked as saved. A template load or a
                         // copy stays unsaved, so the user is asked before closing.
                         if (!Form1.mainobj.load_template_on_canvas && !Form1.mainobj.Copy_Card_Flag)

@@ -55,6 +55,8 @@ namespace Project_ID_Card_Part1
         {
             try
             {
+                // Showing a side's values in the panel must not make the card rounded.
+                if (Right_Side_Properties.RHS_Loading_Properties) return;
                 MyCard_LabelSahpe = Lable_Shape.Rounded_Rectangle;
 
                 if (canvas != null)

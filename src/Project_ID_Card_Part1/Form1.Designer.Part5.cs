@@ -103,6 +103,7 @@ namespace Project_ID_Card_Part1
             this.checkBox_card_border.TabIndex = 0;
             this.checkBox_card_border.Text = "Show Border";
             this.checkBox_card_border.UseVisualStyleBackColor = true;
+            this.checkBox_card_border.CheckedChanged += new System.EventHandler(this.checkBox16_CheckedChanged);
             // 
             // panel_Card_border
             // 
@@ -140,6 +141,7 @@ namespace Project_ID_Card_Part1
             System.Drawing.Drawing2D.DashStyle.Dot,
             System.Drawing.Drawing2D.DashStyle.DashDot,
             System.Drawing.Drawing2D.DashStyle.DashDotDot});
+            this.comboBox_card_border_wdt.SelectedIndexChanged += new System.EventHandler(this.comboBox14_SelectedIndexChanged_1);
             // 
             // label85
             // 
@@ -300,6 +302,7 @@ namespace Project_ID_Card_Part1
             this.card_cb_preset.Name = "card_cb_preset";
             this.card_cb_preset.Size = new System.Drawing.Size(150, 21);
             this.card_cb_preset.TabIndex = 2;
+            this.card_cb_preset.SelectedIndexChanged += new System.EventHandler(this.card_cb_preset_SelectedIndexChanged);
             // 
             // radioButton_HORZ
             // 
@@ -609,6 +612,7 @@ namespace Project_ID_Card_Part1
             this.card_cb_category.Name = "card_cb_category";
             this.card_cb_category.Size = new System.Drawing.Size(155, 21);
             this.card_cb_category.TabIndex = 1;
+            this.card_cb_category.SelectedIndexChanged += new System.EventHandler(this.card_cb_category_SelectedIndexChanged);
             // 
             // listBox1
             // 
@@ -736,6 +740,7 @@ namespace Project_ID_Card_Part1
             this.card_btn_endcolor.TabIndex = 2;
             this.card_btn_endcolor.Text = "...";
             this.card_btn_endcolor.UseVisualStyleBackColor = true;
+            this.card_btn_endcolor.Click += new System.EventHandler(this.card_btn_fillcolor_Click);
             // 
             // card_txt_endcolor
             // 
@@ -786,6 +791,7 @@ namespace Project_ID_Card_Part1
             this.card_btn_startcolor.TabIndex = 7;
             this.card_btn_startcolor.Text = "...";
             this.card_btn_startcolor.UseVisualStyleBackColor = true;
+            this.card_btn_startcolor.Click += new System.EventHandler(this.card_btn_fillcolor_Click);
             // 
             // label_img_path
             // 
@@ -829,6 +835,7 @@ namespace Project_ID_Card_Part1
             this.card_btn_backcolor.TabIndex = 1;
             this.card_btn_backcolor.Text = "...";
             this.card_btn_backcolor.UseVisualStyleBackColor = true;
+            this.card_btn_backcolor.Click += new System.EventHandler(this.card_btn_fillcolor_Click);
             // 
             // card_btn_pencolor
             // 
@@ -838,6 +845,7 @@ namespace Project_ID_Card_Part1
             this.card_btn_pencolor.TabIndex = 2;
             this.card_btn_pencolor.Text = "...";
             this.card_btn_pencolor.UseVisualStyleBackColor = true;
+            this.card_btn_pencolor.Click += new System.EventHandler(this.card_btn_fillcolor_Click);
             // 
             // card_txt_backcolor
             // 
@@ -919,6 +927,7 @@ namespace Project_ID_Card_Part1
             "OutlinedDiamond",
             "SolidDiamond"});
             this.card_cb_hatchstyle.DropDown += new System.EventHandler(this.card_cb_hatchstyle_DropDown);
+            this.card_cb_hatchstyle.SelectedIndexChanged += new System.EventHandler(this.card_cb_hatchstyle_SelectedIndexChanged);
             // 
             // label70
             // 
@@ -974,6 +983,7 @@ namespace Project_ID_Card_Part1
             this.card_btn_browse.TabIndex = 2;
             this.card_btn_browse.Text = "...";
             this.card_btn_browse.UseVisualStyleBackColor = true;
+            this.card_btn_browse.Click += new System.EventHandler(this.card_btn_browse_Click);
             // 
             // card_cb_lmglayout
             // 
@@ -989,6 +999,7 @@ namespace Project_ID_Card_Part1
             Mycard_BG_Image_Style.Center,
             Mycard_BG_Image_Style.Stretch,
             Mycard_BG_Image_Style.Zoom});
+            this.card_cb_lmglayout.SelectedIndexChanged += new System.EventHandler(this.card_cb_lmglayout_SelectedIndexChanged);
             // 
             // card_btn_slectlibrary
             // 
@@ -998,6 +1009,7 @@ namespace Project_ID_Card_Part1
             this.card_btn_slectlibrary.TabIndex = 4;
             this.card_btn_slectlibrary.Text = "Background Library";
             this.card_btn_slectlibrary.UseVisualStyleBackColor = true;
+            this.card_btn_slectlibrary.Click += new System.EventHandler(this.card_btn_slectlibrary_Click);
             // 
             // panel_card_solid
             // 
@@ -1036,6 +1048,7 @@ namespace Project_ID_Card_Part1
             this.card_btn_solidcolor.TabIndex = 2;
             this.card_btn_solidcolor.Text = "...";
             this.card_btn_solidcolor.UseVisualStyleBackColor = true;
+            this.card_btn_solidcolor.Click += new System.EventHandler(this.card_btn_fillcolor_Click);
             // 
             // card_rb_solidcolor
             // 
@@ -1047,6 +1060,7 @@ namespace Project_ID_Card_Part1
             this.card_rb_solidcolor.TabStop = true;
             this.card_rb_solidcolor.Text = "Solid Color";
             this.card_rb_solidcolor.UseVisualStyleBackColor = true;
+            this.card_rb_solidcolor.CheckedChanged += new System.EventHandler(this.card_rb_fill_CheckedChanged);
             // 
             // card_rb_fillstyle
             // 
@@ -1056,6 +1070,7 @@ namespace Project_ID_Card_Part1
             this.card_rb_fillstyle.TabIndex = 2;
             this.card_rb_fillstyle.Text = "Fill Style";
             this.card_rb_fillstyle.UseVisualStyleBackColor = true;
+            this.card_rb_fillstyle.CheckedChanged += new System.EventHandler(this.card_rb_fill_CheckedChanged);
             // 
             // card_rb_gradient
             // 
@@ -1065,6 +1080,7 @@ namespace Project_ID_Card_Part1
             this.card_rb_gradient.TabIndex = 3;
             this.card_rb_gradient.Text = "Gradient";
             this.card_rb_gradient.UseVisualStyleBackColor = true;
+            this.card_rb_gradient.CheckedChanged += new System.EventHandler(this.card_rb_fill_CheckedChanged);
             // 
             // card_rb_image
             // 
@@ -1074,6 +1090,7 @@ namespace Project_ID_Card_Part1
             this.card_rb_image.TabIndex = 4;
             this.card_rb_image.Text = "Image";
             this.card_rb_image.UseVisualStyleBackColor = true;
+            this.card_rb_image.CheckedChanged += new System.EventHandler(this.card_rb_fill_CheckedChanged);
         }
     }
 }

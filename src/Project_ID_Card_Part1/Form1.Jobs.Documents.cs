@@ -42,10 +42,26 @@ namespace Project_ID_Card_Part1
                     }
                     mainobj.Show_Card_Canvas_And_Prop_Area(false);
                 }
+                Run_New_Card_Wizard(false, sender, e);
+            }
+            catch (Exception ex)
+            {
+                mainobj.Message_Box_Log(ex.Message);
+            }
+        }
 
+        /// <summary>
+        /// Returns to the blank state and runs the new-card wizard (blank: its single page, as
+        /// the template gallery's Start Blank asks); its result becomes the new card's sides.
+        /// </summary>
+        private void Run_New_Card_Wizard(bool blank, object sender, EventArgs e)
+        {
+            try
+            {
                 Project_StartUp_Conditions();
                 Card_For_Design_Of_Not = false;
                 New_File wizard = new New_File(this);
+                wizard.This_is_blank_wizrd = blank;
                 DialogResult res = wizard.ShowDialog(this);
                 wizard.Dispose();
                 pb.Parent_Box_Name = "";
@@ -143,6 +159,7 @@ namespace Project_ID_Card_Part1
 
             UPDATE_CANVAS_BACKGROUD_SETTING_ON_MOUSE_CLICK();
             mainobj.Show_Card_Canvas_And_Prop_Area(true);
+            Show_Card_Values_On_Panel();
             SaveAS_Filename = "Empty";
             Software_title_name();
             UndoRedo_CLEAR();
@@ -450,7 +467,8 @@ namespace Project_ID_Card_Part1
         }
 
         /// <summary>
-        /// Opens the template browser; the template chosen there is opened as a new card.
+        /// Opens the template browser; the template chosen there is opened as a new card. Its
+        /// Start Blank runs the blank wizard, and its Open Existing opens a design file.
         /// </summary>
         public void Direct_open_template_Screen(object sender, EventArgs e, FormWindowState window_state)
         {
@@ -473,6 +491,16 @@ namespace Project_ID_Card_Part1
                 if (res == DialogResult.OK && !string.IsNullOrEmpty(Sel_Template_Path) && File.Exists(Sel_Template_Path))
                 {
                     Load_Template_On_Canvas(Sel_Template_Path, sender, e);
+                }
+                else if (res == DialogResult.OK && MyCard_StartPage_Option == StartPage_Option.OpenFile)
+                {
+                    Set_Save_Msg_Ask_Flag_FALSE();
+                    openToolStripMenuItem_Click(sender, e);
+                }
+                else if (res == DialogResult.OK && MyCard_StartPage_Option == StartPage_Option.Wizard)
+                {
+                    if (canvas != null) mainobj.Show_Card_Canvas_And_Prop_Area(false);
+                    Run_New_Card_Wizard(true, sender, e);
                 }
             }
             catch (Exception ex)

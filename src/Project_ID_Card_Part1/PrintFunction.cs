@@ -468,7 +468,11 @@ namespace Project_ID_Card_Part1
                 {
                     path = new GraphicsPath();
                     using (StringFormat sf = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
-                        path.AddString(s.wordtext ?? "", s.word_font.FontFamily, (int)s.word_font.Style, s.word_font.SizeInPoints * 96f / 72f, inner, sf);
+                        path.AddString(s.wordtext ?? "", s.word_font.FontFamily, (int)s.word_font.Style, s.word_font.SizeInPoints * 96f / 72f, new PointF(inner.X + inner.Width / 2f, inner.Y + inner.Height / 2f), sf);
+                    // Text wider or taller than the box is shrunk about the box centre to fit it.
+                    RectangleF tb = path.GetBounds();
+                    float k = Math.Min(1f, Math.Min(inner.Width / Math.Max(1f, tb.Width), inner.Height / Math.Max(1f, tb.Height)));
+                    using (Matrix m = new Matrix()) { m.Translate(inner.X + inner.Width / 2f, inner.Y + inner.Height / 2f); m.Scale(k, k); m.Translate(-(tb.X + tb.Width / 2f), -(tb.Y + tb.Height / 2f)); path.Transform(m); }
                 }
                 else path = Shape_Path(s.style, inner, s.Corner_radius);
                 using (path)

@@ -83,7 +83,7 @@ namespace Project_ID_Card_Part1
             {
                 Mypanel p = (Mypanel)c;
                 back1 = p.FILL_COLOR_1; back2 = p.FILL_COLOR_2; have_border = p.MyCard_Border; border_color = p.BORDER_COLOR;
-                border_style = p.BORDER_DASHSTYLE; border_width = p.BORDER_WIDTH; card_image = p.MyCard_Image; card_style = p.STYLE_ADDRESS;
+                border_style = p.BORDER_DASHSTYLE; border_width = p.BORDER_WIDTH; card_image = p.MyCard_Image == null ? null : (Image)p.MyCard_Image.Clone(); card_style = p.STYLE_ADDRESS;
                 card_fill = p.MODE_FILLPATTERN; card_corner = p.Card_Corner_radius_Fun; transprancy = p.transperency; rotate = p.rotate_image;
             }
             else if (c is OrientedTextLabel)
