@@ -957,6 +957,7 @@ namespace Project_ID_Card_Part1
             try
             {
                 Current_Preview_Template_path = "";
+                Form1.mainobj.Sel_Template_Path = "";
 
                 Form1.mainobj.MyCard_StartPage_Option = StartPage_Option.Wizard;
 
