@@ -399,7 +399,7 @@ namespace Project_ID_Card_Part1
         {
             try
             {
-                if (Selected_Control == null)
+                if (Selected_Control == null || Right_Side_Properties.RHS_Loading_Properties)
                 {
                     return;
                 }
@@ -541,7 +541,7 @@ namespace Project_ID_Card_Part1
         {
             try
             {
-                if (Selected_Control == null)
+                if (Selected_Control == null || Right_Side_Properties.RHS_Loading_Properties)
                 {
                     return;
                 }
@@ -694,7 +694,7 @@ namespace Project_ID_Card_Part1
         /// <summary>
         /// CheckedChanged fires for both the radio being unchecked and the one being checked. The
         /// panel colours are refreshed in both cases, but the fill mode is applied only by the
-        /// radio that became checked.
+        /// radio that became checked, and not while the panel is loaded from the element.
         /// </summary>
         private void Drawtools_rb_none_CheckedChanged(object sender, EventArgs e)
         {
@@ -721,6 +721,7 @@ namespace Project_ID_Card_Part1
                     Drawtools_txt_Endcolor.Enabled = false;
                     Drawtools_txt_pencolor.Enabled = false;
                     Drawtools_txt_backcolor.Enabled = false;
+                    if (Right_Side_Properties.RHS_Loading_Properties) { return; }
                     Right_Side_Properties.RHS_DrawTool_FillStyle = Fillstyle.None;
                     Right_Side_Properties.UPDATE_VALUES(c, true);
                 }
@@ -735,7 +736,8 @@ namespace Project_ID_Card_Part1
         #region [Set_SHAPE_Selected_Radio_N_Panel_Color]
         /// <summary>
         /// Highlights the checked radio with the menu strip colour and its options panel with
-        /// new_clr_To_Focus, and clears the others to Transparent.
+        /// new_clr_To_Focus, and clears the others to Transparent. The three options panels share
+        /// one place, so only the checked radio's panel is shown.
         /// </summary>
         public void Set_SHAPE_Selected_Radio_N_Panel_Color()
         {
@@ -782,7 +784,9 @@ namespace Project_ID_Card_Part1
                     Drawtools_rb_fillstyle.BackColor = Color.Transparent;
                     panel_shape_fill_styl.BackColor = Color.Transparent;
                 }
-
+                panel_Shape_Fill.Visible = Drawtools_rb_fillcolor.Checked;
+                panel_Shape_Gradient.Visible = Drawtools_rb_fillgrad.Checked;
+                panel_shape_fill_styl.Visible = Drawtools_rb_fillstyle.Checked;
             }
             catch (Exception ex)
             {
@@ -817,6 +821,7 @@ namespace Project_ID_Card_Part1
                     Drawtools_txt_pencolor.Enabled = false;
                     Drawtools_txt_backcolor.Enabled = false;
                     // Switching to solid fill reuses the current fill swatch for both colours.
+                    if (Right_Side_Properties.RHS_Loading_Properties) { return; }
                     Right_Side_Properties.RHS_DrawTool_FillStyle = Fillstyle.Solid;
                     Right_Side_Properties.RHS_Update_BackColor1 = Drawtools_txt_fillcolor.BackColor;
                     Right_Side_Properties.RHS_Update_BackColor2 = Drawtools_txt_fillcolor.BackColor;
@@ -855,6 +860,7 @@ namespace Project_ID_Card_Part1
                     Drawtools_txt_Endcolor.Enabled = true;
                     Drawtools_txt_pencolor.Enabled = false;
                     Drawtools_txt_backcolor.Enabled = false;
+                    if (Right_Side_Properties.RHS_Loading_Properties) { return; }
                     Right_Side_Properties.RHS_DrawTool_FillStyle = Fillstyle.Gradient;
                     Right_Side_Properties.RHS_Update_BackColor1 = Drawtools_txt_startcolor.BackColor;
                     Right_Side_Properties.RHS_Update_BackColor2 = Drawtools_txt_Endcolor.BackColor;
@@ -899,6 +905,7 @@ namespace Project_ID_Card_Part1
                     {
                         Drawtools_cb_fillstyle.SelectedIndex = 0;
                     }
+                    if (Right_Side_Properties.RHS_Loading_Properties) { return; }
                     Right_Side_Properties.RHS_DrawTool_FillStyle = Fillstyle.Hatsh_Style;
                     Right_Side_Properties.RHS_Update_BackColor1 = Drawtools_txt_pencolor.BackColor;
                     Right_Side_Properties.RHS_Update_BackColor2 = Drawtools_txt_backcolor.BackColor;

@@ -438,6 +438,10 @@ namespace Project_ID_Card_Part1
                     this.radioButton_SYM_STYLE.BackColor = Color.Transparent;
                     this.panel_SYM_STYLE.BackColor = Color.Transparent;
                 }
+                // The three fill panels share one place, so only the checked radio's panel is shown.
+                this.panel_SYM_CLR.Visible = this.radioButton_SYM_CLR.Checked;
+                this.panel_SYM_GRD.Visible = this.radioButton_SYM_GRD.Checked;
+                this.panel_SYM_STYLE.Visible = this.radioButton_SYM_STYLE.Checked;
 
                 if (this.checkBox_symbol_reflaction.Checked)
                 {
@@ -479,7 +483,7 @@ namespace Project_ID_Card_Part1
             {
                 // A symbol with no fill and no outline would draw nothing, so None is refused and
                 // Solid is selected instead.
-                if (radioButton_SYM_None.Checked == true && checkBox_symbol_outline.Checked == false)
+                if (radioButton_SYM_None.Checked == true && checkBox_symbol_outline.Checked == false && !Right_Side_Properties.RHS_Loading_Properties)
                 {
                     Message_Box_Show("Symbol color Fill option can not be none if outline option unchecked.");
                     // A white solid colour is replaced with the default logo colour so the forced
@@ -513,6 +517,7 @@ namespace Project_ID_Card_Part1
                     this.symbl_pen_clr.Enabled = false;
                     this.symbl_bk_clr.Enabled = false;
 
+                    if (Right_Side_Properties.RHS_Loading_Properties) { return; }
                     Right_Side_Properties.RHS_LogoControl_FillStyle = Fillstyle.None;
                     Right_Side_Properties.UPDATE_VALUES(c);
 
@@ -554,6 +559,7 @@ namespace Project_ID_Card_Part1
                     this.symbl_pen_clr.Enabled = false;
                     this.symbl_bk_clr.Enabled = false;
 
+                    if (Right_Side_Properties.RHS_Loading_Properties) { return; }
                     Right_Side_Properties.RHS_LogoControl_FillStyle = Fillstyle.Solid;
                     Right_Side_Properties.RHS_Update_BackColor1 = symbl_solid_clr.BackColor;
                     Right_Side_Properties.UPDATE_VALUES(c);
@@ -596,6 +602,7 @@ namespace Project_ID_Card_Part1
                     this.symbl_pen_clr.Enabled = false;
                     this.symbl_bk_clr.Enabled = false;
 
+                    if (Right_Side_Properties.RHS_Loading_Properties) { return; }
                     Right_Side_Properties.RHS_LogoControl_FillStyle = Fillstyle.Gradient;
                     Right_Side_Properties.RHS_Update_BackColor1 = symbl_start_clr.BackColor;
                     Right_Side_Properties.RHS_Update_BackColor2 = symbl_end_clr.BackColor;
@@ -641,6 +648,7 @@ namespace Project_ID_Card_Part1
                     this.symbl_pen_clr.Enabled = true;
                     this.symbl_bk_clr.Enabled = true;
 
+                    if (Right_Side_Properties.RHS_Loading_Properties) { return; }
                     Right_Side_Properties.RHS_LogoControl_FillStyle = Fillstyle.Hatsh_Style;
                     Right_Side_Properties.RHS_Update_BackColor1 = symbl_pen_clr.BackColor;
                     Right_Side_Properties.RHS_Update_BackColor2 = symbl_bk_clr.BackColor;
@@ -742,7 +750,7 @@ namespace Project_ID_Card_Part1
             try
             {
 
-                if (Selected_Control == null)
+                if (Selected_Control == null || Right_Side_Properties.RHS_Loading_Properties)
                 {
                     return;
                 }

@@ -100,10 +100,10 @@ namespace Project_ID_Card_Part1
             // label29
             // 
             this.label29.AutoSize = true;
-            this.label29.Location = new System.Drawing.Point(8, 8);
+            this.label29.Location = new System.Drawing.Point(8, 64);
             this.label29.Name = "label29";
             this.label29.TabIndex = 0;
-            this.label29.Text = "Corner Radius :";
+            this.label29.Text = "Transparency :";
             // 
             // Drawtools_nm_corner
             // 
@@ -137,10 +137,10 @@ namespace Project_ID_Card_Part1
             // label27
             // 
             this.label27.AutoSize = true;
-            this.label27.Location = new System.Drawing.Point(8, 64);
+            this.label27.Location = new System.Drawing.Point(8, 8);
             this.label27.Name = "label27";
             this.label27.TabIndex = 4;
-            this.label27.Text = "Transparency :";
+            this.label27.Text = "Corner Radius :";
             // 
             // Drawtools_nm_Transparency
             // 
@@ -1160,12 +1160,12 @@ namespace Project_ID_Card_Part1
             this.groupBox17.Name = "groupBox17";
             this.groupBox17.Size = new System.Drawing.Size(280, 50);
             this.groupBox17.TabIndex = 0;
-            this.groupBox17.Text = "Rotation";
+            this.groupBox17.Text = "Transparency";
             // 
             // numericUpDown22
             // 
             this.numericUpDown22.Location = new System.Drawing.Point(120, 20);
-            this.numericUpDown22.Maximum = new decimal(new int[] {360, 0, 0, 0});
+            this.numericUpDown22.Maximum = new decimal(new int[] {100, 0, 0, 0});
             this.numericUpDown22.Name = "numericUpDown22";
             this.numericUpDown22.Size = new System.Drawing.Size(80, 20);
             this.numericUpDown22.TabIndex = 0;
@@ -1178,7 +1178,7 @@ namespace Project_ID_Card_Part1
             this.label76.Location = new System.Drawing.Point(8, 22);
             this.label76.Name = "label76";
             this.label76.TabIndex = 1;
-            this.label76.Text = "Angle :";
+            this.label76.Text = "Transparency :";
             // 
             // groupBox_LINE_DRAING
             // 
@@ -1219,6 +1219,7 @@ namespace Project_ID_Card_Part1
             this.comboBox7.Name = "comboBox7";
             this.comboBox7.Size = new System.Drawing.Size(150, 21);
             this.comboBox7.TabIndex = 2;
+            this.comboBox7.SelectedIndexChanged += new System.EventHandler(this.comboBox7_SelectedIndexChanged);
             this.comboBox7.Items.AddRange(new object[] {
             System.Drawing.Drawing2D.DashStyle.Solid,
             System.Drawing.Drawing2D.DashStyle.Dash,
@@ -1242,6 +1243,7 @@ namespace Project_ID_Card_Part1
             this.comboBox10.Name = "comboBox10";
             this.comboBox10.Size = new System.Drawing.Size(150, 21);
             this.comboBox10.TabIndex = 4;
+            this.comboBox10.SelectedIndexChanged += new System.EventHandler(this.comboBox10_SelectedIndexChanged);
             this.comboBox10.Items.AddRange(new object[] {
             System.Drawing.Drawing2D.LineCap.Flat,
             System.Drawing.Drawing2D.LineCap.Round,
@@ -1260,6 +1262,7 @@ namespace Project_ID_Card_Part1
             this.comboBox11.Name = "comboBox11";
             this.comboBox11.Size = new System.Drawing.Size(150, 21);
             this.comboBox11.TabIndex = 5;
+            this.comboBox11.SelectedIndexChanged += new System.EventHandler(this.comboBox11_SelectedIndexChanged);
             this.comboBox11.Items.AddRange(new object[] {
             System.Drawing.Drawing2D.LineCap.Flat,
             System.Drawing.Drawing2D.LineCap.Round,
@@ -1292,6 +1295,7 @@ namespace Project_ID_Card_Part1
             this.text_line_color.Size = new System.Drawing.Size(45, 22);
             this.text_line_color.TabIndex = 0;
             this.text_line_color.UseVisualStyleBackColor = true;
+            this.text_line_color.Click += new System.EventHandler(this.text_line_color_Click);
             // 
             // label23
             // 
@@ -1317,6 +1321,7 @@ namespace Project_ID_Card_Part1
             this.button34.TabIndex = 3;
             this.button34.Text = "...";
             this.button34.UseVisualStyleBackColor = true;
+            this.button34.Click += new System.EventHandler(this.text_line_color_Click);
             // 
             // numericUpDown10
             // 
@@ -1397,6 +1402,7 @@ namespace Project_ID_Card_Part1
             this.comboBox_Line_ORI.Size = new System.Drawing.Size(100, 21);
             this.comboBox_Line_ORI.TabIndex = 4;
             this.comboBox_Line_ORI.Visible = false;
+            this.comboBox_Line_ORI.SelectedIndexChanged += new System.EventHandler(this.comboBox_Line_ORI_SelectedIndexChanged);
             this.comboBox_Line_ORI.Items.AddRange(new object[] {
             "Horizontal",
             "Vertical",

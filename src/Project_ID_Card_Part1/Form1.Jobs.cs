@@ -68,6 +68,7 @@ namespace Project_ID_Card_Part1
                 Control_Adder(LC, true, true);
                 this.c = Selected_Control;
                 pb.SelectControl(c, e);
+                Load_Line_Panel(LC);
             }
             catch (Exception ex)
             {
@@ -445,7 +446,7 @@ namespace Project_ID_Card_Part1
         }
 
         /// <summary>
-        /// Shows the line panel for the selected line, with its orientation radio checked.
+        /// Shows the line panel for the selected line, filled from the line.
         /// </summary>
         public void Line_MDC_f()
         {
@@ -460,21 +461,12 @@ namespace Project_ID_Card_Part1
                     return;
                 }
                 Right_Side_Properties.Show_RightSide_Properties(this, c);
-                Right_Side_Properties.RHS_Loading_Properties = true;
                 panel_RHS_prop.Visible = true;
                 panel_Line_Prop.Visible = true;
-                numericUpDown10.Value = Math.Max(numericUpDown10.Minimum, Math.Min(numericUpDown10.Maximum, (decimal)LC.Line_width));
-                numericUpDown22.Value = Math.Max(numericUpDown22.Minimum, Math.Min(numericUpDown22.Maximum, (decimal)LC.Line_Transprancy));
-                text_line_color.BackColor = LC.Line_color;
-                Right_Side_Properties.RHS_Loading_Properties = false;
-                if (LC.Line_orientation == Line_Orientation.Horizontal) radioButton_horz_line.Checked = true;
-                else if (LC.Line_orientation == Line_Orientation.Vertical) radioButton_vert_line.Checked = true;
-                else if (LC.Line_orientation == Line_Orientation.Diagonoal_Down) radioButton_d_down_line.Checked = true;
-                else radioButton_d_up_line.Checked = true;
+                Load_Line_Panel(LC);
             }
             catch (Exception ex)
             {
-                Right_Side_Properties.RHS_Loading_Properties = false;
                 mainobj.Message_Box_Log(ex.Message);
             }
         }

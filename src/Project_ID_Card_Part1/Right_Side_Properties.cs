@@ -153,13 +153,35 @@ namespace Project_ID_Card_Part1
             if (c is TranspControl.TranspControl)
             {
                 Set_Color(f, "Drawtools_txt_bordercolor", border_color);
-                Set_Color(f, "Drawtools_txt_fillcolor", back1);
-                Set_Color(f, "Drawtools_txt_startcolor", back1);
-                Set_Color(f, "Drawtools_txt_Endcolor", back2);
+                f.Drawtools_cb_borderstyle.SelectedItem = have_border ? (object)border_style : "None";
+                Set_Value(f, "Drawtools_nm_borderwidth", have_border ? border_width : 0);
+                // Only the swatches of the item's fill mode take its colours; the others start from
+                // the default swatches (a shape without fill holds almost transparent colours).
+                f.Reset_Draw_Tool_Colors();
+                if (drawtool_fill == Fillstyle.Solid) Set_Color(f, "Drawtools_txt_fillcolor", back1);
+                if (drawtool_fill == Fillstyle.Gradient) { Set_Color(f, "Drawtools_txt_startcolor", back1); Set_Color(f, "Drawtools_txt_Endcolor", back2); }
+                if (drawtool_fill == Fillstyle.Hatsh_Style) { Set_Color(f, "Drawtools_txt_pencolor", back1); Set_Color(f, "Drawtools_txt_backcolor", back2); Set_Hatch(f.Drawtools_cb_fillstyle, hatch); }
+                (drawtool_fill == Fillstyle.Solid ? f.Drawtools_rb_fillcolor : drawtool_fill == Fillstyle.Gradient ? f.Drawtools_rb_fillgrad
+                    : drawtool_fill == Fillstyle.Hatsh_Style ? f.Drawtools_rb_fillstyle : f.Drawtools_rb_none).Checked = true;
+                f.Set_SHAPE_Selected_Radio_N_Panel_Color();
+                // WordArt shows its text and font; other shapes show their shape type.
+                bool word_art = ((TranspControl.TranspControl)c).style == "WordArt";
+                f.panel_SHAPE_AND_TEXT.Visible = word_art;
+                f.label41.Visible = f.comboBox_Shape_Type.Visible = !word_art;
                 f.textBox_Word_Art.Text = wordart_text;
                 f.textBox_Word_txt_font.Text = wordart_font == null ? "" : wordart_font.Name + " , " + wordart_font.Style + " , " + wordart_font.Size;
-                int shape_index = Array.IndexOf(new[] { "sqr", "clc", "triangle", "star", "R_Rect", "diamnd", "curv", "pie", "penta", "hexa", "octa", "deca", "poly1", "poly2", "poly3" }, ((TranspControl.TranspControl)c).style);
-                if (shape_index >= 0) f.comboBox_Shape_Type.SelectedIndex = shape_index;
+                f.comboBox_Shape_Type.SelectedIndex = Array.IndexOf(new[] { "sqr", "clc", "triangle", "star", "R_Rect", "diamnd", "curv", "pie", "penta", "hexa", "octa", "deca", "poly1", "poly2", "poly3" }, ((TranspControl.TranspControl)c).style);
+            }
+            else if (c is Logo_Control)
+            {
+                if (logo_fill == Fillstyle.Solid) Set_Color(f, "symbl_solid_clr", back1);
+                if (logo_fill == Fillstyle.Gradient) { Set_Color(f, "symbl_start_clr", back1); Set_Color(f, "symbl_end_clr", back2); }
+                if (logo_fill == Fillstyle.Hatsh_Style) { Set_Color(f, "symbl_pen_clr", back1); Set_Color(f, "symbl_bk_clr", back2); }
+                (logo_fill == Fillstyle.Solid ? f.radioButton_SYM_CLR : logo_fill == Fillstyle.Gradient ? f.radioButton_SYM_GRD
+                    : logo_fill == Fillstyle.Hatsh_Style ? f.radioButton_SYM_STYLE : f.radioButton_SYM_None).Checked = true;
+                // The hatch radio resets the style list, so the item's style is chosen after it.
+                if (logo_fill == Fillstyle.Hatsh_Style) Set_Hatch(f.comboBox_sym_hatch, hatch);
+                f.Set_SYMBOL_Selected_Radio_N_Panel_Color();
             }
             else if (c is OrientedTextLabel)
             {
@@ -178,6 +200,7 @@ namespace Project_ID_Card_Part1
                 Set_Color(f, "card_txt_pencolor", back1);
                 Set_Color(f, "card_txt_backcolor", back2);
             }
+            else if (c is LineControl) f.Load_Line_Panel((LineControl)c);
         }
 
         private static void Set_Value(Form1 f, string name, int value)
@@ -188,6 +211,13 @@ namespace Project_ID_Card_Part1
                 NumericUpDown n = found as NumericUpDown;
                 if (n != null) n.Value = Math.Max(n.Minimum, Math.Min(n.Maximum, value));
             }
+        }
+
+        /// <summary>Selects the first list item naming the hatch style (several names share one value).</summary>
+        private static void Set_Hatch(ComboBox box, HatchStyle value)
+        {
+            foreach (object item in box.Items)
+                if ((HatchStyle)Enum.Parse(typeof(HatchStyle), item.ToString(), true) == value) { box.SelectedItem = item; return; }
         }
 
         private static void Set_Color(Form1 f, string name, Color value)

@@ -170,6 +170,153 @@ namespace Project_ID_Card_Part1.Tests
         }
 
         [Fact]
+        public void Zoom_in_enlarges_the_side_and_its_elements_and_actual_size_restores_them()
+        {
+            W.NewCard();
+            Ui.Run(() =>
+            {
+                Press(F, "DTool_tsbtn_text");
+                var text = W.On_Side<OrientedTextLabel>().Last();
+                int z0 = F.canvas.Curnt_ZoomValue_For_Mypanel;
+                Size el = text.Size;
+                Press(F, "toolStrip_ZOOM_IN");
+                Press(F, "toolStrip_ZOOM_IN");
+                int z1 = F.canvas.Curnt_ZoomValue_For_Mypanel;
+                Assert.True(z1 > z0, z0 + " -> " + z1);
+                Assert.InRange(F.canvas.Width, F.Final_IDcard_Width * z1 / 100 - 1, F.Final_IDcard_Width * z1 / 100 + 1);
+                Assert.InRange(text.Width, el.Width * z1 / z0 - 2, el.Width * z1 / z0 + 2);
+                Press(F, "toolStrip_ACTUAL_SIZE");
+                Assert.Equal(100, F.canvas.Curnt_ZoomValue_For_Mypanel);
+                Assert.InRange(F.canvas.Width, F.Final_IDcard_Width - 1, F.Final_IDcard_Width + 1);
+                Assert.InRange(text.Height, el.Height * 100 / z0 - 2, el.Height * 100 / z0 + 2);
+            });
+        }
+
+        /// <summary>The Background tab's solid colour, picked in the colour dialog, fills the exported side.</summary>
+        [Fact]
+        public void Solid_background_colour_shows_in_the_exported_image()
+        {
+            W.NewCard();
+            string dir = Path.Combine(W.Temp, "bg");
+            Directory.CreateDirectory(dir);
+            Color teal = Color.FromArgb(0, 128, 128);
+            Ui.Run(() =>
+            {
+                Ui.OnDialog<Form>(f =>
+                {
+                    var dlg = f.GetType().GetField("owner", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(f) as ColorDialog;
+                    if (dlg == null) return false;
+                    dlg.Color = teal;
+                    Ui.Click(dlg, "okButton");
+                    return true;
+                });
+                F.card_rb_solidcolor.Checked = true;
+                Ui.Call(F, "card_btn_fillcolor_Click", F.card_btn_solidcolor, EventArgs.Empty);
+                Export(false, dir, 3); // PNG
+            });
+            using (var png = new Bitmap(Directory.GetFiles(dir, "*.png").Single()))
+            {
+                Color mid = png.GetPixel(png.Width / 2, png.Height / 2);
+                Assert.Equal(teal.ToArgb(), mid.ToArgb());
+            }
+        }
+
+        [Fact]
+        public void Watermark_set_in_its_dialog_shows_in_the_exported_image()
+        {
+            W.NewCard();
+            string dir = Path.Combine(W.Temp, "wm");
+            Directory.CreateDirectory(dir);
+            Ui.Run(() =>
+            {
+                Ui.OnDialog<Watermark>(d =>
+                {
+                    Ui.Get<CheckBox>(d, "checkBox_watermark").Checked = true;
+                    Ui.Get<TextBox>(d, "textBox_text").Text = "SAMPLE";
+                    Ui.Get<TrackBar>(d, "trackBar_opacity").Value = 100;
+                    Ui.Get<RadioButton>(d, "radioButton_horizontal").Checked = true;
+                    Ui.Click(d, "button_OK");
+                });
+                Press(F, "DTool_tsbtn_watermark");
+                Assert.True(F.canvas.WATERMARK);
+                Export(false, dir, 3); // PNG
+            });
+            using (var png = new Bitmap(Directory.GetFiles(dir, "*.png").Single()))
+            {
+                Assert.True(png.GetPixel(2, 2).R >= 230, "background " + png.GetPixel(2, 2));
+                int y = png.Height / 2, marked = 0;
+                for (int x = 0; x < png.Width; x++) if (png.GetPixel(x, y).R < 230) marked++;
+                Assert.True(marked > png.Width / 20, "watermark pixels on the middle row: " + marked);
+            }
+        }
+
+        /// <summary>Grid button: the shown side gets its dotted grid, pressed again it goes.</summary>
+        [Fact]
+        public void Grid_button_draws_the_grid_on_the_side_and_takes_it_off()
+        {
+            W.NewCard();
+            Ui.Run(() =>
+            {
+                Func<int> marks = () =>
+                {
+                    using (var b = new Bitmap(F.canvas.Width, F.canvas.Height))
+                    {
+                        F.canvas.DrawToBitmap(b, new Rectangle(Point.Empty, b.Size));
+                        int n = 0;
+                        for (int y = 0; y < b.Height; y++) if (b.GetPixel(F.canvas.GRID_SIZE, y).R < 240) n++;
+                        return n;
+                    }
+                };
+                if (F.canvas.GRID) Press(F, "toolStrip_GRID");
+                Assert.Equal(0, marks());
+                Press(F, "toolStrip_GRID");
+                Assert.True(marks() > F.canvas.Height / 4, "grid pixels: " + marks());
+                Press(F, "toolStrip_GRID");
+                Assert.Equal(0, marks());
+            });
+        }
+
+        [Fact]
+        public void Locked_element_is_not_deleted()
+        {
+            W.NewCard();
+            Ui.Closed.Clear();
+            Ui.Run(() =>
+            {
+                Press(F, "DTool_tsbtn_text");
+                var text = W.On_Side<OrientedTextLabel>().Last();
+                Press(F, "toolStripButton_Lock");
+                Assert.True(text.LOCKED);
+                Press(F, "toolStrip_DELETE");
+                F.process_shortcut_on_card = true; // set by the Delete shortcut before it runs the handler
+                Ui.Call(F, "deleteToolStripMenuItem_Click", F, EventArgs.Empty);
+                Assert.False(text.IsDisposed);
+                Assert.Contains(text, W.On_Side<OrientedTextLabel>());
+            });
+            Assert.Contains(Ui.Closed, s => s.Contains("is locked"));
+        }
+
+        [Fact]
+        public void Export_as_template_writes_a_wdr_and_lists_its_thumbnail()
+        {
+            W.NewCard();
+            string name = "t2-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string file = Path.Combine(Application.StartupPath, "Templates", "All", name + ".wdr");
+            try
+            {
+                Ui.Run(() =>
+                {
+                    Ui.OnDialog<Template_Name>(d => { Ui.Get<TextBox>(d, "textBox_name").Text = name; Ui.Click(d, "button_ok"); });
+                    Ui.Call(F, "exportAsTemplateToolStripMenuItem_Click", F, EventArgs.Empty);
+                });
+                Assert.True(File.Exists(file), file);
+                var thumbs = Ui.Run(() => F.flowLayoutPanel_Themes_LHS.Controls.OfType<Template_button>().ToArray());
+                Assert.Contains(thumbs, b => b.FILE_PATH.Replace('\\', '/').EndsWith("/Templates/All/" + name + ".wdr") && b.Front_Image != null);
+            }
+            finally { File.Delete(file); }
+        }
+
+        [Fact]
         public void Qr_element_decodes_to_its_text_and_to_the_edited_text()
         {
             W.NewCard();
