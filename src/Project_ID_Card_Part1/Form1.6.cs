@@ -12,14 +12,12 @@ namespace Project_ID_Card_Part1
 	public partial class Form1 : Form
 	{
 		/// <summary>
-		/// Matches on the full type name string, so a type renamed or moved into another namespace
-		/// no longer matches its case and is reported as unlocked. Any control type not listed also
-		/// counts as unlocked.
+		/// Matches on the type's name. Any control type not listed counts as unlocked.
 		/// </summary>
 		private bool CHECK_FOR_LOCK_IN_CONTROL_FUNCTION(Control C)
 		{
 			bool re = false;
-			switch (C.GetType().ToString())
+			switch (C.GetType().Name)
 			{
 				case "T_PicBox":
 				{
@@ -66,9 +64,7 @@ namespace Project_ID_Card_Part1
 					break;
 				}
 
-				// This type lives in a namespace, so its name string carries the "TranspControl."
-				// prefix.
-				case "TranspControl.TranspControl":
+				case "TranspControl":
 				{
 					if (((TranspControl.TranspControl)C).LOCKED)
 					{

@@ -566,6 +566,8 @@ namespace Project_ID_Card_Part1
                         f_ObjCtrl.MyCard_Preset = PRESET.CUSTOM;
 
                         f_ObjCtrl.Visible = true;
+                        // The source sits in the main window, disabled while this dialog is shown.
+                        f_ObjCtrl.Enabled = true;
                         f_ObjCtrl.Size = new Size(template_Card_size, template_Card_size);
                         f_ObjCtrl.Margin = new Padding(f_Temp_Left, (f_ObjCtrl.Margin).Top, (f_ObjCtrl.Margin).Right, (f_ObjCtrl.Margin).Bottom);
                         f_ObjCtrl.VERTICAL = f_CtlSrc.VERTICAL;

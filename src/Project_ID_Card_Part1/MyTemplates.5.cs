@@ -584,10 +584,10 @@ namespace Project_ID_Card_Part1
 
                     Control.ControlCollection controlsin_layoutpanel = f_Layout_Pnl_TEMPLATE.Controls;
 
+                    // An empty category has no template to select.
+                    if (controlsin_layoutpanel.Count == 0) { return; }
                     if (selected_index == -2)
                     {
-                        // With an empty panel, -2 becomes -1 and the indexer throws. The exception
-                        // is logged inside the delegate.
                         selected_index = controlsin_layoutpanel.Count - 1;
                     }
                     ((Template_button)controlsin_layoutpanel[selected_index]).MySelect = true;

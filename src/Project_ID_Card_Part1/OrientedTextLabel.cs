@@ -210,6 +210,14 @@ namespace Project_ID_Card_Part1
             set
             {
                 text = value;
+                // With AUTOSIZE, on a side the box follows its text: a wrapping text (AUTOWRAP) keeps
+                // its width and takes the height of its lines, any other text takes its measured size.
+                // The text is measured unzoomed and the box is in the side's zoom.
+                if (!autosize || Parent == null || text == null || text_font == null) return;
+                Mypanel side = Parent as Mypanel;
+                float zoom = side != null && side.Curnt_ZoomValue_For_Mypanel > 0 ? side.Curnt_ZoomValue_For_Mypanel / 100f : 1;
+                Size sz = TextRenderer.MeasureText(text, text_font, new Size(autowrap ? (int)(Width / zoom) : int.MaxValue, int.MaxValue), autowrap ? TextFormatFlags.WordBreak : TextFormatFlags.Default);
+                Size = new Size(autowrap ? Width : (int)Math.Ceiling(sz.Width * zoom), (int)Math.Ceiling(Math.Max(16, sz.Height) * zoom));
             }
         }
         public Color cuteColor1

@@ -32,8 +32,10 @@ namespace Project_ID_Card_Part1.Forms.A_Wedding
 
         private void label_VALUE_TextChanged(object sender, EventArgs e)
         {
-            // Keeps det_value_str in step with edits made in the text box.
+            // Keeps det_value_str, and the main window's detail field of the same id (the id plus
+            // "_str", read by Update), in step with edits made in the text box.
             det_value_str = label_VALUE.Text;
+            Form1.mainobj.GetType().GetField(det_Id_str + "_str")?.SetValue(Form1.mainobj, det_value_str);
             
         }
     }

@@ -110,10 +110,11 @@ namespace Project_ID_Card_Part1.Forms.Card_Creation_mode
                 }
                 File.Move(old_path, new_path);
                 item.Tag = new_path;
-                // The thumbnail in the user template list keeps pointing at the file.
+                // The thumbnail in the user template list keeps pointing at the file; the paths are
+                // compared in full form, as a saved template's path and the listed one are spelt apart.
                 foreach (Template_button tb in Form1.mainobj.Template_arraylist_U_DEF)
                 {
-                    if (string.Equals(tb.FILE_PATH, old_path, StringComparison.OrdinalIgnoreCase))
+                    if (string.Equals(Path.GetFullPath(tb.FILE_PATH), Path.GetFullPath(old_path), StringComparison.OrdinalIgnoreCase))
                     {
                         tb.FILE_PATH = new_path;
                     }
