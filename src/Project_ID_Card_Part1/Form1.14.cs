@@ -370,9 +370,9 @@ namespace Project_ID_Card_Part1
 		    		    {
 		    		try
 			        {
-			        	// The previous rebuild's select buttons are taken out and the list starts
-			        	// empty; the list is kept after the rebuild for Select_control_menuItem_Click.
-			        	foreach (ToolStripItem old_item in mainobj.Contexm_Menu_Items) on_which_side.ContextMenuStrip.Items.Remove(old_item);
+			        	// The previous rebuild's select buttons are taken out and released and the list
+			        	// starts empty; the list is kept after the rebuild for Select_control_menuItem_Click.
+			        	foreach (ToolStripItem old_item in mainobj.Contexm_Menu_Items) { on_which_side.ContextMenuStrip.Items.Remove(old_item); old_item.Dispose(); }
 			        	mainobj.Contexm_Menu_Items.Clear(); Menu_ctrl_List.Clear();
 				        foreach (Control ctrl in on_which_side.Controls)
 				        {

@@ -138,6 +138,16 @@ namespace Project_ID_Card_Part1
                 : c is LineControl ? "panel_Line_Prop"
                 : c is Logo_Control ? "panel_Symbol_Prop"
                 : c is TranspControl.TranspControl ? "panel_Shape_Tool_Prop" : null;
+            if (c is BarCode_PicBox || c is Signature_Control)
+            {
+                // A QR code or signature is edited in its own dialog: the panel shows its hint.
+                f.Hide_Panel_Other_Than_Notification_Panel();
+                f.Notification_label.Text = c is BarCode_PicBox ? f.Barcode_msg_str : f.Signature_msg_str;
+                f.button_Unlock_RHS.Visible = false;
+                f.button_View_Properties.Visible = true;
+                f.Notification_Panel.Dock = DockStyle.Fill;
+                f.Notification_Panel.Visible = true;
+            }
             if (wanted == null) return;
             f.RHS_Notification_Panel(false);
             foreach (string name in new[] { "CardRHS_Properties_TabControl", "panel_Text_Property", "panel_image_processing", "panel_Line_Prop", "panel_Symbol_Prop", "panel_Shape_Tool_Prop" })
