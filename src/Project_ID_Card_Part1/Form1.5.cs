@@ -1144,6 +1144,9 @@ namespace Project_ID_Card_Part1
 
                     pb.WireControl(ctr);
                     ctr.Focus();
+                    // The cut element is back on the card, so the next selections enable Cut, Copy
+                    // and Delete again.
+                    control_cut_flag = false;
 
                     pb.SelectControl(ctr, new EventArgs());
                     mainobj.Repaint_card_canvas();

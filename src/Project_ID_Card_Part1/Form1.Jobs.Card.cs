@@ -95,7 +95,6 @@ namespace Project_ID_Card_Part1
                 Right_Side_Properties.UPDATE_VALUES(side, true);
                 Change_card_bg_flag();
                 Card_Image_Selected_Or_Not();
-                Insert_in_undo_redo(false);
                 // Shows the side's values again and enables only the buttons of its fill mode.
                 CardRHS_Properties_TabControl_SelectedIndexChanged(this, EventArgs.Empty);
             }

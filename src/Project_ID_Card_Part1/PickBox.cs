@@ -556,7 +556,9 @@ namespace Project_ID_Card_Part1
                         lbl[i].Cursor = arrArrow[i];
                     }
                 }
-                if (Check)
+                // The click that ends a drag comes before ctl_MouseUp and must not re-read the
+                // position, or the move check there sees no move.
+                if (Check && !dragging)
                 {
                     // i_x stores Top and i_y stores Left. The comparison in ctl_MouseUp uses the
                     // same crossed pairing.
@@ -591,9 +593,6 @@ namespace Project_ID_Card_Part1
                             {
                                 if (m_control.GetType() != typeof(Mypanel))
                                 {
-                                    // The undo snapshot is taken before Dispose so the element can
-                                    // be restored.
-                                    f1.Insert_in_undo_redo(false);
                                     HideHandles();
                                     Control pnl = m_control.Parent;
                                     m_control.Dispose();
@@ -603,6 +602,9 @@ namespace Project_ID_Card_Part1
                                     {
                                         f1.Selected_Control.Dispose();
                                     }
+                                    // The undo snapshot is taken after Dispose, as Edit > Delete
+                                    // takes it, so redo deletes the element again.
+                                    f1.Insert_in_undo_redo(false);
                                     pnl.Invalidate();
                                     pnl = null;
                                 }
@@ -997,6 +999,8 @@ namespace Project_ID_Card_Part1
             }
             else if (e.Button == MouseButtons.Left)
             {
+                i_x = m_control.Top;
+                i_y = m_control.Left;
                 if (!RunFromTemplate)
                 {
                     if (f1.Selected_Control != m_control)
@@ -1147,7 +1151,7 @@ namespace Project_ID_Card_Part1
             ShowHandles();
             m_control.Refresh();
             // An undo entry is recorded only if the element ended up away from the position
-            // captured when it was selected.
+            // captured when the mouse went down on it.
             if (i_x != m_control.Top || i_y != m_control.Left)
             {
                 if (!RunFromTemplate)

@@ -235,7 +235,7 @@ namespace Project_ID_Card_Part1
             foreach (Control found in f.Controls.Find(name, true)) found.BackColor = value;
         }
 
-        /// <summary>Writes the RHS values edited since loading into the item and repaints it when refresh is true.</summary>
+        /// <summary>Writes the RHS values edited since loading into the item, records the undo step and repaints it when refresh is true.</summary>
         public static void UPDATE_VALUES(Control c, bool refresh = true)
         {
             if (c == null) return;
@@ -345,6 +345,8 @@ namespace Project_ID_Card_Part1
                     if (Has("BorderStyle")) n.Line_Style = border_style;
                     if (Has("Transprancy")) n.Line_Transprancy = transprancy;
                 }
+                // A change made in the panel is an undo step, as the same change made in a dialog is.
+                if (Changed.Count > 0 && !RHS_Loading_Properties) Form1.mainobj.Insert_in_undo_redo(false);
                 Changed.Clear();
                 if (refresh)
                 {

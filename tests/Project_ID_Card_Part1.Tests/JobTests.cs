@@ -42,18 +42,33 @@ namespace Project_ID_Card_Part1.Tests
         }
 
         [Fact]
-        public void Undo_removes_an_added_text_and_redo_brings_it_back()
+        public void Undo_and_redo_step_through_an_add_a_drag_and_a_panel_rotation()
         {
             W.NewCard();
             Ui.Run(() =>
             {
-                int before = W.On_Side<OrientedTextLabel>().Length;
-                Press(F, "DTool_tsbtn_text");
-                Assert.Equal(before + 1, W.On_Side<OrientedTextLabel>().Length);
+                Func<Logo_Control> last = () => W.On_Side<Logo_Control>().LastOrDefault();
+                Press(F, "DTool_tsbtn_symbol");
+                var sym = last();
+                Point start = sym.Location;
+                // A drag as the mouse makes it: down, move, then the click and the up of the release.
+                var at = new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0);
+                Ui.Call(sym, "OnMouseDown", at);
+                Ui.Call(sym, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 25, 15, 0));
+                Ui.Call(sym, "OnClick", at);
+                Ui.Call(sym, "OnMouseUp", at);
+                Point moved = sym.Location;
+                Ui.Get<NumericUpDown>(F, "numericUpDown5").Value = 45; // rotation in the right-hand panel
                 Press(F, "toolStrip_UNDO");
-                Assert.Equal(before, W.On_Side<OrientedTextLabel>().Length);
-                Press(F, "toolStrip_REDO");
-                Assert.Equal(before + 1, W.On_Side<OrientedTextLabel>().Length);
+                Assert.Equal(moved, last().Location);
+                Assert.Equal(0f, last().Rotate_Angle);
+                Press(F, "toolStrip_UNDO");
+                Assert.Equal(start, last().Location);
+                Press(F, "toolStrip_UNDO");
+                Assert.Null(last());
+                for (int i = 0; i < 3; i++) Press(F, "toolStrip_REDO");
+                Assert.Equal(45f, last().Rotate_Angle);
+                Assert.Equal(moved, last().Location);
             });
         }
 

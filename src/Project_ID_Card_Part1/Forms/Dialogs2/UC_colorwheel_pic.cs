@@ -68,7 +68,6 @@ namespace Project_ID_Card_Part1
                     Right_Side_Properties.RHS_ImageControl_IMAGE_ORG = (Image)img.Clone();
                     Right_Side_Properties.RHS_ImageControl_IMAGE = img;
                     Right_Side_Properties.UPDATE_VALUES(pic, true);
-                    Form1.mainobj.Insert_in_undo_redo(false);
                 }
             }
             catch (Exception ex)
