@@ -290,7 +290,24 @@ namespace Project_ID_Card_Part1.Forms.Print
                         G.ScaleTransform(-1, 1);
                     }
                 }
-                PrintFunction.MyPrint_Card_Funtion(G, card, new Point(0, 0), rotate, X_Scale, Y_Scale, TextRenderingHint.AntiAliasGridFit, false, false);
+                if (its_print && G == Page_Grphics && !Run_Print_preview_Dilog)
+                {
+                    // Mono's printer graphics drop texts drawn after a fill, so a printed side is
+                    // drawn into a bitmap at the page's resolution (page units are 1/100 inch).
+                    float dots_W = X_Scale * G.DpiX / 100f, dots_H = Y_Scale * G.DpiY / 100f;
+                    using (Bitmap side_image = new Bitmap((int)Math.Ceiling(card.Width * dots_W), (int)Math.Ceiling(card.Height * dots_H)))
+                    {
+                        using (Graphics side_g = Graphics.FromImage(side_image))
+                        {
+                            PrintFunction.MyPrint_Card_Funtion(side_g, card, new Point(0, 0), rotate, dots_W, dots_H, TextRenderingHint.AntiAliasGridFit, false, false);
+                        }
+                        G.DrawImage(side_image, 0, 0, card.Width * X_Scale, card.Height * Y_Scale);
+                    }
+                }
+                else
+                {
+                    PrintFunction.MyPrint_Card_Funtion(G, card, new Point(0, 0), rotate, X_Scale, Y_Scale, TextRenderingHint.AntiAliasGridFit, false, false);
+                }
             }
             catch (Exception ex)
             {
