@@ -292,9 +292,8 @@ namespace Project_ID_Card_Part1
                         else
                             if (ImageFormat.Tiff == My_Image_Format || ImageFormat.Gif == My_Image_Format || ImageFormat.Bmp == My_Image_Format)
                             {
-                                // TIFF, GIF and BMP are saved by path alone, with no ImageFormat
-                                // passed.
-                                BMP.Save(Send_path);
+                                // TIFF, GIF and BMP are saved with their own ImageFormat.
+                                BMP.Save(Send_path, My_Image_Format);
                             }
                             else
                             {

@@ -35,7 +35,7 @@ namespace Project_ID_Card_Part1
                         // control in the panel is a Template_button.
                         if (v_template_butt.MySelect && v_template_butt.FILE_PATH.Length > 0)
                         {
-                            this.textBox_temp_name.Text = v_template_butt.FILE_PATH.ToUpper();
+                            this.textBox_temp_name.Text = v_template_butt.FILE_PATH;
                             Current_Preview_Template_path = v_template_butt.FILE_PATH;
                             Form1.mainobj.Sel_Template_Path = Current_Preview_Template_path;
                             ////

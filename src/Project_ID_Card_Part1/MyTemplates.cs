@@ -550,7 +550,7 @@ namespace Project_ID_Card_Part1
                         // Matching is a substring test on the file path, so a folder name that is
                         // contained in another folder's path also matches templates from that
                         // folder.
-                        if (!temp_path.Contains(fold))
+                        if (!temp_path.Replace('/', '\\').Contains(fold))
                             continue;
                     }
 

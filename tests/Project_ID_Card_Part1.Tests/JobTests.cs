@@ -144,18 +144,20 @@ namespace Project_ID_Card_Part1.Tests
         }
 
         [Fact]
-        public void Pdf_export_writes_a_pdf_file()
+        public void Pdf_export_writes_a_page_of_the_card_size()
         {
             W.NewCard();
             string dir = Path.Combine(W.Temp, "pdf");
             Directory.CreateDirectory(dir);
             Ui.Run(() => { Press(F, "DTool_tsbtn_text"); Export(true, dir, 0); });
             string file = Directory.GetFiles(dir, "*.pdf").Single();
-            Assert.StartsWith("%PDF", File.ReadAllText(file).Substring(0, 8));
+            var page = PdfSharp.Pdf.IO.PdfReader.Open(file, PdfSharp.Pdf.IO.PdfDocumentOpenMode.Import).Pages[0];
+            Assert.InRange(page.Width.Point, 85.6 / 25.4 * 72 - 1, 85.6 / 25.4 * 72 + 1);
+            Assert.InRange(page.Height.Point, 53.98 / 25.4 * 72 - 1, 53.98 / 25.4 * 72 + 1);
         }
 
         /// <summary>File > Export as image or PDF, with the Export dialog set to folder dir and format index.</summary>
-        void Export(bool pdf, string dir, int format)
+        internal void Export(bool pdf, string dir, int format)
         {
             string done = null;
             Ui.OnDialog<Export_Side>(d =>

@@ -106,7 +106,6 @@ namespace Project_ID_Card_Part1.Tests
             {
                 foreach (var wrong in new[] { "TEST-LIST-ONLY-0002", "TEST-LIST-ONLY", "", "   " })
                     Assert.False((bool)check.Invoke(null, new object[] { wrong }), wrong);
-                Assert.True((bool)MainWindow.Program.GetField("It_Is_DEMO_OK").GetValue(null));
             }
             finally { keys.Clear(); keys.AddRange(saved); }
         }

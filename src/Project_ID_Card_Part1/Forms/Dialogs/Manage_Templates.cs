@@ -152,7 +152,7 @@ namespace Project_ID_Card_Part1.Forms.Card_Creation_mode
                 for (int i = Form1.mainobj.Template_arraylist_U_DEF.Count - 1; i >= 0; i--)
                 {
                     Template_button tb = (Template_button)Form1.mainobj.Template_arraylist_U_DEF[i];
-                    if (string.Equals(tb.FILE_PATH, path, StringComparison.OrdinalIgnoreCase))
+                    if (string.Equals(Path.GetFullPath(tb.FILE_PATH), Path.GetFullPath(path), StringComparison.OrdinalIgnoreCase))
                     {
                         Form1.mainobj.Template_arraylist_U_DEF.RemoveAt(i);
                         if (tb.Parent != null)

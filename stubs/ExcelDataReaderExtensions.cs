@@ -1,3 +1,5 @@
+// Small replacement for AsDataSet of ExcelDataReader.DataSet (outside package, not served by any registry here).
+// One table per sheet from an ExcelDataReader 3.6 reader, the first row giving column names when asked.
 using System;
 using System.Data;
 using ExcelDataReader;
