@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Drawing.Text;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Project_ID_Card_Part1
@@ -237,7 +238,7 @@ namespace Project_ID_Card_Part1
         private static void Draw_Element(Graphics g, Mypanel side, Control c)
         {
             if (c.Width <= 0 || c.Height <= 0) return;
-            if (c is OrientedTextLabel) { if (side.SHOW_TEXT) Draw_Text(g, (OrientedTextLabel)c); }
+            if (c is OrientedTextLabel) { if (side.SHOW_TEXT) Draw_Text(g, (OrientedTextLabel)c, side.Curnt_ZoomValue_For_Mypanel / 100f); }
             else if (c is T_PicBox) Draw_Picture(g, (T_PicBox)c);
             else if (c is BarCode_PicBox) Draw_Barcode(g, (BarCode_PicBox)c);
             else if (c is Logo_Control) Draw_Logo(g, (Logo_Control)c);
@@ -246,10 +247,10 @@ namespace Project_ID_Card_Part1
             else if (c is TranspControl.TranspControl) Draw_Shape(g, (TranspControl.TranspControl)c);
         }
 
-        /// <summary>A font sized in side pixels (96 DPI) as world units, so text keeps its size relative to the side at any scale and on any device.</summary>
-        private static Font World_Font(Font f)
+        /// <summary>A font sized in side pixels (96 DPI) at the side's zoom as world units, so text keeps its size relative to the side at any scale and on any device.</summary>
+        private static Font World_Font(Font f, float zoom)
         {
-            return new Font(f.FontFamily, f.SizeInPoints * 96f / 72f, f.Style, GraphicsUnit.World);
+            return new Font(f.FontFamily, f.SizeInPoints * 96f / 72f * zoom, f.Style, GraphicsUnit.World);
         }
 
         private static void Rotate_About_Center(Graphics g, Rectangle r, float angle)
@@ -260,7 +261,7 @@ namespace Project_ID_Card_Part1
             g.TranslateTransform(-(r.X + r.Width / 2f), -(r.Y + r.Height / 2f));
         }
 
-        private static void Draw_Text(Graphics g, OrientedTextLabel l)
+        private static void Draw_Text(Graphics g, OrientedTextLabel l, float zoom)
         {
             if (!l.MyControl_visible) return;
             Rectangle r = l.Bounds;
@@ -280,7 +281,7 @@ namespace Project_ID_Card_Part1
                 if (!string.IsNullOrEmpty(l.Text))
                 {
                     Font f = l.TEXT_FONT ?? new Font("Verdana", 10);
-                    using (Font wf = World_Font(f))
+                    using (Font wf = World_Font(f, zoom))
                     using (StringFormat sf = new StringFormat())
                     using (Brush b = l.ForeColor1 == l.ForeColor2 ? (Brush)new SolidBrush(l.ForeColor1) : new LinearGradientBrush(r, l.ForeColor1, l.ForeColor2, LinearGradientMode.Vertical))
                     {
@@ -421,7 +422,8 @@ namespace Project_ID_Card_Part1
 
         private static PointF[] Polygon(RectangleF r, int sides)
         {
-            return Star(r, sides, 1f);
+            // A star with equal radii has 2 x sides points; every other one is a corner.
+            return Star(r, sides, 1f).Where((p, i) => i % 2 == 0).ToArray();
         }
 
         /// <summary>Outline of a shape element by its style code.</summary>

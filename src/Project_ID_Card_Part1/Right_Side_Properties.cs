@@ -202,6 +202,14 @@ namespace Project_ID_Card_Part1
                 t.numericUpDown_border.Value = Math.Max(t.numericUpDown_border.Minimum, Math.Min(t.numericUpDown_border.Maximum, border_width));
                 t.comboBox_brdr_style.SelectedItem = border_style;
             }
+            else if (c is T_PicBox)
+            {
+                UC_colorwheel_pic p = UC_colorwheel_pic.UC_colorobj_pic;
+                p.textBox_img_path.Text = image_address;
+                p.numericUpDown_rotate_angle.Value = Math.Max(p.numericUpDown_rotate_angle.Minimum, Math.Min(p.numericUpDown_rotate_angle.Maximum, rotate));
+                p.numericUpDown_border.Value = Math.Max(p.numericUpDown_border.Minimum, Math.Min(p.numericUpDown_border.Maximum, have_border ? border_width : 0));
+                p.comboBox_brdr_style.SelectedItem = border_style;
+            }
             else if (c is Mypanel)
             {
                 Set_Color(f, "card_txt_solidcolor", back1);

@@ -194,9 +194,11 @@ namespace BarcodeLibTest
                     Barcode.QRCODE1 = F1.Convert_To_ID_QR_Barcode(Barcode, value, Barcode.FILP_TYPE);
                     try { Barcode.GRAPHIC_BARCODE_IMAGE = (Image)Barcode.QRCODE1.IndependentEMF.Clone(); }
                     catch { Barcode.GRAPHIC_BARCODE_IMAGE = (Image)Barcode.QRCODE1.BMPPicture.Clone(); }
-                    Barcode.Size = Barcode.GRAPHIC_BARCODE_IMAGE.Size;
-                    Barcode.BARCODE_WIDTH = Barcode.Width;
-                    Barcode.BARCODE_HEIGHT = Barcode.Height;
+                    // The image is at 100 %; the box takes the zoom its side is shown at, as Control_Adder gives a new one.
+                    float zoom = Barcode.Parent is Mypanel ? ((Mypanel)Barcode.Parent).Curnt_ZoomValue_For_Mypanel / 100f : 1f;
+                    Barcode.Size = new Size((int)(Barcode.GRAPHIC_BARCODE_IMAGE.Width * zoom), (int)(Barcode.GRAPHIC_BARCODE_IMAGE.Height * zoom));
+                    Barcode.BARCODE_WIDTH = Barcode.GRAPHIC_BARCODE_IMAGE.Width;
+                    Barcode.BARCODE_HEIGHT = Barcode.GRAPHIC_BARCODE_IMAGE.Height;
                 }
                 Barcode.Invalidate();
                 if (Barcode.Parent != null) Barcode.Parent.Invalidate(Barcode.Bounds, true);

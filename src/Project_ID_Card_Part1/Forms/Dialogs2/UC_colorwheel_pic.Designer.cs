@@ -163,6 +163,7 @@ namespace Project_ID_Card_Part1
             this.numericUpDown_rotate_angle.Name = "numericUpDown_rotate_angle";
             this.numericUpDown_rotate_angle.Size = new System.Drawing.Size(60, 21);
             this.numericUpDown_rotate_angle.TabIndex = 5;
+            this.numericUpDown_rotate_angle.ValueChanged += new System.EventHandler(this.numericUpDown_rotate_angle_ValueChanged);
             // 
             // label_border
             // 
@@ -179,6 +180,7 @@ namespace Project_ID_Card_Part1
             this.numericUpDown_border.Name = "numericUpDown_border";
             this.numericUpDown_border.Size = new System.Drawing.Size(60, 21);
             this.numericUpDown_border.TabIndex = 7;
+            this.numericUpDown_border.ValueChanged += new System.EventHandler(this.Border_Changed);
             // 
             // comboBox_brdr_style
             // 
@@ -188,6 +190,7 @@ namespace Project_ID_Card_Part1
             this.comboBox_brdr_style.Name = "comboBox_brdr_style";
             this.comboBox_brdr_style.Size = new System.Drawing.Size(88, 21);
             this.comboBox_brdr_style.TabIndex = 8;
+            this.comboBox_brdr_style.SelectedIndexChanged += new System.EventHandler(this.Border_Changed);
             // 
             // UC_colorwheel_pic
             // 

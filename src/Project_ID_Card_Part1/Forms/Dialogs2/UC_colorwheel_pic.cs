@@ -51,6 +51,31 @@ namespace Project_ID_Card_Part1
             groupBox_img_load_option.Enabled = imageediting_cb_selectsource.SelectedIndex <= 0;
         }
 
+        /// <summary>The selected picture when it may be edited and the panel is not being filled, otherwise null.</summary>
+        private T_PicBox Editable_Picture()
+        {
+            if (Form1.mainobj == null || Form1.mainobj.loading_card || Right_Side_Properties.RHS_Loading_Properties) return null;
+            T_PicBox pic = Form1.mainobj.Selected_Control as T_PicBox;
+            return pic == null || pic.LOCKED ? null : pic;
+        }
+
+        private void numericUpDown_rotate_angle_ValueChanged(object sender, EventArgs e)
+        {
+            T_PicBox pic = Editable_Picture();
+            if (pic == null) return;
+            // The shown image is made again from the original, turned by the angle (the processor turns 0 to 360).
+            Right_Side_Properties.RHS_Rotate_Angle = (int)numericUpDown_rotate_angle.Value;
+            Right_Side_Properties.RHS_ImageControl_IMAGE = Image_Processor.GET_MyPictureBox_Image(pic.A_GRAPHIC_IMAGE_ORG, pic.GrayScale, pic.SEPIA, pic.FIV, pic.FIH, pic.IMAGE_HUE, (Right_Side_Properties.RHS_Rotate_Angle + 360) % 360,
+                pic.BRITNESS, pic.CONTRAST, pic.IMAGE_TRANSPRANCY, pic.IMAGE_rgbR, pic.IMAGE_rgbG, pic.IMAGE_rgbB, pic.Width, pic.Height, pic.Invert_Color, true, pic.Image_Shape, true, true, false);
+            Right_Side_Properties.UPDATE_VALUES(pic, true);
+            Form1.mainobj.Insert_in_undo_redo(false);
+        }
+
+        private void Border_Changed(object sender, EventArgs e)
+        {
+            UC_colorwheel_text.Border_Changed(Editable_Picture(), numericUpDown_border, comboBox_brdr_style, sender);
+        }
+
         private void button_browse_Click(object sender, EventArgs e)
         {
             try

@@ -167,6 +167,7 @@ namespace Project_ID_Card_Part1
             this.numericUpDown_border.Name = "numericUpDown_border";
             this.numericUpDown_border.Size = new System.Drawing.Size(50, 21);
             this.numericUpDown_border.TabIndex = 8;
+            this.numericUpDown_border.ValueChanged += new System.EventHandler(this.Border_Changed);
             // 
             // comboBox_brdr_style
             // 
@@ -176,6 +177,7 @@ namespace Project_ID_Card_Part1
             this.comboBox_brdr_style.Name = "comboBox_brdr_style";
             this.comboBox_brdr_style.Size = new System.Drawing.Size(126, 21);
             this.comboBox_brdr_style.TabIndex = 9;
+            this.comboBox_brdr_style.SelectedIndexChanged += new System.EventHandler(this.Border_Changed);
             // 
             // button_format_painter
             // 

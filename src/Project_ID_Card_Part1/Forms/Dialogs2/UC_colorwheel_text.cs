@@ -71,7 +71,8 @@ namespace Project_ID_Card_Part1
             {
                 cd.Color = lb.ForeColor1;
                 if (cd.ShowDialog(this) != DialogResult.OK) return;
-                lb.ForeColor1 = cd.Color;
+                // Both colours, as Form1.ChangeFUP_Font_And_Color sets them: differing ones draw a gradient.
+                lb.ForeColor1 = lb.ForeColor2 = cd.Color;
                 button_text_color.BackColor = cd.Color;
                 lb.Invalidate();
                 Form1.mainobj.Insert_in_undo_redo(false);
@@ -87,10 +88,32 @@ namespace Project_ID_Card_Part1
                 cd.Color = lb.cuteColor1;
                 if (cd.ShowDialog(this) != DialogResult.OK) return;
                 lb.cuteColor1 = cd.Color;
+                // The back is drawn only for a solid or gradient fill; a new text is transparent.
+                lb.TEXT_FILLSTYLE = OrientedTextLabel.Text_BackGround_Fillstyle.Solid;
                 button_back_color.BackColor = cd.Color;
                 lb.Invalidate();
                 Form1.mainobj.Insert_in_undo_redo(false);
             }
+        }
+
+        private void Border_Changed(object sender, EventArgs e)
+        {
+            Border_Changed(Editable_Label(), numericUpDown_border, comboBox_brdr_style, sender);
+        }
+
+        /// <summary>
+        /// The border width and style of the text or picture panel to the element: a width of 0 takes the border off;
+        /// a style picked at width 0 has Form1.chk_border_is_zero_change_to_one raise the width to 1, whose change applies both.
+        /// </summary>
+        internal static void Border_Changed(Control element, NumericUpDown width, ComboBox style, object sender)
+        {
+            if (element == null || Right_Side_Properties.RHS_Loading_Properties) return;
+            if (sender == style && width.Value == 0) { Form1.mainobj.chk_border_is_zero_change_to_one(); return; }
+            Right_Side_Properties.RHS_Have_Border = width.Value > 0;
+            Right_Side_Properties.RHS_Border_Width = (int)width.Value;
+            if (style.SelectedItem != null) Right_Side_Properties.RHS_Border_Style = (DashStyle)style.SelectedItem;
+            Right_Side_Properties.UPDATE_VALUES(element, true);
+            Form1.mainobj.Insert_in_undo_redo(false);
         }
 
         private void button_format_painter_Click(object sender, EventArgs e)
