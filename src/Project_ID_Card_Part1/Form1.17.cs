@@ -1108,8 +1108,7 @@ namespace Project_ID_Card_Part1
                                 // Every row is read up to the last used column of the sheet, so
                                 // short rows still fill each column position.
                                 int columhightIndex = workSheet.LastColumnUsed().ColumnNumber();
-                                // The header row also becomes the first data row, because the row
-                                // is added after its cells are turned into column names.
+                                // The header row gives the column names; the data rows follow it.
                                 foreach (IXLRow row in workSheet.Rows())
                                 {
                                     //use the first row to add columns to the DataTable
@@ -1168,6 +1167,7 @@ namespace Project_ID_Card_Part1
                                         }
 
                                         firstRow = false;
+                                        continue;
                                     }
 
                                     //add rows to DataTable.

@@ -37,6 +37,8 @@ namespace Project_ID_Card_Part1
             try
             {
                 mainobj.Message_Box_Log("now try to read excel file using ole db");
+                // Mono has no OLE DB: a connection throws in its constructor, and the half-made one ends the program from the finalizer thread.
+                if (Type.GetType("Mono.Runtime") != null) return "Close";
 
                 string Con = collect_Con_for_excel_OLE_DB(Path.GetExtension(File_name), File_name);
 

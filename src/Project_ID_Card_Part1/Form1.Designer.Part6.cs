@@ -104,6 +104,7 @@ namespace Project_ID_Card_Part1
             this.Text_cb_Excel_Row.Name = "Text_cb_Excel_Row";
             this.Text_cb_Excel_Row.Size = new System.Drawing.Size(120, 21);
             this.Text_cb_Excel_Row.TabIndex = 1;
+            this.Text_cb_Excel_Row.Visible = false;
             this.Text_cb_Excel_Row.SelectedIndexChanged += new System.EventHandler(this.Text_cb_Excel_Row_SelectedIndexChanged);
             // 
             // Text_cb_series
@@ -124,6 +125,7 @@ namespace Project_ID_Card_Part1
             this.Text_cb_Excel_Col.Name = "Text_cb_Excel_Col";
             this.Text_cb_Excel_Col.Size = new System.Drawing.Size(120, 21);
             this.Text_cb_Excel_Col.TabIndex = 3;
+            this.Text_cb_Excel_Col.Visible = false;
             this.Text_cb_Excel_Col.SelectedIndexChanged += new System.EventHandler(this.Text_cb_Excel_Col_SelectedIndexChanged);
             // 
             // Text_cb_datasource
@@ -192,6 +194,7 @@ namespace Project_ID_Card_Part1
             this.image_cb_excel_col.Name = "image_cb_excel_col";
             this.image_cb_excel_col.Size = new System.Drawing.Size(120, 21);
             this.image_cb_excel_col.TabIndex = 10;
+            this.image_cb_excel_col.Visible = false;
             this.image_cb_excel_col.SelectedIndexChanged += new System.EventHandler(this.image_cb_excel_col_SelectedIndexChanged);
             // 
             // panel1

@@ -484,13 +484,15 @@ namespace Project_ID_Card_Part1
                 MyTemplates mt = new MyTemplates(this);
                 mt.WindowState = window_state;
                 DialogResult res = mt.ShowDialog(this);
+                string invitation_type = mt.Invitation_type_Str;
                 mt.Dispose();
                 pb.RunFromTemplate = false;
                 pb.Parent_Box_Name = "";
                 run_from_template_frm_wnd = 0;
                 if (res == DialogResult.OK && !string.IsNullOrEmpty(Sel_Template_Path) && File.Exists(Sel_Template_Path))
                 {
-                    Load_Template_On_Canvas(Sel_Template_Path, sender, e);
+                    // Once the chosen template is on the card, its details window opens.
+                    if (Load_Template_On_Canvas(Sel_Template_Path, sender, e)) Open_Invitation_Details_Box(true, invitation_type);
                 }
                 else if (res == DialogResult.OK && MyCard_StartPage_Option == StartPage_Option.OpenFile)
                 {
@@ -510,9 +512,9 @@ namespace Project_ID_Card_Part1
         }
 
         /// <summary>
-        /// Loads a template file as a new, unsaved card with the steps File > Open uses.
+        /// Loads a template file as a new, unsaved card with the steps File > Open uses; false when the file is not valid.
         /// </summary>
-        private void Load_Template_On_Canvas(string file_path, object sender, EventArgs e)
+        private bool Load_Template_On_Canvas(string file_path, object sender, EventArgs e)
         {
             Project_StartUp_Conditions();
             loading_card = true;
@@ -538,6 +540,7 @@ namespace Project_ID_Card_Part1
                 loading_card = false;
                 Message_Box_Show("Selected file is not valid.");
             }
+            return loaded;
         }
 
         #endregion [Templates]

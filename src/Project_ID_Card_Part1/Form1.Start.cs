@@ -38,6 +38,8 @@ namespace Project_ID_Card_Part1
             UC_colorwheel_pic.UC_colorobj_pic = new UC_colorwheel_pic();
             UC_colorwheel_pic.UC_colorobj_pic.Dock = DockStyle.Fill;
             panel_image_processing.Controls.Add(UC_colorwheel_pic.UC_colorobj_pic);
+            UC_colorwheel_text.UC_colorobj_text.Show_Form1_Controls(Text_textBox, Text_cb_datasource, Text_cb_series, Text_cb_Excel_Col, Text_cb_Excel_Row);
+            UC_colorwheel_pic.UC_colorobj_pic.Show_Form1_Controls(imageediting_cb_selectsource, imageediting_cb_series, image_cb_excel_col, image_cb_excel_row, label_ds_image_series);
         }
 
         private void Form1_Load(object sender, EventArgs e)

@@ -201,6 +201,8 @@ namespace Project_ID_Card_Part1
                 Set_Color(f, "button_back_color", back1);
                 t.numericUpDown_border.Value = Math.Max(t.numericUpDown_border.Minimum, Math.Min(t.numericUpDown_border.Maximum, border_width));
                 t.comboBox_brdr_style.SelectedItem = border_style;
+                // Form1's handler of the element's data source shows that source's fields (and the bound column's value).
+                t.Text_cb_datasource.SelectedIndex = Math.Min(t.Text_cb_datasource.Items.Count - 1, have_excel ? 2 : have_dataset ? 1 : 0);
             }
             else if (c is T_PicBox)
             {
@@ -209,6 +211,7 @@ namespace Project_ID_Card_Part1
                 p.numericUpDown_rotate_angle.Value = Math.Max(p.numericUpDown_rotate_angle.Minimum, Math.Min(p.numericUpDown_rotate_angle.Maximum, rotate));
                 p.numericUpDown_border.Value = Math.Max(p.numericUpDown_border.Minimum, Math.Min(p.numericUpDown_border.Maximum, have_border ? border_width : 0));
                 p.comboBox_brdr_style.SelectedItem = border_style;
+                p.imageediting_cb_selectsource.SelectedIndex = Math.Min(p.imageediting_cb_selectsource.Items.Count - 1, have_excel ? 2 : have_dataset ? 1 : 0);
             }
             else if (c is Mypanel)
             {

@@ -332,35 +332,79 @@ namespace Project_ID_Card_Part1.Tests
             });
         }
 
+        /// <summary>
+        /// A template chosen in the gallery opens Invitation Details, whose Browse Excel reads the sheet; a text bound to
+        /// its City column shows the first row, and the print window offers one card per row.
+        /// </summary>
         [Fact]
-        public void Xlsx_sheet_read_for_batch_fills_the_table()
+        public void Excel_rows_from_invitation_details_reach_a_bound_text_and_the_print_window()
         {
-            string xlsx = Path.Combine(W.Temp, "people.xlsx");
+            W.NewCard();
+            string xlsx = Path.Combine(W.Temp, "people.xlsx"), name = "xl-" + Guid.NewGuid().ToString("N").Substring(0, 8), template = null;
             using (var wb = new XLWorkbook())
             {
                 var ws = wb.AddWorksheet("People");
                 ws.Cell(1, 1).Value = "Name"; ws.Cell(1, 2).Value = "City";
                 ws.Cell(2, 1).Value = "Asha"; ws.Cell(2, 2).Value = "Pune";
                 ws.Cell(3, 1).Value = "Ravi"; ws.Cell(3, 2).Value = "Delhi";
+                ws.Cell(4, 1).Value = "Mira"; ws.Cell(4, 2).Value = "Goa";
                 wb.SaveAs(xlsx);
             }
-            System.Data.DataTable t = Ui.Run(() =>
+            bool details = false, print_window = false;
+            try
             {
-                var form = new xlsx_mainform(xlsx) { ExcelBatch_ProcessingMode = true };
-                Ui.OnDialog<xlsx_mainform>(d =>
+                Ui.Run(() =>
                 {
-                    if (!Ui.Get<Button>(d, "button_OK").Enabled) return false; // still reading
-                    Ui.Click(d, "button_OK");
-                    return true;
+                    Press(F, "DTool_tsbtn_text");
+                    Ui.OnDialog<Template_Name>(d => { Ui.Get<TextBox>(d, "textBox_name").Text = name; Ui.Click(d, "button_ok"); });
+                    Ui.Call(F, "exportAsTemplateToolStripMenuItem_Click", F, EventArgs.Empty);
+                    template = F.Template_arraylist_U_DEF.Cast<Template_button>().Last().FILE_PATH;
+
+                    Ui.OnDialog<MyTemplates>(g =>
+                    {
+                        if (Application.OpenForms.OfType<ELTETIX_Rich_Snippet_Generator.AlertForm>().Any()) return false; // still loading
+                        Ui.Get<ListView>(g, "listView_Wed_Fltr").Items.Cast<ListViewItem>().Single(i => i.Text == "User Defined").Selected = true;
+                        var tb = Ui.Get<FlowLayoutPanel>(g, "f_Layout_Pnl_TEMPLATE").Controls.OfType<Template_button>().Single(b => b.FILE_PATH == template);
+                        Ui.Call(g, "TB_Click", tb, EventArgs.Empty);
+                        Ui.Click(g, "button_ok");
+                        return true;
+                    });
+                    // Browse Excel hands the chosen file to Load_Excel_Window, run outside the timer so the sheet window gets its turn.
+                    Ui.OnDialog<Forms.A_Wedding.Invitation_Details>(d =>
+                    {
+                        if (!details) { details = true; d.BeginInvoke((MethodInvoker)(() => Ui.Call(d, "Load_Excel_Window", xlsx))); return false; }
+                        if (Ui.Get<TextBox>(d, "textBox_excel_path").Text != xlsx) return false;
+                        Ui.Click(d, "button_OK");
+                        return true;
+                    });
+                    Ui.OnDialog<xlsx_mainform>(x =>
+                    {
+                        if (!Ui.Get<Button>(x, "button_OK").Enabled) return false; // still reading
+                        Ui.Click(x, "button_OK");
+                        return true;
+                    });
+                    F.Set_Save_Msg_Ask_Flag_FALSE();
+                    Ui.Call(F, "button_Show_ALL_TEMPLATE_Click", F, EventArgs.Empty);
+                    Assert.True(details, "Invitation Details did not open");
+                    Assert.Equal(3, ExcelBatching.MyExcel_Table.Rows.Count);
+
+                    var text = W.On_Side<OrientedTextLabel>().Single();
+                    F.pb.SelectControl(text, EventArgs.Empty);
+                    var tp = UC_colorwheel_text.UC_colorobj_text;
+                    tp.Text_cb_datasource.SelectedIndex = 2; // Excel
+                    tp.Text_cb_Excel_Col.SelectedIndex = 1;  // City
+                    Assert.Equal("Pune", text.Text);
+
+                    Ui.OnDialog<Forms.Print.Print_View>(v =>
+                    {
+                        print_window = v.pv_chb_printfrom_excel.Enabled && v.pv_chb_printfrom_excel.Checked && F.export_count == 3;
+                        v.Close();
+                    });
+                    Ui.Call(F, "printPriviewToolStripMenuItem_Click", F, EventArgs.Empty);
                 });
-                Assert.Equal(DialogResult.OK, form.ShowDialog(F));
-                return form.ExcelBatching_Table;
-            });
-            Assert.Equal(new[] { "Name", "City" }, t.Columns.Cast<System.Data.DataColumn>().Select(c => c.ColumnName));
-            var last = t.Rows[t.Rows.Count - 1];
-            Assert.Equal("Ravi", last[0]);
-            Assert.Equal("Delhi", last[1]);
-            Assert.Contains(t.Rows.Cast<System.Data.DataRow>(), r => (string)r[0] == "Asha" && (string)r[1] == "Pune");
+                Assert.True(print_window, "the print window does not offer the 3 Excel rows");
+            }
+            finally { if (template != null) File.Delete(template); }
         }
 
         [Fact]

@@ -29,10 +29,7 @@ namespace Project_ID_Card_Part1
         private void InitializeComponent()
         {
             this.label_source = new System.Windows.Forms.Label();
-            this.imageediting_cb_selectsource = new Barcode_Software.ComboBox();
             this.panel_ser_exl = new System.Windows.Forms.Panel();
-            this.imageediting_cb_series = new Barcode_Software.ComboBox();
-            this.image_cb_excel_col = new Barcode_Software.ComboBox();
             this.groupBox_img_load_option = new System.Windows.Forms.GroupBox();
             this.textBox_img_path = new System.Windows.Forms.TextBox();
             this.button_browse = new System.Windows.Forms.Button();
@@ -57,44 +54,12 @@ namespace Project_ID_Card_Part1
             this.label_source.TabIndex = 0;
             this.label_source.Text = "Image source";
             // 
-            // imageediting_cb_selectsource
-            // 
-            this.imageediting_cb_selectsource.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.imageediting_cb_selectsource.FormattingEnabled = true;
-            this.imageediting_cb_selectsource.Location = new System.Drawing.Point(90, 6);
-            this.imageediting_cb_selectsource.Name = "imageediting_cb_selectsource";
-            this.imageediting_cb_selectsource.Size = new System.Drawing.Size(154, 21);
-            this.imageediting_cb_selectsource.TabIndex = 1;
-            this.imageediting_cb_selectsource.SelectedIndexChanged += new System.EventHandler(this.imageediting_cb_selectsource_SelectedIndexChanged);
-            // 
             // panel_ser_exl
             // 
-            this.panel_ser_exl.Controls.Add(this.image_cb_excel_col);
-            this.panel_ser_exl.Controls.Add(this.imageediting_cb_series);
             this.panel_ser_exl.Location = new System.Drawing.Point(6, 32);
             this.panel_ser_exl.Name = "panel_ser_exl";
             this.panel_ser_exl.Size = new System.Drawing.Size(238, 28);
             this.panel_ser_exl.TabIndex = 2;
-            this.panel_ser_exl.Visible = false;
-            // 
-            // imageediting_cb_series
-            // 
-            this.imageediting_cb_series.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.imageediting_cb_series.FormattingEnabled = true;
-            this.imageediting_cb_series.Location = new System.Drawing.Point(84, 3);
-            this.imageediting_cb_series.Name = "imageediting_cb_series";
-            this.imageediting_cb_series.Size = new System.Drawing.Size(154, 21);
-            this.imageediting_cb_series.TabIndex = 0;
-            // 
-            // image_cb_excel_col
-            // 
-            this.image_cb_excel_col.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.image_cb_excel_col.FormattingEnabled = true;
-            this.image_cb_excel_col.Location = new System.Drawing.Point(84, 3);
-            this.image_cb_excel_col.Name = "image_cb_excel_col";
-            this.image_cb_excel_col.Size = new System.Drawing.Size(154, 21);
-            this.image_cb_excel_col.TabIndex = 1;
-            this.image_cb_excel_col.Visible = false;
             // 
             // groupBox_img_load_option
             // 
@@ -203,7 +168,6 @@ namespace Project_ID_Card_Part1
             this.Controls.Add(this.label_rotate);
             this.Controls.Add(this.groupBox_img_load_option);
             this.Controls.Add(this.panel_ser_exl);
-            this.Controls.Add(this.imageediting_cb_selectsource);
             this.Controls.Add(this.label_source);
             this.Name = "UC_colorwheel_pic";
             this.Size = new System.Drawing.Size(250, 206);

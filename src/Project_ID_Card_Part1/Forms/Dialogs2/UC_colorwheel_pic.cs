@@ -23,10 +23,28 @@ namespace Project_ID_Card_Part1
         {
             InitializeComponent();
             _UC_colorobj_pic = this;
-            imageediting_cb_selectsource.Items.Add(Data_SourceMode.Manual);
-            imageediting_cb_selectsource.Items.Add(Data_SourceMode.Series);
             foreach (DashStyle ds in new[] { DashStyle.Solid, DashStyle.Dash, DashStyle.Dot, DashStyle.DashDot, DashStyle.DashDotDot })
                 comboBox_brdr_style.Items.Add(ds);
+        }
+
+        /// <summary>
+        /// Shows Form1's own image-source combos and their label here (its designer keeps them in the hidden panel15), so
+        /// that the first commit's Form1 handlers run on what the user edits.
+        /// </summary>
+        public void Show_Form1_Controls(Barcode_Software.ComboBox source, Barcode_Software.ComboBox series, Barcode_Software.ComboBox column, Barcode_Software.ComboBox row, Label series_label)
+        {
+            imageediting_cb_selectsource = source; imageediting_cb_series = series; image_cb_excel_col = column;
+            source.SetBounds(90, 6, 154, 21);
+            series_label.Location = new Point(0, 6);
+            series.SetBounds(84, 3, 154, 21);
+            column.SetBounds(56, 3, 88, 21);
+            row.SetBounds(150, 3, 88, 21);
+            Controls.Add(source);
+            panel_ser_exl.Controls.AddRange(new Control[] { series_label, series, column, row });
+            // Placed in designer units (6 x 13 a font unit, as in InitializeComponent), then scaled to the font as the panel's own were.
+            foreach (Control c in new Control[] { source, series_label, series, column, row }) c.Scale(new SizeF(CurrentAutoScaleDimensions.Width / 6F, CurrentAutoScaleDimensions.Height / 13F));
+            source.Items.Add(Data_SourceMode.Manual);
+            source.Items.Add(Data_SourceMode.Series);
         }
 
         /// <summary>Puts every picture setting back to its start value.</summary>
@@ -39,16 +57,6 @@ namespace Project_ID_Card_Part1
             imageediting_cb_selectsource.SelectedIndex = imageediting_cb_selectsource.Items.Count > 0 ? 0 : -1;
             imageediting_cb_series.SelectedIndex = -1;
             image_cb_excel_col.SelectedIndex = -1;
-            panel_ser_exl.Visible = false;
-        }
-
-        private void imageediting_cb_selectsource_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            // Index 0 is a picture file, 1 a series column, 2 an Excel column.
-            panel_ser_exl.Visible = imageediting_cb_selectsource.SelectedIndex > 0;
-            imageediting_cb_series.Visible = imageediting_cb_selectsource.SelectedIndex == 1;
-            image_cb_excel_col.Visible = imageediting_cb_selectsource.SelectedIndex == 2;
-            groupBox_img_load_option.Enabled = imageediting_cb_selectsource.SelectedIndex <= 0;
         }
 
         /// <summary>The selected picture when it may be edited and the panel is not being filled, otherwise null.</summary>

@@ -28,12 +28,8 @@ namespace Project_ID_Card_Part1
         /// </summary>
         private void InitializeComponent()
         {
-            this.Text_textBox = new System.Windows.Forms.RichTextBox();
             this.label_source = new System.Windows.Forms.Label();
-            this.Text_cb_datasource = new Barcode_Software.ComboBox();
             this.panel_ser_exl = new System.Windows.Forms.Panel();
-            this.Text_cb_series = new Barcode_Software.ComboBox();
-            this.Text_cb_Excel_Col = new Barcode_Software.ComboBox();
             this.panel_txt_date_time = new System.Windows.Forms.Panel();
             this.groupBox_TXT_CLR = new System.Windows.Forms.GroupBox();
             this.button_text_color = new System.Windows.Forms.Button();
@@ -49,15 +45,6 @@ namespace Project_ID_Card_Part1
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_border)).BeginInit();
             this.SuspendLayout();
             // 
-            // Text_textBox
-            // 
-            this.Text_textBox.Location = new System.Drawing.Point(6, 6);
-            this.Text_textBox.Name = "Text_textBox";
-            this.Text_textBox.Size = new System.Drawing.Size(238, 60);
-            this.Text_textBox.TabIndex = 0;
-            this.Text_textBox.Text = "";
-            this.Text_textBox.TextChanged += new System.EventHandler(this.Text_textBox_TextChanged);
-            // 
             // label_source
             // 
             this.label_source.AutoSize = true;
@@ -66,44 +53,12 @@ namespace Project_ID_Card_Part1
             this.label_source.TabIndex = 1;
             this.label_source.Text = "Data source";
             // 
-            // Text_cb_datasource
-            // 
-            this.Text_cb_datasource.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.Text_cb_datasource.FormattingEnabled = true;
-            this.Text_cb_datasource.Location = new System.Drawing.Point(90, 72);
-            this.Text_cb_datasource.Name = "Text_cb_datasource";
-            this.Text_cb_datasource.Size = new System.Drawing.Size(154, 21);
-            this.Text_cb_datasource.TabIndex = 2;
-            this.Text_cb_datasource.SelectedIndexChanged += new System.EventHandler(this.Text_cb_datasource_SelectedIndexChanged);
-            // 
             // panel_ser_exl
             // 
-            this.panel_ser_exl.Controls.Add(this.Text_cb_Excel_Col);
-            this.panel_ser_exl.Controls.Add(this.Text_cb_series);
             this.panel_ser_exl.Location = new System.Drawing.Point(6, 98);
             this.panel_ser_exl.Name = "panel_ser_exl";
             this.panel_ser_exl.Size = new System.Drawing.Size(238, 28);
             this.panel_ser_exl.TabIndex = 3;
-            this.panel_ser_exl.Visible = false;
-            // 
-            // Text_cb_series
-            // 
-            this.Text_cb_series.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.Text_cb_series.FormattingEnabled = true;
-            this.Text_cb_series.Location = new System.Drawing.Point(84, 3);
-            this.Text_cb_series.Name = "Text_cb_series";
-            this.Text_cb_series.Size = new System.Drawing.Size(154, 21);
-            this.Text_cb_series.TabIndex = 0;
-            // 
-            // Text_cb_Excel_Col
-            // 
-            this.Text_cb_Excel_Col.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.Text_cb_Excel_Col.FormattingEnabled = true;
-            this.Text_cb_Excel_Col.Location = new System.Drawing.Point(84, 3);
-            this.Text_cb_Excel_Col.Name = "Text_cb_Excel_Col";
-            this.Text_cb_Excel_Col.Size = new System.Drawing.Size(154, 21);
-            this.Text_cb_Excel_Col.TabIndex = 1;
-            this.Text_cb_Excel_Col.Visible = false;
             // 
             // panel_txt_date_time
             // 
@@ -201,9 +156,7 @@ namespace Project_ID_Card_Part1
             this.Controls.Add(this.groupBox_TXT_CLR);
             this.Controls.Add(this.panel_txt_date_time);
             this.Controls.Add(this.panel_ser_exl);
-            this.Controls.Add(this.Text_cb_datasource);
             this.Controls.Add(this.label_source);
-            this.Controls.Add(this.Text_textBox);
             this.Name = "UC_colorwheel_text";
             this.Size = new System.Drawing.Size(250, 254);
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_border)).EndInit();

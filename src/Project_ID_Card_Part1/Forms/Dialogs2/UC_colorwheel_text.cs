@@ -23,10 +23,29 @@ namespace Project_ID_Card_Part1
         {
             InitializeComponent();
             _UC_colorobj_text = this;
-            Text_cb_datasource.Items.Add(Data_SourceMode.Manual);
-            Text_cb_datasource.Items.Add(Data_SourceMode.Series);
             foreach (DashStyle ds in new[] { DashStyle.Solid, DashStyle.Dash, DashStyle.Dot, DashStyle.DashDot, DashStyle.DashDotDot })
                 comboBox_brdr_style.Items.Add(ds);
+        }
+
+        /// <summary>
+        /// Shows Form1's own text box and data-source combos here (its designer keeps them in the hidden panel15), so
+        /// that the first commit's Form1 handlers run on what the user edits.
+        /// </summary>
+        public void Show_Form1_Controls(RichTextBox text, Barcode_Software.ComboBox source, Barcode_Software.ComboBox series, Barcode_Software.ComboBox column, Barcode_Software.ComboBox row)
+        {
+            Text_textBox = text; Text_cb_datasource = source; Text_cb_series = series; Text_cb_Excel_Col = column;
+            text.SetBounds(6, 6, 238, 60);
+            source.SetBounds(90, 72, 154, 21);
+            series.SetBounds(84, 3, 154, 21);
+            column.SetBounds(0, 3, 116, 21);
+            row.SetBounds(122, 3, 116, 21);
+            Controls.AddRange(new Control[] { text, source });
+            panel_ser_exl.Controls.AddRange(new Control[] { series, column, row });
+            // Placed in designer units (6 x 13 a font unit, as in InitializeComponent), then scaled to the font as the panel's own were.
+            foreach (Control c in new Control[] { text, source, series, column, row }) c.Scale(new SizeF(CurrentAutoScaleDimensions.Width / 6F, CurrentAutoScaleDimensions.Height / 13F));
+            text.TextChanged += Text_textBox_TextChanged;
+            source.Items.Add(Data_SourceMode.Manual);
+            source.Items.Add(Data_SourceMode.Series);
         }
 
         /// <summary>Shows the format painter as off again.</summary>
@@ -47,20 +66,11 @@ namespace Project_ID_Card_Part1
 
         private void Text_textBox_TextChanged(object sender, EventArgs e)
         {
-            // Only typing changes the element; the text set from a data record must not write back.
-            if (!Text_textBox.Focused) return;
+            // Typed text and the values Form1's data-source handlers put in the box reach the element.
             OrientedTextLabel lb = Editable_Label();
             if (lb == null) return;
             lb.Text = Text_textBox.Text;
             lb.Invalidate();
-        }
-
-        private void Text_cb_datasource_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            // Index 0 is manual text, 1 a series column, 2 an Excel column.
-            panel_ser_exl.Visible = Text_cb_datasource.SelectedIndex > 0;
-            Text_cb_series.Visible = Text_cb_datasource.SelectedIndex == 1;
-            Text_cb_Excel_Col.Visible = Text_cb_datasource.SelectedIndex == 2;
         }
 
         private void button_text_color_Click(object sender, EventArgs e)
