@@ -29,10 +29,7 @@ namespace Project_ID_Card_Part1
         private void InitializeComponent()
         {
             this.label_source = new System.Windows.Forms.Label();
-            this.imageediting_cb_selectsource = new Barcode_Software.ComboBox();
             this.panel_ser_exl = new System.Windows.Forms.Panel();
-            this.imageediting_cb_series = new Barcode_Software.ComboBox();
-            this.image_cb_excel_col = new Barcode_Software.ComboBox();
             this.groupBox_img_load_option = new System.Windows.Forms.GroupBox();
             this.textBox_img_path = new System.Windows.Forms.TextBox();
             this.button_browse = new System.Windows.Forms.Button();
@@ -57,44 +54,12 @@ namespace Project_ID_Card_Part1
             this.label_source.TabIndex = 0;
             this.label_source.Text = "Image source";
             // 
-            // imageediting_cb_selectsource
-            // 
-            this.imageediting_cb_selectsource.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.imageediting_cb_selectsource.FormattingEnabled = true;
-            this.imageediting_cb_selectsource.Location = new System.Drawing.Point(90, 6);
-            this.imageediting_cb_selectsource.Name = "imageediting_cb_selectsource";
-            this.imageediting_cb_selectsource.Size = new System.Drawing.Size(154, 21);
-            this.imageediting_cb_selectsource.TabIndex = 1;
-            this.imageediting_cb_selectsource.SelectedIndexChanged += new System.EventHandler(this.imageediting_cb_selectsource_SelectedIndexChanged);
-            // 
             // panel_ser_exl
             // 
-            this.panel_ser_exl.Controls.Add(this.image_cb_excel_col);
-            this.panel_ser_exl.Controls.Add(this.imageediting_cb_series);
             this.panel_ser_exl.Location = new System.Drawing.Point(6, 32);
             this.panel_ser_exl.Name = "panel_ser_exl";
             this.panel_ser_exl.Size = new System.Drawing.Size(238, 28);
             this.panel_ser_exl.TabIndex = 2;
-            this.panel_ser_exl.Visible = false;
-            // 
-            // imageediting_cb_series
-            // 
-            this.imageediting_cb_series.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.imageediting_cb_series.FormattingEnabled = true;
-            this.imageediting_cb_series.Location = new System.Drawing.Point(84, 3);
-            this.imageediting_cb_series.Name = "imageediting_cb_series";
-            this.imageediting_cb_series.Size = new System.Drawing.Size(154, 21);
-            this.imageediting_cb_series.TabIndex = 0;
-            // 
-            // image_cb_excel_col
-            // 
-            this.image_cb_excel_col.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.image_cb_excel_col.FormattingEnabled = true;
-            this.image_cb_excel_col.Location = new System.Drawing.Point(84, 3);
-            this.image_cb_excel_col.Name = "image_cb_excel_col";
-            this.image_cb_excel_col.Size = new System.Drawing.Size(154, 21);
-            this.image_cb_excel_col.TabIndex = 1;
-            this.image_cb_excel_col.Visible = false;
             // 
             // groupBox_img_load_option
             // 
@@ -163,6 +128,7 @@ namespace Project_ID_Card_Part1
             this.numericUpDown_rotate_angle.Name = "numericUpDown_rotate_angle";
             this.numericUpDown_rotate_angle.Size = new System.Drawing.Size(60, 21);
             this.numericUpDown_rotate_angle.TabIndex = 5;
+            this.numericUpDown_rotate_angle.ValueChanged += new System.EventHandler(this.numericUpDown_rotate_angle_ValueChanged);
             // 
             // label_border
             // 
@@ -179,6 +145,7 @@ namespace Project_ID_Card_Part1
             this.numericUpDown_border.Name = "numericUpDown_border";
             this.numericUpDown_border.Size = new System.Drawing.Size(60, 21);
             this.numericUpDown_border.TabIndex = 7;
+            this.numericUpDown_border.ValueChanged += new System.EventHandler(this.Border_Changed);
             // 
             // comboBox_brdr_style
             // 
@@ -188,6 +155,7 @@ namespace Project_ID_Card_Part1
             this.comboBox_brdr_style.Name = "comboBox_brdr_style";
             this.comboBox_brdr_style.Size = new System.Drawing.Size(88, 21);
             this.comboBox_brdr_style.TabIndex = 8;
+            this.comboBox_brdr_style.SelectedIndexChanged += new System.EventHandler(this.Border_Changed);
             // 
             // UC_colorwheel_pic
             // 
@@ -200,7 +168,6 @@ namespace Project_ID_Card_Part1
             this.Controls.Add(this.label_rotate);
             this.Controls.Add(this.groupBox_img_load_option);
             this.Controls.Add(this.panel_ser_exl);
-            this.Controls.Add(this.imageediting_cb_selectsource);
             this.Controls.Add(this.label_source);
             this.Name = "UC_colorwheel_pic";
             this.Size = new System.Drawing.Size(250, 206);
