@@ -330,7 +330,7 @@ namespace Project_ID_Card_Part1.Tests
                 var thumbs = Ui.Run(() => F.flowLayoutPanel_Themes_LHS.Controls.OfType<Template_button>().ToArray());
                 Assert.Contains(thumbs, b => b.FILE_PATH.Replace('\\', '/').EndsWith("/Templates/All/" + name + ".wdr") && b.Front_Image != null);
             }
-            finally { File.Delete(file); }
+            finally { W.Forget_Template(file); }
         }
 
         [Fact]
@@ -375,7 +375,7 @@ namespace Project_ID_Card_Part1.Tests
                     Press(F, "DTool_tsbtn_text");
                     Ui.OnDialog<Template_Name>(d => { Ui.Get<TextBox>(d, "textBox_name").Text = name; Ui.Click(d, "button_ok"); });
                     Ui.Call(F, "exportAsTemplateToolStripMenuItem_Click", F, EventArgs.Empty);
-                    template = F.Template_arraylist_U_DEF.Cast<Template_button>().Last().FILE_PATH;
+                    template = F.Template_arraylist_U_DEF.Cast<Template_button>().Single(b => b.FILE_PATH.Contains(name)).FILE_PATH;
 
                     Ui.OnDialog<MyTemplates>(g =>
                     {
@@ -421,7 +421,7 @@ namespace Project_ID_Card_Part1.Tests
                 });
                 Assert.True(print_window, "the print window does not offer the 3 Excel rows");
             }
-            finally { if (template != null) File.Delete(template); }
+            finally { if (template != null) W.Forget_Template(template); }
         }
 
         [Fact]

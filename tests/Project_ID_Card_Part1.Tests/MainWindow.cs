@@ -65,6 +65,17 @@ namespace Project_ID_Card_Part1.Tests
             return F.Get_Selected_Side_Panel_Canvas().Controls.OfType<T>().ToArray();
         }
 
+        /// <summary>Deletes a template file a test made and drops its thumbnails from the program's lists, so no later gallery meets a missing file.</summary>
+        public void Forget_Template(string file)
+        {
+            File.Delete(file);
+            Ui.Run(() =>
+            {
+                foreach (var list in new[] { F.Template_arraylist, F.Template_arraylist_U_DEF })
+                    foreach (var b in list.OfType<Template_button>().Where(b => b.FILE_PATH.Replace('\\', '/') == file.Replace('\\', '/')).ToList()) { list.Remove(b); b.Dispose(); }
+            });
+        }
+
         public void Dispose()
         {
             try { Directory.Delete(Temp, true); } catch (IOException) { }

@@ -118,8 +118,7 @@ namespace Project_ID_Card_Part1.Tests
             }
             finally
             {
-                File.Delete(file);
-                Ui.Run(() => { foreach (var b in F.Template_arraylist.OfType<Template_button>().Where(b => Is(b, name)).ToList()) { F.Template_arraylist.Remove(b); b.Dispose(); } });
+                W.Forget_Template(file);
             }
         }
     }

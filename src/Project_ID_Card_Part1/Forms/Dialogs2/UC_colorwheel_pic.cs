@@ -76,7 +76,6 @@ namespace Project_ID_Card_Part1
             Right_Side_Properties.RHS_ImageControl_IMAGE = Image_Processor.GET_MyPictureBox_Image(pic.A_GRAPHIC_IMAGE_ORG, pic.GrayScale, pic.SEPIA, pic.FIV, pic.FIH, pic.IMAGE_HUE, (Right_Side_Properties.RHS_Rotate_Angle + 360) % 360,
                 pic.BRITNESS, pic.CONTRAST, pic.IMAGE_TRANSPRANCY, pic.IMAGE_rgbR, pic.IMAGE_rgbG, pic.IMAGE_rgbB, pic.Width, pic.Height, pic.Invert_Color, true, pic.Image_Shape, true, true, false);
             Right_Side_Properties.UPDATE_VALUES(pic, true);
-            Form1.mainobj.Insert_in_undo_redo(false);
         }
 
         private void Border_Changed(object sender, EventArgs e)

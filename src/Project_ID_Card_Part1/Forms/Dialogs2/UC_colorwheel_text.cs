@@ -123,7 +123,6 @@ namespace Project_ID_Card_Part1
             Right_Side_Properties.RHS_Border_Width = (int)width.Value;
             if (style.SelectedItem != null) Right_Side_Properties.RHS_Border_Style = (DashStyle)style.SelectedItem;
             Right_Side_Properties.UPDATE_VALUES(element, true);
-            Form1.mainobj.Insert_in_undo_redo(false);
         }
 
         private void button_format_painter_Click(object sender, EventArgs e)
