@@ -142,7 +142,7 @@ namespace Project_ID_Card_Part1.Forms.Print
                             printDocument1.DefaultPageSettings = Current_setting;
                             // The cast to short truncates the spinner value.
                             printDocument1.PrinterSettings.Copies = (short)pv_nm_printcopies.Value;
-                            
+                            printDocument1.PrintController = new StandardPrintController();
                             printDocument1.Print();//to print without dilog.
                         }
                     }

@@ -187,6 +187,7 @@ namespace Project_ID_Card_Part1.Forms.Print {
                 // ROW_INDEX onward.
                 if (page < Requird_pages) {
                     Graphics G = e.Graphics;
+                    G.ResetTransform();
                     int col_num = 0, row_num = 0, cell_num = 0;
                     if (page == 0) {
                         // The first page starts at the first row of the selected range. Later
