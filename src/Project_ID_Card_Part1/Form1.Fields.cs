@@ -72,6 +72,8 @@ namespace Project_ID_Card_Part1
         public bool USE_ExcelBinding, USE_Dataset, USE_Invitation_Details_Form, zoomvalue_is_equal_to100;
         public double card_width_tobe_convert, card_height_tobe_convert;
         public float current_zoom_index = 100F, OLD_IDcard_Width, OLD_IDcard_Height;
+        // Per element: the bounds the zoom handler last gave it and its unrounded bounds at 100 %.
+        public System.Runtime.CompilerServices.ConditionalWeakTable<Control, Tuple<Rectangle, RectangleF>> zoom_bounds = new System.Runtime.CompilerServices.ConditionalWeakTable<Control, Tuple<Rectangle, RectangleF>>();
         public decimal Tempp_Width, Tempp_Height;
         public SizeF control_new_size;
         public PRESET Last_Preset;

@@ -20,12 +20,17 @@ namespace Project_ID_Card_Part1
         /// </summary>
         private void View_toolstrip_combobox_SelectedIndexChanged(object sender, EventArgs e)
         {
+            // A shown side is resized with the design panel hidden, as the paths that centre it do:
+            // else canvas_SizeChanged centres it within its own resize, Mono then puts its window
+            // back at the old place, and panel13_SizeChanged below finds nothing left to move.
+            bool shown = panel_card_design.Visible;
             try
             {
                 if (View_toolstrip_combobox.SelectedIndex < 0) return;
                 string zoom_item = Convert.ToString(View_toolstrip_combobox.SelectedItem);
                 float new_zoom = float.Parse(zoom_item.Trim('%'));
 
+                if (shown) Show_hide_Main_panel_of_Card_Design(false);
                 foreach (Mypanel side in new Mypanel[] { canvas, side2, In_Left_side, In_Rite_side })
                 {
                     if (side == null) continue;
@@ -43,8 +48,13 @@ namespace Project_ID_Card_Part1
                         foreach (Control ctl in side.Controls)
                         {
                             if (ctl.GetType() == typeof(Label)) continue;
-                            ctl.Location = new Point((int)(ctl.Location.X * new_zoom / old_zoom), (int)(ctl.Location.Y * new_zoom / old_zoom));
-                            ctl.Size = new Size((int)(ctl.Width * new_zoom / old_zoom), (int)(ctl.Height * new_zoom / old_zoom));
+                            // An element not moved or sized since the last zoom is scaled from its
+                            // unrounded bounds at 100 %, so zooming back gives back its place and size.
+                            Tuple<Rectangle, RectangleF> kept;
+                            RectangleF at = zoom_bounds.TryGetValue(ctl, out kept) && kept.Item1 == ctl.Bounds ? kept.Item2 : new RectangleF(ctl.Left * 100f / old_zoom, ctl.Top * 100f / old_zoom, ctl.Width * 100f / old_zoom, ctl.Height * 100f / old_zoom);
+                            ctl.Bounds = Rectangle.Round(new RectangleF(at.X * new_zoom / 100, at.Y * new_zoom / 100, at.Width * new_zoom / 100, at.Height * new_zoom / 100));
+                            zoom_bounds.Remove(ctl);
+                            zoom_bounds.Add(ctl, Tuple.Create(ctl.Bounds, at));
                         }
                         side.Curnt_ZoomValue_For_Mypanel = (int)new_zoom;
                         side.Invalidate();
@@ -75,6 +85,7 @@ namespace Project_ID_Card_Part1
             {
                 mainobj.Message_Box_Log(ex.Message);
             }
+            if (shown) Show_hide_Main_panel_of_Card_Design(true);
         }
 
         /// <summary>

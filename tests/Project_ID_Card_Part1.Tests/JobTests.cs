@@ -206,6 +206,22 @@ namespace Project_ID_Card_Part1.Tests
                 Assert.Equal(100, F.canvas.Curnt_ZoomValue_For_Mypanel);
                 Assert.InRange(F.canvas.Width, F.Final_IDcard_Width - 1, F.Final_IDcard_Width + 1);
                 Assert.InRange(text.Height, el.Height * 100 / z0 - 2, el.Height * 100 / z0 + 2);
+
+                // 150 -> 50 -> 100 -> 150 % with the zoom list gives every element its first place
+                // and size; at 50 % the side's window is centred in the design area.
+                var zoom_list = Ui.Get<ToolStripComboBox>(F, "toolStripCombo_ZOOM");
+                zoom_list.SelectedItem = "150%";
+                Ui.Pump();
+                Press(F, "DTool_star");
+                Func<Rectangle[]> bounds = () => F.canvas.Controls.Cast<Control>().Where(c => c.GetType() != typeof(Label)).Select(c => c.Bounds).ToArray();
+                Rectangle[] first = bounds();
+                zoom_list.SelectedItem = "50%";
+                Ui.Pump();
+                Control area = F.canvas.Parent;
+                int gap = F.canvas.PointToScreen(Point.Empty).X - area.PointToScreen(Point.Empty).X;
+                Assert.InRange(2 * gap + F.canvas.Width - area.ClientSize.Width, -1, 1);
+                foreach (string z in new[] { "100%", "150%" }) { zoom_list.SelectedItem = z; Ui.Pump(); }
+                Assert.Equal(first, bounds());
             });
         }
 
