@@ -183,6 +183,7 @@ namespace Project_ID_Card_Part1.Forms.Print
                         PrintPreviewDialog dialog = new PrintPreviewDialog();
 
                         printDocument1.PrinterSettings.Copies = (short)pv_nm_printcopies.Value;
+                        printDocument1.PrintController = new PreviewPrintController();
                         dialog.Document = printDocument1;
                         dialog.ShowIcon = false;
                         dialog.ShowDialog();
