@@ -935,6 +935,7 @@ namespace Project_ID_Card_Part1
         {
             try
             {
+                Form1.mainobj.Sel_Template_Path = "";
                 Form1.mainobj.MyCard_StartPage_Option = StartPage_Option.OpenFile;
                 DialogResult = DialogResult.OK;
 

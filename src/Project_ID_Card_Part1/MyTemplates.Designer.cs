@@ -766,10 +766,10 @@ namespace Project_ID_Card_Part1
             this.comboBox_CARD_SIDES.Visible = false;
             this.comboBox_CARD_SIDES.Items.AddRange(new object[] {
             "Single Side",
-            "Quarter Side Flip",
-            "Quarter Top Flip",
-            "Half Side Flip",
-            "Half Top Flip"});
+            "Quarter Side Fold",
+            "Quarter Top Fold",
+            "Half Side Fold",
+            "Half Top Fold"});
             this.comboBox_CARD_SIDES.Name = "comboBox_CARD_SIDES";
             this.comboBox_CARD_SIDES.SelectedIndexChanged += new System.EventHandler(this.comboBox_CARD_SIDES_SelectedIndexChanged);
             // 

@@ -576,6 +576,8 @@ namespace Project_ID_Card_Part1
                     // below, so the thumbnail ends up with the template's own preset.
                     TB.MyCard_Preset = PRESET.CUSTOM;
                     TB.Visible = true;
+                    // The source sits in the main window, disabled while this dialog is shown.
+                    TB.Enabled = true;
                     // Thumbnails are square at template_Card_size pixels, the same size
                     // get_margin_between_sample_btn uses for its layout.
                     TB.Size = new Size(this.template_Card_size, this.template_Card_size);

@@ -762,10 +762,10 @@ namespace Project_ID_Card_Part1 {
             this.comboBox_sides_num.Visible = false;
             this.comboBox_sides_num.Items.AddRange(new object[] {
             "Single Side",
-            "Quarter Side Flip",
-            "Quarter Top Flip",
-            "Half Side Flip",
-            "Half Top Flip"});
+            "Quarter Side Fold",
+            "Quarter Top Fold",
+            "Half Side Fold",
+            "Half Top Fold"});
             this.comboBox_sides_num.Name = "comboBox_sides_num";
             // 
             // panel_User_Profile

@@ -101,6 +101,7 @@ namespace Project_ID_Card_Part1.Tests
             Assert.False(left_in_gallery);
         }
 
+        /// <summary>The Wedding Card category lists its folder's templates; with one listed (and so previewed), Open Existing shows the Open dialog.</summary>
         [Fact]
         public void Wedding_card_category_lists_the_templates_of_its_folder()
         {
@@ -111,10 +112,21 @@ namespace Project_ID_Card_Part1.Tests
             string file = Path.Combine(dir, name + ".wdr");
             try
             {
-                bool shown = false;
+                bool shown = false, open_dialog = false;
                 Ui.Run(() => { F.SaveAS_Filename = file; Assert.True(F.Save_DesignLog(false)); F.Sample_Populate("", true); });
-                In_Gallery("Wedding Card", g => shown = Thumbs(g).Any(b => Is(b, name)));
+                In_Gallery("Wedding Card", g =>
+                {
+                    shown = Thumbs(g).Any(b => Is(b, name));
+                    Ui.OnDialog<MyTemplates>(gg =>
+                    {
+                        if (Ui.Get<Form>(gg, "alert") == null || Application.OpenForms.OfType<ELTETIX_Rich_Snippet_Generator.AlertForm>().Any()) return false; // still loading
+                        Ui.Click(gg, "button_open_exist_log");
+                        return true;
+                    });
+                    Ui.OnDialog<Form>(f => { if (!f.Modal || f is MyTemplates || f is ELTETIX_Rich_Snippet_Generator.AlertForm) return false; open_dialog = f.Text == "Open"; f.Close(); return true; });
+                });
                 Assert.True(shown);
+                Assert.True(open_dialog, "Open Existing did not show the Open dialog");
             }
             finally
             {
