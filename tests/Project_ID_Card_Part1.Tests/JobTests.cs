@@ -137,10 +137,10 @@ namespace Project_ID_Card_Part1.Tests
             W.NewCard();
             string red = Path.Combine(W.Temp, "red.png"), dir = Path.Combine(W.Temp, "png");
             Directory.CreateDirectory(dir);
-            using (var b = new Bitmap(60, 40)) { using (var g = Graphics.FromImage(b)) g.Clear(Color.Red); b.Save(red, ImageFormat.Png); }
             Rectangle at = Rectangle.Empty;
             Ui.Run(() =>
             {
+                using (var b = new Bitmap(60, 40)) { using (var g = Graphics.FromImage(b)) g.Clear(Color.Red); b.Save(red, ImageFormat.Png); }
                 Ui.Call(F, "Add_Picture_From_File", red, EventArgs.Empty);
                 var pic = W.On_Side<T_PicBox>().Single();
                 float zoom = F.canvas.Curnt_ZoomValue_For_Mypanel / 100f;
@@ -148,14 +148,17 @@ namespace Project_ID_Card_Part1.Tests
                 Export(false, dir, 3); // PNG
             });
             string file = Directory.GetFiles(dir, "*.png").Single();
-            using (var png = new Bitmap(file))
+            Ui.Run(() =>
             {
-                float s = png.Width / F.Final_IDcard_Width;
-                Color inside = png.GetPixel((int)((at.Left + at.Width / 2) * s), (int)((at.Top + at.Height / 2) * s));
-                Assert.True(inside.R > 200 && inside.G < 60 && inside.B < 60, "element pixel " + inside);
-                Color outside = png.GetPixel((int)((at.Right + 20) * s), (int)((at.Bottom + 20) * s));
-                Assert.True(outside.G > 200, "background pixel " + outside);
-            }
+                using (var png = new Bitmap(file))
+                {
+                    float s = png.Width / F.Final_IDcard_Width;
+                    Color inside = png.GetPixel((int)((at.Left + at.Width / 2) * s), (int)((at.Top + at.Height / 2) * s));
+                    Assert.True(inside.R > 200 && inside.G < 60 && inside.B < 60, "element pixel " + inside);
+                    Color outside = png.GetPixel((int)((at.Right + 20) * s), (int)((at.Bottom + 20) * s));
+                    Assert.True(outside.G > 200, "background pixel " + outside);
+                }
+            });
         }
 
         [Fact]
@@ -247,11 +250,11 @@ namespace Project_ID_Card_Part1.Tests
                 Ui.Call(F, "card_btn_fillcolor_Click", F.card_btn_solidcolor, EventArgs.Empty);
                 Export(false, dir, 3); // PNG
             });
-            using (var png = new Bitmap(Directory.GetFiles(dir, "*.png").Single()))
+            Ui.Run(() =>
             {
-                Color mid = png.GetPixel(png.Width / 2, png.Height / 2);
-                Assert.Equal(teal.ToArgb(), mid.ToArgb());
-            }
+                using (var png = new Bitmap(Directory.GetFiles(dir, "*.png").Single()))
+                    Assert.Equal(teal.ToArgb(), png.GetPixel(png.Width / 2, png.Height / 2).ToArgb());
+            });
         }
 
         [Fact]
@@ -274,13 +277,16 @@ namespace Project_ID_Card_Part1.Tests
                 Assert.True(F.canvas.WATERMARK);
                 Export(false, dir, 3); // PNG
             });
-            using (var png = new Bitmap(Directory.GetFiles(dir, "*.png").Single()))
+            Ui.Run(() =>
             {
-                Assert.True(png.GetPixel(2, 2).R >= 230, "background " + png.GetPixel(2, 2));
-                int y = png.Height / 2, marked = 0;
-                for (int x = 0; x < png.Width; x++) if (png.GetPixel(x, y).R < 230) marked++;
-                Assert.True(marked > png.Width / 20, "watermark pixels on the middle row: " + marked);
-            }
+                using (var png = new Bitmap(Directory.GetFiles(dir, "*.png").Single()))
+                {
+                    Assert.True(png.GetPixel(2, 2).R >= 230, "background " + png.GetPixel(2, 2));
+                    int y = png.Height / 2, marked = 0;
+                    for (int x = 0; x < png.Width; x++) if (png.GetPixel(x, y).R < 230) marked++;
+                    Assert.True(marked > png.Width / 20, "watermark pixels on the middle row: " + marked);
+                }
+            });
         }
 
         /// <summary>Grid button: the shown side gets its dotted grid, pressed again it goes.</summary>

@@ -38,13 +38,13 @@ namespace Project_ID_Card_Part1.Tests
         {
             W.NewCard();
             string file = Path.Combine(W.Temp, "red-blue.png");
-            using (var b = new Bitmap(60, 40))
-            {
-                using (var g = Graphics.FromImage(b)) { g.Clear(Color.Red); g.FillRectangle(Brushes.Blue, 30, 0, 30, 40); }
-                b.Save(file, ImageFormat.Png);
-            }
             Ui.Run(() =>
             {
+                using (var b = new Bitmap(60, 40))
+                {
+                    using (var g = Graphics.FromImage(b)) { g.Clear(Color.Red); g.FillRectangle(Brushes.Blue, 30, 0, 30, 40); }
+                    b.Save(file, ImageFormat.Png);
+                }
                 Press(F, "DTool_tsbtn_text");
                 var text = W.On_Side<OrientedTextLabel>().Last();
                 var tp = UC_colorwheel_text.UC_colorobj_text;

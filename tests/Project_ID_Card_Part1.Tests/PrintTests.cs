@@ -36,14 +36,17 @@ namespace Project_ID_Card_Part1.Tests
             string png = Path.Combine(W.Temp, "page");
             Process.Start("pdftoppm", "-r 100 -png -singlefile \"" + pdf + "\" \"" + png + "\"").WaitForExit();
             int red = 0, green = 0;
-            using (var page = new Bitmap(png + ".png"))
-                for (int y = 0; y < page.Height; y++)
-                    for (int x = 0; x < page.Width; x++)
-                    {
-                        Color p = page.GetPixel(x, y);
-                        if (p.R > 180 && p.G < 80 && p.B < 80) red++;
-                        if (p.G > 180 && p.R < 80 && p.B < 80) green++;
-                    }
+            Ui.Run(() =>
+            {
+                using (var page = new Bitmap(png + ".png"))
+                    for (int y = 0; y < page.Height; y++)
+                        for (int x = 0; x < page.Width; x++)
+                        {
+                            Color p = page.GetPixel(x, y);
+                            if (p.R > 180 && p.G < 80 && p.B < 80) red++;
+                            if (p.G > 180 && p.R < 80 && p.B < 80) green++;
+                        }
+            });
             Assert.True(red > 100 && green > 100, "text pixels: red " + red + ", green " + green);
         }
 

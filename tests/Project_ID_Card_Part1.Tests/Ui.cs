@@ -12,6 +12,7 @@ namespace Project_ID_Card_Part1.Tests
     /// <summary>
     /// Runs window work on one STA thread with a message loop. A timer acts on dialogs the test
     /// expects and closes any other modal box left open, noting its text, so a headless run cannot hang.
+    /// Tests make and read pictures on that thread too: libgdiplus can deadlock when two threads draw at once.
     /// </summary>
     public static class Ui
     {
