@@ -29,7 +29,8 @@ namespace Project_ID_Card_Part1
                 lb.MyControl_visible = true;
                 lb.ExcelBinding = false;
                 lb.ExcelBinding_ColumnIndex = -1;
-                // The width follows the measured text, as for the wedding-detail labels.
+                lb.AUTOSIZE = true;
+                // The box follows its text, as the gallery's texts do: measured now, and as it is typed (AUTOSIZE).
                 Size sz = TextRenderer.MeasureText(lb.Text, lb.TEXT_FONT);
                 lb.Size = new Size(sz.Width, Math.Max(16, sz.Height));
                 lb.MouseDoubleClick += new MouseEventHandler(lb_MouseDoubleClick);

@@ -66,6 +66,8 @@ namespace Project_ID_Card_Part1
         private int starth;
         private int startx;
         private int starty;
+        // The mouse's screen position when a handle was pressed.
+        private Point startscreen;
 
         private Cursor oldCursor;
         private Form1 f1;
@@ -787,6 +789,7 @@ namespace Project_ID_Card_Part1
                 startt = m_control.Top;
                 startw = m_control.Width;
                 starth = m_control.Height;
+                startscreen = Control.MousePosition;
                 if (dragging)
                     HideHandles();
             }
@@ -864,8 +867,9 @@ namespace Project_ID_Card_Part1
 
                     // TabIndex picks the handle being dragged: 0 is top-left, then clockwise, 1
                     // top, 2 top-right, 3 right, 4 bottom-right, 5 bottom, 6 bottom-left, 7 left.
-                    // e.X and e.Y are relative to the handle label, so they act as the mouse
-                    // offset since the press.
+                    // e.X and e.Y become the mouse's offset since the press, taken on the screen:
+                    // on Mono the hidden handle's events come in the side's coordinates.
+                    e = new MouseEventArgs(e.Button, e.Clicks, Control.MousePosition.X - startscreen.X, Control.MousePosition.Y - startscreen.Y, e.Delta);
                     switch (((Label)sender).TabIndex)
                     {
                         case 0:
@@ -874,22 +878,20 @@ namespace Project_ID_Card_Part1
                             // startl 100, startw 50 and e.X 45 give x = 140.
                             x = startl + e.X < startl + startw - MIN_SIZE ? startl + e.X : startl + startw - MIN_SIZE;
                             y = startt + e.Y < startt + starth - MIN_SIZE ? startt + e.Y : startt + starth - MIN_SIZE;
-                            // The width comes from the anchored right edge minus m_control.Left.
-                            // Left has not been updated yet, so this uses the previous move's
-                            // value and the width lags by one mouse event until SetBounds runs.
-                            w = startl + startw - m_control.Left;
-                            h = startt + starth - m_control.Top;
+                            // The width and height come from the anchored right and bottom edges.
+                            w = startl + startw - x;
+                            h = startt + starth - y;
                             break;
                         case 1:
                             y = startt + e.Y < startt + starth - MIN_SIZE ? startt + e.Y : startt + starth - MIN_SIZE;
-                            h = startt + starth - m_control.Top;
+                            h = startt + starth - y;
                             break;
                         case 2:
                             // A right-edge drag only grows or shrinks the width, with a floor of
                             // MIN_SIZE. Example: startw 50 and e.X -60 give w = 10.
                             w = startw + e.X > MIN_SIZE ? startw + e.X : MIN_SIZE;
                             y = startt + e.Y < startt + starth - MIN_SIZE ? startt + e.Y : startt + starth - MIN_SIZE;
-                            h = startt + starth - m_control.Top;
+                            h = startt + starth - y;
                             break;
                         case 3:
                             w = startw + e.X > MIN_SIZE ? startw + e.X : MIN_SIZE;
@@ -903,12 +905,12 @@ namespace Project_ID_Card_Part1
                             break;
                         case 6:
                             x = startl + e.X < startl + startw - MIN_SIZE ? startl + e.X : startl + startw - MIN_SIZE;
-                            w = startl + startw - m_control.Left;
+                            w = startl + startw - x;
                             h = starth + e.Y > MIN_SIZE ? starth + e.Y : MIN_SIZE;
                             break;
                         case 7:
                             x = startl + e.X < startl + startw - MIN_SIZE ? startl + e.X : startl + startw - MIN_SIZE;
-                            w = startl + startw - m_control.Left;
+                            w = startl + startw - x;
                             break;
 
                     }

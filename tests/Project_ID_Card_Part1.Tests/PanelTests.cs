@@ -48,6 +48,9 @@ namespace Project_ID_Card_Part1.Tests
                 Press(F, "DTool_tsbtn_text");
                 var text = W.On_Side<OrientedTextLabel>().Last();
                 var tp = UC_colorwheel_text.UC_colorobj_text;
+                int placeholder_width = text.Width;
+                tp.Text_textBox.Text = "Guest: Alice";
+                Assert.True(text.Width > placeholder_width, "a longer typed text widens its box");
                 tp.comboBox_brdr_style.SelectedItem = DashStyle.Dash;
                 Assert.Equal(1, text.TEXT_BORDER_WIDTH); // a style picked at width 0 raises it to 1
                 tp.numericUpDown_border.Value = 3;

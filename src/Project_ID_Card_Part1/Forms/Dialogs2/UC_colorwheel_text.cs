@@ -70,6 +70,7 @@ namespace Project_ID_Card_Part1
             OrientedTextLabel lb = Editable_Label();
             if (lb == null) return;
             lb.Text = Text_textBox.Text;
+            if (Form1.mainobj.pb.m_control == lb) Form1.mainobj.pb.MoveHandles(); // an autosized box has followed its text
             lb.Invalidate();
         }
 
