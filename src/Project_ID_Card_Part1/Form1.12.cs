@@ -1027,16 +1027,15 @@ namespace Project_ID_Card_Part1
                 }
                 lb.ExcelBinding = false;
                 lb.ExcelBinding_ColumnIndex = 0;
-                // The width follows the measured text in the chosen font, so the font must be set
-                // before this line. The height is fixed at 16 pixels whatever the font size, so
-                // the 16 point font can overflow it vertically.
-                System.Drawing.Size sz = System.Windows.Forms.TextRenderer.MeasureText(tetxbox_value, lb.TEXT_FONT);
-                lb.Size = new System.Drawing.Size(sz.Width, 16);
+                // The box takes the size of the text in the chosen font, measured at the side's
+                // zoom once the label is on the side, and follows its text (AUTOSIZE).
+                lb.AUTOSIZE = true;
                 lb.MouseDoubleClick += new MouseEventHandler(lb_MouseDoubleClick);
                 // Control_Adder is called before the click handler is attached, so the
                 // double-click handler is wired before the control is added and the single-click
                 // handler after.
                 Control_Adder(lb, false, false);
+                lb.Text = tetxbox_value;
                 lb.MouseClick += new MouseEventHandler(lb_MouseClick);
             }
             catch (Exception ex)

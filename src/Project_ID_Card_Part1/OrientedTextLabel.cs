@@ -210,14 +210,21 @@ namespace Project_ID_Card_Part1
             set
             {
                 text = value;
-                // With AUTOSIZE, on a side the box follows its text: a wrapping text (AUTOWRAP) keeps
-                // its width and takes the height of its lines, any other text takes its measured size.
-                // The text is measured unzoomed and the box is in the side's zoom.
+                // With AUTOSIZE, on a side the box follows its text as PrintFunction draws it on the
+                // screen at the side's zoom: a wrapping text (AUTOWRAP) keeps its width and takes the
+                // height of its lines, any other text takes its measured size.
                 if (!autosize || Parent == null || text == null || text_font == null) return;
                 Mypanel side = Parent as Mypanel;
                 float zoom = side != null && side.Curnt_ZoomValue_For_Mypanel > 0 ? side.Curnt_ZoomValue_For_Mypanel / 100f : 1;
-                Size sz = TextRenderer.MeasureText(text, text_font, new Size(autowrap ? (int)(Width / zoom) : int.MaxValue, int.MaxValue), autowrap ? TextFormatFlags.WordBreak : TextFormatFlags.Default);
-                Size = new Size(autowrap ? Width : (int)Math.Ceiling(sz.Width * zoom), (int)Math.Ceiling(Math.Max(16, sz.Height) * zoom));
+                using (Bitmap b = new Bitmap(1, 1))
+                using (Graphics g = Graphics.FromImage(b))
+                using (Font wf = PrintFunction.World_Font(text_font, zoom))
+                using (StringFormat sf = new StringFormat(autowrap ? 0 : StringFormatFlags.NoWrap))
+                {
+                    g.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
+                    SizeF sz = g.MeasureString(text, wf, autowrap ? Width : int.MaxValue, sf);
+                    Size = new Size(autowrap ? Width : (int)Math.Ceiling(sz.Width), (int)Math.Ceiling(Math.Max(16 * zoom, sz.Height)));
+                }
             }
         }
         public Color cuteColor1

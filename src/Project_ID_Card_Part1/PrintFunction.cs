@@ -248,7 +248,7 @@ namespace Project_ID_Card_Part1
         }
 
         /// <summary>A font sized in side pixels (96 DPI) at the side's zoom as world units, so text keeps its size relative to the side at any scale and on any device.</summary>
-        private static Font World_Font(Font f, float zoom)
+        internal static Font World_Font(Font f, float zoom)
         {
             return new Font(f.FontFamily, f.SizeInPoints * 96f / 72f * zoom, f.Style, GraphicsUnit.World);
         }
@@ -288,6 +288,9 @@ namespace Project_ID_Card_Part1
                         sf.Alignment = l.HORIZONTAL_ALLINGMENT;
                         sf.LineAlignment = l.VERTICAL_ALLINGMENT;
                         if (!l.AUTOWRAP) sf.FormatFlags |= StringFormatFlags.NoWrap;
+                        // An autosized box is measured on the screen; at a printer's or an export's
+                        // resolution its letters take a little more or less room, and are not cut.
+                        if (l.AUTOSIZE) sf.FormatFlags |= StringFormatFlags.NoClip;
                         g.DrawString(l.Text, wf, b, r, sf);
                     }
                 }

@@ -42,7 +42,7 @@ namespace Project_ID_Card_Part1.Tests
         }
 
         [Fact]
-        public void Undo_and_redo_step_through_an_add_a_drag_and_a_panel_rotation()
+        public void Undo_and_redo_step_through_an_add_a_drag_a_panel_rotation_and_typing()
         {
             W.NewCard();
             Ui.Run(() =>
@@ -69,6 +69,13 @@ namespace Project_ID_Card_Part1.Tests
                 for (int i = 0; i < 3; i++) Press(F, "toolStrip_REDO");
                 Assert.Equal(45f, last().Rotate_Angle);
                 Assert.Equal(moved, last().Location);
+                // Typing in the Text panel is a step of its own.
+                Press(F, "DTool_tsbtn_text");
+                UC_colorwheel_text.UC_colorobj_text.Text_textBox.Text = "Typed";
+                Press(F, "toolStrip_UNDO");
+                Assert.Equal("Text here", W.On_Side<OrientedTextLabel>().Single().Text);
+                Press(F, "toolStrip_REDO");
+                Assert.Equal("Typed", W.On_Side<OrientedTextLabel>().Single().Text);
             });
         }
 

@@ -48,9 +48,16 @@ namespace Project_ID_Card_Part1.Tests
                 Press(F, "DTool_tsbtn_text");
                 var text = W.On_Side<OrientedTextLabel>().Last();
                 var tp = UC_colorwheel_text.UC_colorobj_text;
-                int placeholder_width = text.Width;
-                tp.Text_textBox.Text = "Guest: Alice";
-                Assert.True(text.Width > placeholder_width, "a longer typed text widens its box");
+                tp.Text_textBox.Text = "Nina Park & Omar Hale";
+                // The box is as wide as the text drawn ("&" included), which is drawn whole in a far wider box.
+                int box = text.Width;
+                text.Width += 200;
+                using (var b = new Bitmap(F.canvas.Width, F.canvas.Height))
+                {
+                    using (var g = Graphics.FromImage(b)) PrintFunction.Draw_Side(g, F.canvas, false, System.Drawing.Text.TextRenderingHint.AntiAlias);
+                    var ink = Enumerable.Range(0, b.Width).Where(x => Enumerable.Range(text.Top, text.Height).Any(y => b.GetPixel(x, y).GetBrightness() < 0.5)).ToList();
+                    Assert.InRange(box - (ink.Last() - ink.First() + 1), 0, 4);
+                }
                 tp.comboBox_brdr_style.SelectedItem = DashStyle.Dash;
                 Assert.Equal(1, text.TEXT_BORDER_WIDTH); // a style picked at width 0 raises it to 1
                 tp.numericUpDown_border.Value = 3;

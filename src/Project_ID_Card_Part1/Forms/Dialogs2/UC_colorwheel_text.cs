@@ -72,6 +72,8 @@ namespace Project_ID_Card_Part1
             lb.Text = Text_textBox.Text;
             if (Form1.mainobj.pb.m_control == lb) Form1.mainobj.pb.MoveHandles(); // an autosized box has followed its text
             lb.Invalidate();
+            // A change of the text is an undo step; showing the selected element's own text is not.
+            if (!Right_Side_Properties.RHS_Loading_Properties) Form1.mainobj.Insert_in_undo_redo(false);
         }
 
         private void button_text_color_Click(object sender, EventArgs e)
