@@ -60,14 +60,13 @@ namespace Project_ID_Card_Part1
                         }
                         string Dataset_name = (c1 as T_PicBox).Dataset_Address;
                         bool val1 = Add_DataSet_in_Binding_Table(Dataset_name, Binding_Table);
-                        // A true result can also mean the column already existed. Only after a
-                        // fresh add is the last column this picture's column.
+                        // A true result can also mean the column already existed, so this
+                        // picture's column is looked up by its field name.
                         if (val1)
                         {
-                            // After a fresh add the new column is last, so with 3 columns its
-                            // index is 2.
-                            int Col_cnt = Binding_Table.Columns.Count;
-                            Form1.mainobj.used_IMG_Ser_array.Add(Col_cnt - 1);         
+                            // The column name is the trimmed field name.
+                            int Col_cnt = Binding_Table.Columns.IndexOf(Dataset_name.Trim());
+                            Form1.mainobj.used_IMG_Ser_array.Add(Col_cnt);
                         }
                     }
                     if (c1.GetType() == typeof(BarCode_PicBox))
@@ -126,8 +125,8 @@ namespace Project_ID_Card_Part1
                             bool val1 = Add_DataSet_in_Binding_Table(Dataset_name, Binding_Table);
                             if (val1)
                             {
-                                int Col_cnt = Binding_Table.Columns.Count;
-                                Form1.mainobj.used_IMG_Ser_array.Add(Col_cnt - 1);
+                                int Col_cnt = Binding_Table.Columns.IndexOf(Dataset_name.Trim());
+                                Form1.mainobj.used_IMG_Ser_array.Add(Col_cnt);
                             }
                         }
                         if (c1.GetType() == typeof(BarCode_PicBox))
@@ -184,8 +183,8 @@ namespace Project_ID_Card_Part1
                             bool val1 = Add_DataSet_in_Binding_Table(Dataset_name, Binding_Table);
                             if (val1)
                             {
-                                int Col_cnt = Binding_Table.Columns.Count;
-                                Form1.mainobj.used_IMG_Ser_array.Add(Col_cnt - 1);
+                                int Col_cnt = Binding_Table.Columns.IndexOf(Dataset_name.Trim());
+                                Form1.mainobj.used_IMG_Ser_array.Add(Col_cnt);
                             }
                         }
                         if (c1.GetType() == typeof(BarCode_PicBox))
@@ -236,8 +235,8 @@ namespace Project_ID_Card_Part1
                             bool val1 = Add_DataSet_in_Binding_Table(Dataset_name, Binding_Table);
                             if (val1)
                             {
-                                int Col_cnt = Binding_Table.Columns.Count;
-                                Form1.mainobj.used_IMG_Ser_array.Add(Col_cnt - 1);
+                                int Col_cnt = Binding_Table.Columns.IndexOf(Dataset_name.Trim());
+                                Form1.mainobj.used_IMG_Ser_array.Add(Col_cnt);
                             }
                         }
                         if (c1.GetType() == typeof(BarCode_PicBox))
