@@ -927,8 +927,8 @@ namespace Project_ID_Card_Part1
             // DataMatrix
             this.DataMatrix_scheme = dm_scheme;
             this.DataModule_Size = DM_modulesize;
-            // The DataMatrix and QR settings are strings and ints stored as given. Only the first
-            // constructor receives them; the second leaves them null or zero.
+            // The DataMatrix and QR settings are strings and ints stored as given. Both
+            // constructors receive them.
             this.DataSymbol_Size = dm_symbolsize;
 
 
@@ -1196,6 +1196,17 @@ namespace Project_ID_Card_Part1
             this.Only_Show_Height = _Only_Show_Height;
 
 
+
+            // DataMatrix
+            this.DataMatrix_scheme = dm_scheme;
+            this.DataModule_Size = DM_modulesize;
+            this.DataSymbol_Size = dm_symbolsize;
+
+            // QR code////
+            this.Encode_mode = qr_encodemode;
+            this.Error_correction = qr_errorCor;
+            this.QR_code_version = qrcode_version;
+            this.Qr_scale = qr_Scale;
 
             this.PHOTO_PATHS = photo_paths;
 
