@@ -66,7 +66,7 @@ namespace Project_ID_Card_Part1
                 // A key press enters drag mode with no button held. Mouse moves then move the
                 // control until the next MouseUp.
                 Dragging = true;
-                DragStart = new Point(control.Location.X, control.Location.Y + 1);
+                DragStart = control.PointToClient(Control.MousePosition);
                 control.Capture = true;
             };
            
