@@ -271,9 +271,9 @@ namespace Project_ID_Card_Part1
         }
         public float Zoom_factor()
         {
-            // This is 100, not 1, if parsing fails or nothing is selected, so a failure reports a
-            // factor a hundred times too large.
-            float factor = 100;
+            // This stays 1 if parsing fails or nothing is selected, so a failure reports actual
+            // size.
+            float factor = 1;
 
             try
             {
