@@ -544,8 +544,11 @@ namespace Project_ID_Card_Part1
                 {
                     if (USE_Dataset == false && USE_ExcelBinding == false)
                     {
-                        Hide_Data_List();
-                        dataGridView_Card_Data.Rows.Clear();
+                        this.Invoke(new MethodInvoker(() =>
+                        {
+                            Hide_Data_List();
+                            dataGridView_Card_Data.Rows.Clear();
+                        }));
 
                         return;
                     }
@@ -574,7 +577,7 @@ namespace Project_ID_Card_Part1
                     int t_counter = 0;
                     string msg = "It may take a while, Please wait...";
                     string counter_str = "";
-                    this.Invoke(new MethodInvoker(() => alert.Set(tot_files, t_counter, msg, counter_str)));
+                    this.Invoke(new MethodInvoker(() => { if (alert != null) alert.Set(tot_files, t_counter, msg, counter_str); }));
 
 
 
@@ -603,13 +606,16 @@ namespace Project_ID_Card_Part1
                 {
                     // This assumes at least one row is selected. With no selection,
                     // SelectedRows[0] throws and the error is only logged.
-                    int saved_index = dataGridView_Card_Data.SelectedRows[0].Index;
-                    dataGridView_Card_Data.ClearSelection();
-                    // The saved index is checked against the row count before it is reselected.
-                    if (saved_index < dataGridView_Card_Data.Rows.Count)
+                    this.Invoke(new MethodInvoker(() =>
                     {
-                        dataGridView_Card_Data.Rows[saved_index].Selected = true;
-                    }
+                        int saved_index = dataGridView_Card_Data.SelectedRows[0].Index;
+                        dataGridView_Card_Data.ClearSelection();
+                        // The saved index is checked against the row count before it is reselected.
+                        if (saved_index < dataGridView_Card_Data.Rows.Count)
+                        {
+                            dataGridView_Card_Data.Rows[saved_index].Selected = true;
+                        }
+                    }));
                 }
             }
             catch (System.Exception ex)
@@ -721,9 +727,8 @@ namespace Project_ID_Card_Part1
         {
             try
             {
-                // The parameter is overwritten here, so the size controls are always enabled and
-                // the custom-size box is always set checked, whatever the caller passes.
-                enable_disable = true;
+                // The size controls are enabled or disabled as the caller passes, and the
+                // custom-size box is set to match.
                 card_nm_width.Enabled = enable_disable;
                 card_nm_height.Enabled = enable_disable;
 
@@ -794,8 +799,6 @@ namespace Project_ID_Card_Part1
 
 
 
-                    // This call also sets checkBox_custom_size.Checked back to true, which raises
-                    // this handler again with the box checked.
                     Enable_Disable_size_width_height_ctrl(false);
                     last_size_list_sel = listBox1.SelectedIndex;
                     MyCard_Preset = Last_Preset;

@@ -39,6 +39,11 @@ namespace Project_ID_Card_Part1.Tests
             float zoom = side.Curnt_ZoomValue_For_Mypanel / 100f;
             Assert.InRange(side.Width / zoom, 322, 325);
             Assert.InRange(side.Height / zoom, 203, 206);
+            // The card panel's custom size can be left again.
+            var custom = Ui.Get<CheckBox>(F, "checkBox_custom_size");
+            Ui.Run(() => { custom.Checked = true; custom.Checked = false; });
+            Assert.False(custom.Checked);
+            Assert.True(Ui.Get<ComboBox>(F, "card_cb_preset").Enabled);
         }
 
         [Fact]
