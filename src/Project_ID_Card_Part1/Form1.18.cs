@@ -699,8 +699,7 @@ namespace Project_ID_Card_Part1
 
                         g_col_range += "'" + columns_str + "'";
                         // The comma is decided against the last column overall, not the last
-                        // visible one. A hidden last column therefore leaves a trailing comma
-                        // after the final visible column.
+                        // visible one. Any trailing comma is removed before the list is closed.
                         if (column_indx != total_col - 1)
                         {
                             col_range_str += ", ";
@@ -710,9 +709,9 @@ namespace Project_ID_Card_Part1
                         query += col_range_str;
                     }
 
-                    query = query.Trim();
+                    query = query.Trim().TrimEnd(',');
                     query += ")";
-                    g_col_range = "(" + g_col_range + ")";
+                    g_col_range = "(" + g_col_range.Trim().TrimEnd(',') + ")";
 
 
                     try
@@ -768,7 +767,7 @@ namespace Project_ID_Card_Part1
                             }
                             query += data_str;
                         }
-                        query += ")";
+                        query = query.TrimEnd(',') + ")";
 
                         try
                         {
@@ -778,6 +777,7 @@ namespace Project_ID_Card_Part1
                         }
                         catch (Exception ex)
                         {
+                            error_found_in_export = true;
                             mainobj.Message_Box_Log(ex.Message);
                         }
                     }
@@ -1015,12 +1015,16 @@ namespace Project_ID_Card_Part1
                     Export_as_OLE_DB_Excel_File(file_path, ref data_grid);
                 }
 
-                // The alert is closed here from the worker thread and again in the completion
+                // The alert is closed here through its own UI thread and again in the completion
                 // handler on the UI thread.
-                if (alert != null)
+                var alert_form = alert;
+                if (alert_form != null && alert_form.IsHandleCreated)
                 {
-                    alert.Hide();
-                    alert.Close();
+                    alert_form.BeginInvoke((MethodInvoker)delegate
+                    {
+                        alert_form.Hide();
+                        alert_form.Close();
+                    });
                 }
             }
             catch (Exception ex)
