@@ -8,7 +8,7 @@ namespace Project_ID_Card_Part1
         /// </summary>
         public bool Check_Excel_Data_Loaded(ATPMain.VkExcel Obj, int sheet_index, ref System.Data.DataSet Excel_Data, bool InError_Case)
         {
-            bool retval = false;
+            bool retval = true;
             try
             {
                 if (!InError_Case)
@@ -32,9 +32,8 @@ namespace Project_ID_Card_Part1
             catch (System.Exception ex)
             {
                 mainobj.Message_Box_Log(ex.Message);
+                retval = false;
             }
-            // This assignment runs after the try and catch, so the value returned is always true.
-            retval = true;
             return retval;
         }
 
@@ -633,7 +632,7 @@ namespace Project_ID_Card_Part1
             return retval;
         }
         /// <summary>
-        /// The checksum is computed, but the value returned is barcode_value as passed in. The
+        /// The checksum is computed and appended to barcode_value as passed in. The
         /// result is "" only if the checksum call throws.
         /// </summary>
         public string Get_Barcode_Value_With_Checksum_Value(string barcode_font,
@@ -643,7 +642,7 @@ namespace Project_ID_Card_Part1
             try 
             {
                 string chk_Sum = Check_and_Get_code_128_for_checksum(barcode_font, barcode_value, use_chksum);
-                v_c28_src_val_stat = barcode_value;
+                v_c28_src_val_stat = barcode_value + chk_Sum;
             }
             catch (System.Exception e) 
             {
