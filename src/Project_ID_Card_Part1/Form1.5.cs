@@ -180,6 +180,7 @@ namespace Project_ID_Card_Part1
 
         public void UNDO_ACTION_Function()
         {
+            bool rebuild_started = false;
             try
             {
                 if (process_shortcut_on_card == false)
@@ -192,14 +193,15 @@ namespace Project_ID_Card_Part1
                 if (card_size_apply_runnig == true) return;
 
                 // Avoid_Fast_Undo_Redo(false) at the start is paired with
-                // Avoid_Fast_Undo_Redo(true) at the end of a successful run. If an exception
-                // occurs, the true call and the reset of undo_redo_running are skipped.
+                // Avoid_Fast_Undo_Redo(true) at the end of a run. If an exception occurs during
+                // the rebuild, the catch makes the true call and resets undo_redo_running.
                 Avoid_Fast_Undo_Redo(false);
 
                 // Re-entrancy guard. A second undo or redo that arrives while one is rebuilding
                 // returns immediately.
                 if (undo_redo_running) return;
                 undo_redo_running = true;
+                rebuild_started = true;
                 // The canvas is hidden during the rebuild, so the user never sees a half-built
                 // side.
                 Show_Hide_card_canvas(false);
@@ -483,6 +485,12 @@ namespace Project_ID_Card_Part1
             catch (Exception ex)
             {
                 mainobj.Message_Box_Log(ex.Message);
+                if (rebuild_started)
+                {
+                    undo_redo_running = false;
+                    Show_Hide_card_canvas(true);
+                    Avoid_Fast_Undo_Redo(true);
+                }
             }
         }
 
@@ -499,6 +507,7 @@ namespace Project_ID_Card_Part1
 
         public void REDO_ACTION_Function()
         {
+            bool rebuild_started = false;
             try
             {
                 if (process_shortcut_on_card == false)
@@ -516,6 +525,7 @@ namespace Project_ID_Card_Part1
                 Avoid_Fast_Undo_Redo(false);
                 if (undo_redo_running) return;
                 undo_redo_running = true;
+                rebuild_started = true;
 
 
                 Show_Hide_card_canvas(false);
@@ -746,6 +756,12 @@ namespace Project_ID_Card_Part1
             catch (Exception e)
             {
                 mainobj.Message_Box_Log(e.Message);
+                if (rebuild_started)
+                {
+                    undo_redo_running = false;
+                    Show_Hide_card_canvas(true);
+                    Avoid_Fast_Undo_Redo(true);
+                }
             }
         }
 
