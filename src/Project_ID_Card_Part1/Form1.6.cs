@@ -132,7 +132,7 @@ namespace Project_ID_Card_Part1
 				{
 					// Integer division centres the image horizontally. For example, a canvas 340
 					// wide and an image 100 wide give an X of 170 - 50 = 120.
-					this.Selected_Control.Location = new Point(((int)(this.canvas.Width / 2)) - (int)(((T_PicBox)mainobj.c).Size.Width / 2), this.Selected_Control.Location.Y);
+					this.Selected_Control.Location = new Point(((int)(this.canvas.Width / 2)) - (int)(((T_PicBox)this.Selected_Control).Size.Width / 2), this.Selected_Control.Location.Y);
 					pb.WireControl(this.Selected_Control);
 					pb.MoveHandles();
 					mainobj.Repaint_card_canvas();
@@ -153,7 +153,7 @@ namespace Project_ID_Card_Part1
 				{
 					// Puts the image's right edge on the canvas edge. For example, 340 - 100 gives
 					// 240.
-					this.Selected_Control.Location = new Point(this.canvas.Width - ((T_PicBox)mainobj.c).Size.Width, this.Selected_Control.Location.Y);
+					this.Selected_Control.Location = new Point(this.canvas.Width - ((T_PicBox)this.Selected_Control).Size.Width, this.Selected_Control.Location.Y);
 					pb.WireControl(this.Selected_Control);
 					pb.MoveHandles();
 					mainobj.Repaint_card_canvas();
@@ -551,6 +551,7 @@ namespace Project_ID_Card_Part1
 			// The apply and the undo snapshot run even if the code above threw or returned early
 			// through a path that skips the try, because they sit outside it.
 			card_btn_apply_Click(sender, e);
+			mainobj.Show_hide_Main_panel_of_Card_Design(true);
 			Insert_in_undo_redo(false);
 		}
 		public void Set_Actual_Size_Zoom_index_to_100()
