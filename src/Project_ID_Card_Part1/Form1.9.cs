@@ -907,7 +907,7 @@ namespace Project_ID_Card_Part1
 					{
 						Cntrl_col = side2.Controls;
 					}
-					foreach (Control form_ctrl in Cntrl_col)
+					foreach (Control form_ctrl in Cntrl_col.Cast<Control>().ToList())
 					{
 						if (form_ctrl.GetType() == typeof(Label)) continue;
 
@@ -915,7 +915,7 @@ namespace Project_ID_Card_Part1
 						{
 							if (form_ctrl.GetType() == typeof(Signature_Control))
 							{
-								// Removing during foreach changes the collection being enumerated.
+								// A copy is enumerated, so removing here does not disturb the loop.
 								Cntrl_col.Remove(form_ctrl);
 							}
 						}
@@ -929,7 +929,7 @@ namespace Project_ID_Card_Part1
 						}
 					}
 
-					foreach (Control form_ctrl in MySide.Controls)
+					foreach (Control form_ctrl in MySide.Controls.Cast<Control>().ToList())
 					{
 						if (form_ctrl.GetType() == typeof(BarCode_PicBox))
 						{
@@ -1088,9 +1088,9 @@ namespace Project_ID_Card_Part1
 				string sc = str_font;
 				float final_font_size = 10f;
 
-				// Convert.ToDecimal follows the current culture, so a size written with another
-				// decimal separator can fail and fall back to 10.
-				try { final_font_size = (float)Convert.ToDecimal(sc); }
+				// The size is read in the current culture without group separators, so a size written
+				// with another decimal separator fails and falls back to 10.
+				try { final_font_size = (float)decimal.Parse(sc, System.Globalization.NumberStyles.Float); }
 				catch { }
 
 				try
