@@ -112,7 +112,7 @@ namespace Project_ID_Card_Part1
                 this.Visible = false;
             else if (this.ActionAfterLostFocus == Action.CloseWindow)
             {
-                this.Parent.Focus();
+                if (this.Parent != null) this.Parent.Focus();
                 this.Close();
             }
             else { }
