@@ -60,7 +60,7 @@ namespace Project_ID_Card_Part1.Forms.Print
                     pv_txt_width.Text = "120.46";
                 }
             }
-            // Only the width path recomputes the pixel size here.
+            // The pixel size is recomputed here, as in the height path.
             Paper_size_in_pixel();
         }
 
@@ -113,6 +113,7 @@ namespace Project_ID_Card_Part1.Forms.Print
                     pv_txt_height.Text = "120.46";
                 }
             }
+            Paper_size_in_pixel();
         }
 
         /// <summary>
