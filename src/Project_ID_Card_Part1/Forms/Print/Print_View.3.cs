@@ -186,6 +186,8 @@ namespace Project_ID_Card_Part1.Forms.Print
                         printDocument1.PrintController = new PreviewPrintController();
                         dialog.Document = printDocument1;
                         dialog.ShowIcon = false;
+                        ToolStrip dialog_tools = dialog.Controls[1] as ToolStrip;
+                        if (dialog_tools != null) dialog_tools.Items[0].Enabled = false;
                         dialog.ShowDialog();
 
                         Main_flag = false;
