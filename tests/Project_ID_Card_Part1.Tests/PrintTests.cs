@@ -32,7 +32,17 @@ namespace Project_ID_Card_Part1.Tests
                 texts[1].ForeColor1 = Color.Lime;
                 texts[1].Top += 60;
             });
-            string pdf = Print(pv => { });
+            decimal opened = 0, recounted = 0;
+            string pdf = Print(pv =>
+            {
+                // Duplex on and off again counts the cards that fit on the page once more.
+                var cells = Ui.Get<NumericUpDown>(pv, "pv_nm_maxcells");
+                opened = cells.Value;
+                Ui.Get<CheckBox>(pv, "Duplex_printing").Checked = true;
+                Ui.Get<CheckBox>(pv, "Duplex_printing").Checked = false;
+                recounted = cells.Value;
+            });
+            Assert.Equal(opened, recounted);
             string png = Path.Combine(W.Temp, "page");
             Process.Start("pdftoppm", "-r 100 -png -singlefile \"" + pdf + "\" \"" + png + "\"").WaitForExit();
             int red = 0, green = 0;

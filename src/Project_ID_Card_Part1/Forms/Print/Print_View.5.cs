@@ -639,9 +639,10 @@ namespace Project_ID_Card_Part1.Forms.Print
                     #endregion
                 }
 
-                // The second pass runs after the first and overwrites its counts for the column
-                // case. The first pass only starts the row count, and this pass keeps adding rows
-                // to it.
+                // The second pass counts the columns afresh, with the sides side by side. The rows
+                // stay as the first pass counted them, with the sides stacked.
+                int rows_of_first_pass = DF_orint_Count_H;
+                Df_Print_Count_W = 1;
                 if (no_of_Card_side == 4 || (no_of_Card_side == 2 && Form1.mainobj.SEL_ORIENT == Card_Orientation.HalfSide))
                 {
                     #region  check with for HalfHorizontal or Four Side
@@ -770,6 +771,8 @@ namespace Project_ID_Card_Part1.Forms.Print
 
                     #endregion
                 }
+
+                DF_orint_Count_H = rows_of_first_pass;
 
                 #region only for one cell
 
