@@ -75,14 +75,14 @@ namespace Project_ID_Card_Part1
 
                 client.Host = SMTP_Server;
                 client.Port = Port_no;
-                // SSL is always turned on here, whatever Enable_SSL or
-                // Type_of_Encrypted_Connection hold.
-                client.EnableSsl = true;
+                // SSL follows Enable_SSL; Type_of_Encrypted_Connection is not
+                // consulted here.
+                client.EnableSsl = Enable_SSL;
                 client.UseDefaultCredentials = false;
                 client.DeliveryMethod = SmtpDeliveryMethod.Network;
                 // The sign-in uses Email_ID, not User_name, as the account name.
                 client.Credentials = new System.Net.NetworkCredential(Email_ID, Password);
-                client.EnableSsl = true;
+                client.EnableSsl = Enable_SSL;
                 return client;
             }
             catch (Exception ex)
