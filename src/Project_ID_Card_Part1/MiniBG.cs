@@ -89,11 +89,11 @@ namespace Project_ID_Card_Part1
                     // A new pen is created on every paint.
                     Pen p = new Pen(this.brdr_color, this.borderwidth);
                     p.DashStyle = this.border_style;
-                    // The rectangle follows the clip area, so a partial repaint draws its outline
-                    // around only the invalidated region, not the whole control. The pen's stroke
+                    // The rectangle follows the client area, so every repaint draws its outline
+                    // around the whole control. The pen's stroke
                     // is centred on that edge, so part of a wide border falls outside and is
                     // clipped.
-                    pe.Graphics.DrawRectangle(p, pe.ClipRectangle);
+                    pe.Graphics.DrawRectangle(p, this.ClientRectangle);
             }
         }
         #endregion
