@@ -177,12 +177,13 @@ namespace Project_ID_Card_Part1
                         myKey = streamReader.ReadLine();
                         if (rr == row_index)
                         {
+                            rr++;
                             break;
                         }
 
                         rr++;
                     }
-                    if (rr < row_index)
+                    if (rr <= row_index)
                     {
                         myKey = "";
                     }
