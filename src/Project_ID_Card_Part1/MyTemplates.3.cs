@@ -1138,7 +1138,7 @@ namespace Project_ID_Card_Part1
                 }
 
                 OrientedTextLabel Otext = (OrientedTextLabel)PB.Selected_Control;
-                Otext.VERTICAL_ALLINGMENT = (StringAlignment)(Template_cb_horizotal_align.SelectedItem);
+                Otext.HORIZONTAL_ALLINGMENT = (StringAlignment)(Template_cb_horizotal_align.SelectedItem);
                 Otext.Parent.Invalidate();
             }         
             catch (Exception ex)
