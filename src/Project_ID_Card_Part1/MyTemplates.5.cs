@@ -429,8 +429,8 @@ namespace Project_ID_Card_Part1
                 decimal new_height1 = numericUpDown_height.Value;
 
                 // If a value lies outside the other box's Minimum or Maximum, setting it throws.
-                // The catch logs the error, but Only_Unit_Change can then stay true and block
-                // every later preview.
+                // The catch logs the error and clears Only_Unit_Change, so later previews still
+                // draw.
                 numericUpDown_width.Value = new_height1;
 
                 Only_Unit_Change = false;
@@ -439,6 +439,7 @@ namespace Project_ID_Card_Part1
             }
             catch (Exception ex)
             {
+                Only_Unit_Change = false;
                 Form1.mainobj.Message_Box_Log(ex.Message);
             }
         }

@@ -498,7 +498,7 @@ namespace Project_ID_Card_Part1
                 this.Only_Unit_Change = false;
                 this.numericUpDown_height.Value = temp_width;
             }
-            catch (Exception ex) { Form1.mainobj.Message_Box_Log( ex.Message); }
+            catch (Exception ex) { this.Only_Unit_Change = false; Form1.mainobj.Message_Box_Log( ex.Message); }
         }
         public Point Get_Default_Control_Acc_ID(string Prop_Name, Mypanel ActivePanel)
         {
