@@ -22,10 +22,11 @@ namespace Project_ID_Card_Part1
                                                     bool fiv, bool fih, bool invert_clr)
         {
 
+            Bitmap source = bmp;
             bmp = AdjustBrightness_Contrast_BackgroundImage(bmp, B, C, G);
-            bmp = SetContrast_BackgroundImage(bmp, C);
-            bmp = GAMMA_FUNCTION(bmp, B, G);
-            bmp = UpdateImage(bmp, H, S);
+            bmp = ReleaseIntermediate(bmp, SetContrast_BackgroundImage(bmp, C), source);
+            bmp = ReleaseIntermediate(bmp, GAMMA_FUNCTION(bmp, B, G), source);
+            bmp = ReleaseIntermediate(bmp, UpdateImage(bmp, H, S), source);
 
             if (sepia == true)
             {
@@ -51,6 +52,14 @@ namespace Project_ID_Card_Part1
                 bmp.RotateFlip(RotateFlipType.Rotate180FlipX);
             }
             return bmp;
+        }
+        private static Bitmap ReleaseIntermediate(Bitmap previous, Bitmap next, Bitmap source)
+        {
+            if (next != previous && previous != source)
+            {
+                previous.Dispose();
+            }
+            return next;
         }
         private static Bitmap UpdateImage(Bitmap bmp, int HUE,
                                             int Saturartion)
@@ -172,8 +181,8 @@ namespace Project_ID_Card_Part1
             catch (Exception ex)
             {
                 Form1.mainobj.Message_Box_Log(ex.Message);
-                // This step returns null on failure instead of the input bitmap.
-                return (null);
+                // On failure the input bitmap is returned, so the remaining steps still run.
+                return (Image);
             }
         }
         /// <summary>
