@@ -1011,11 +1011,10 @@ namespace Project_ID_Card_Part1
                 }
                 Control ctl = (Control)sender;
                 // For a line, the click point is tested against the drawn segment. The segment
-                // ends are in parent coordinates while pt is local, so the test compares mixed
-                // spaces.
+                // ends and pt are both in parent coordinates.
                 if (m_control is LineControl)
                 {
-                    Point pt = new Point(e.X, e.Y);
+                    Point pt = new Point(e.X + m_control.Left, e.Y + m_control.Top);
                     Point start = new Point(0, 0);
                     Point end = new Point(5, 5);
 

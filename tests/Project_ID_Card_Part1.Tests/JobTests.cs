@@ -93,6 +93,15 @@ namespace Project_ID_Card_Part1.Tests
                 Press(F, "DTool_tsbtn_text");
                 var hosts = F.canvas.ContextMenuStrip.Items.OfType<ToolStripControlHost>();
                 Assert.Contains(hosts, h => h.Control.Text == "Select Text" && (string)h.Control.Tag == "Oriented_Text");
+                // A click on a line away from the side's corner keeps it in front.
+                Press(F, "DTool_tsbtn_line");
+                var line = W.On_Side<LineControl>().Last();
+                line.Location = new Point(40, 30);
+                int front = F.canvas.Controls.GetChildIndex(line);
+                var on_line = new MouseEventArgs(MouseButtons.Left, 1, line.Width / 2, line.Height / 2, 0);
+                Ui.Call(line, "OnMouseDown", on_line);
+                Ui.Call(line, "OnMouseUp", on_line);
+                Assert.Equal(front, F.canvas.Controls.GetChildIndex(line));
             });
         }
 
