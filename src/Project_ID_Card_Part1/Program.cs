@@ -46,9 +46,9 @@ namespace Project_ID_Card_Part1
                 //--- if it_demo_ok = false then software will run NORMAL & ACTIVATED
                 It_Is_DEMO_OK = true;
 
-                // The folder is relative to the current directory, not the executable folder. The
+                // The folder is relative to the executable folder, not the current directory. The
                 // PATH change affects only this process and the processes it starts.
-                string pathss = System.IO.Directory.GetCurrentDirectory() + "\\Open_CV";
+                string pathss = Application.StartupPath + "\\Open_CV";
                 System.Environment.SetEnvironmentVariable("PATH", System.Environment.GetEnvironmentVariable("PATH") + ";" + pathss);
 
                 //To Set Comma or Dot as Decimal sepration of float and double
