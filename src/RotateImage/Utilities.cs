@@ -257,22 +257,21 @@ namespace RotateImage
                     {
                         // The stream stays open until the thumbnail exists because
                         // Image.FromStream needs its stream for the life of the image.
-                        FileStream TmpFileStream = new FileStream(img_path, FileMode.Open, FileAccess.Read);
-
-                        My_pic = Image.FromStream(TmpFileStream);
-
-                        if (use_def_size == false)
+                        using (FileStream TmpFileStream = new FileStream(img_path, FileMode.Open, FileAccess.Read))
                         {
-                            Size tmpsize = new Size(500, 500);
-                            // Get_Propertioanl_Size fits the picture's size into 500x500.
-                            size = Form1.mainobj.Get_Propertioanl_Size(tmpsize, My_pic.Size);
+                            My_pic = Image.FromStream(TmpFileStream);
+
+                            if (use_def_size == false)
+                            {
+                                Size tmpsize = new Size(500, 500);
+                                // Get_Propertioanl_Size fits the picture's size into 500x500.
+                                size = Form1.mainobj.Get_Propertioanl_Size(tmpsize, My_pic.Size);
+                            }
+
+                            thumnefiil = My_pic.GetThumbnailImage(size.Width, size.Height, null, System.IntPtr.Zero);
+
+                            My_pic.Dispose();
                         }
-
-                        thumnefiil = My_pic.GetThumbnailImage(size.Width, size.Height, null, System.IntPtr.Zero);
-                        TmpFileStream.Close();
-                        TmpFileStream.Dispose();
-
-                        My_pic.Dispose();
                     }
                     // Placeholder resources are returned shared, not copied, so callers must not
                     // dispose them.
