@@ -65,8 +65,7 @@ namespace Project_ID_Card_Part1
                         if (val1)
                         {
                             // The column name is the trimmed field name.
-                            int Col_cnt = Binding_Table.Columns.IndexOf(Dataset_name.Trim());
-                            Form1.mainobj.used_IMG_Ser_array.Add(Col_cnt);
+                            Form1.mainobj.used_IMG_Ser_array.Add(Binding_Table.Columns.IndexOf(Dataset_name.Trim()));
                         }
                     }
                     if (c1.GetType() == typeof(BarCode_PicBox))
@@ -125,8 +124,7 @@ namespace Project_ID_Card_Part1
                             bool val1 = Add_DataSet_in_Binding_Table(Dataset_name, Binding_Table);
                             if (val1)
                             {
-                                int Col_cnt = Binding_Table.Columns.IndexOf(Dataset_name.Trim());
-                                Form1.mainobj.used_IMG_Ser_array.Add(Col_cnt);
+                                Form1.mainobj.used_IMG_Ser_array.Add(Binding_Table.Columns.IndexOf(Dataset_name.Trim()));
                             }
                         }
                         if (c1.GetType() == typeof(BarCode_PicBox))
@@ -183,8 +181,7 @@ namespace Project_ID_Card_Part1
                             bool val1 = Add_DataSet_in_Binding_Table(Dataset_name, Binding_Table);
                             if (val1)
                             {
-                                int Col_cnt = Binding_Table.Columns.IndexOf(Dataset_name.Trim());
-                                Form1.mainobj.used_IMG_Ser_array.Add(Col_cnt);
+                                Form1.mainobj.used_IMG_Ser_array.Add(Binding_Table.Columns.IndexOf(Dataset_name.Trim()));
                             }
                         }
                         if (c1.GetType() == typeof(BarCode_PicBox))
@@ -235,8 +232,7 @@ namespace Project_ID_Card_Part1
                             bool val1 = Add_DataSet_in_Binding_Table(Dataset_name, Binding_Table);
                             if (val1)
                             {
-                                int Col_cnt = Binding_Table.Columns.IndexOf(Dataset_name.Trim());
-                                Form1.mainobj.used_IMG_Ser_array.Add(Col_cnt);
+                                Form1.mainobj.used_IMG_Ser_array.Add(Binding_Table.Columns.IndexOf(Dataset_name.Trim()));
                             }
                         }
                         if (c1.GetType() == typeof(BarCode_PicBox))

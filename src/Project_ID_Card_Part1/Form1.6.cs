@@ -132,7 +132,7 @@ namespace Project_ID_Card_Part1
 				{
 					// Integer division centres the image horizontally. For example, a canvas 340
 					// wide and an image 100 wide give an X of 170 - 50 = 120.
-					this.Selected_Control.Location = new Point(((int)(this.canvas.Width / 2)) - (int)(((T_PicBox)this.Selected_Control).Size.Width / 2), this.Selected_Control.Location.Y);
+					this.Selected_Control.Location = new Point(this.canvas.Width / 2 - this.Selected_Control.Width / 2, this.Selected_Control.Location.Y);
 					pb.WireControl(this.Selected_Control);
 					pb.MoveHandles();
 					mainobj.Repaint_card_canvas();
@@ -153,7 +153,7 @@ namespace Project_ID_Card_Part1
 				{
 					// Puts the image's right edge on the canvas edge. For example, 340 - 100 gives
 					// 240.
-					this.Selected_Control.Location = new Point(this.canvas.Width - ((T_PicBox)this.Selected_Control).Size.Width, this.Selected_Control.Location.Y);
+					this.Selected_Control.Location = new Point(this.canvas.Width - this.Selected_Control.Width, this.Selected_Control.Location.Y);
 					pb.WireControl(this.Selected_Control);
 					pb.MoveHandles();
 					mainobj.Repaint_card_canvas();
