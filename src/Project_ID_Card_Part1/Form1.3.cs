@@ -1114,7 +1114,7 @@ namespace Project_ID_Card_Part1
                 this.Ucontrol_In_Rite_First_Stage.Clear();
 
                 bool f = false;
-                List<Class1> list = new List<Class1>();
+                List<Element_Snapshot> list = new List<Element_Snapshot>();
 
                 // Labels are skipped so background colour changes are not snapshotted through
                 // them.
@@ -1146,7 +1146,7 @@ namespace Project_ID_Card_Part1
                 #region side2
 
                 f = false;
-                list = new List<Class1>();
+                list = new List<Element_Snapshot>();
                 // Other sides are snapshotted only when they exist; a null side leaves its stack
                 // empty after the clear.
                 if (side2 != null)
@@ -1178,7 +1178,7 @@ namespace Project_ID_Card_Part1
                 #region In_Left_side
 
                 f = false;
-                list = new List<Class1>();
+                list = new List<Element_Snapshot>();
                 if (In_Left_side != null)
                 {
                     foreach (Control cx in In_Left_side.Controls)
@@ -1209,7 +1209,7 @@ namespace Project_ID_Card_Part1
                 #region In_Rite_side
 
                 f = false;
-                list = new List<Class1>();
+                list = new List<Element_Snapshot>();
                 if (In_Rite_side != null)
                 {
                     foreach (Control cx in In_Rite_side.Controls)

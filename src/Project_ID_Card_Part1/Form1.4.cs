@@ -25,7 +25,7 @@ namespace Project_ID_Card_Part1
         /// such as a bad enum name or a null string, goes to Message_Box_Log and stops the rest of
         /// this record.
         /// </summary>
-        private void Undo_Redo_Control_Creater(Class1 m_control)
+        private void Undo_Redo_Control_Creater(Element_Snapshot m_control)
         {
             try
 			{

@@ -19,7 +19,6 @@ using System.Drawing.Printing;
 using System.Xml.Serialization;
 using System.Runtime;
 using DataTable = System.Data.DataTable;
-using Crtl_Prop = Project_ID_Card_Part1.Class1;
 
 namespace Project_ID_Card_Part1
 {
@@ -222,7 +221,7 @@ namespace Project_ID_Card_Part1
                         // LastStack is called before Pop, so it sees the stack while it still
                         // holds the entry being undone.
                         LastStack("U");
-                        List<Crtl_Prop> E;
+                        List<Element_Snapshot> E;
                         try
                         {
                             E = Ucontrol.Pop();
@@ -250,9 +249,9 @@ namespace Project_ID_Card_Part1
 
                             Clear_Control_List.Clear();
 
-                            foreach (Crtl_Prop cl in E)
+                            foreach (Element_Snapshot cl in E)
                             {
-                                Crtl_Prop B = cl;
+                                Element_Snapshot B = cl;
                                 Undo_Redo_Control_Creater(B);
                             }
 
@@ -303,7 +302,7 @@ namespace Project_ID_Card_Part1
                     if (Ucontrol_side2.Count > 0)
                     {
                         LastStack("U");
-                        List<Crtl_Prop> E = Ucontrol_side2.Pop();
+                        List<Element_Snapshot> E = Ucontrol_side2.Pop();
 
                         Clear_Control_List = new List<Control>();
                         foreach (Control ctl in side2.Controls)
@@ -324,9 +323,9 @@ namespace Project_ID_Card_Part1
                         Clear_Control_List.Clear();
 
 
-                        foreach (Crtl_Prop cl in E)
+                        foreach (Element_Snapshot cl in E)
                         {
-                            Crtl_Prop B = cl;
+                            Element_Snapshot B = cl;
                             Undo_Redo_Control_Creater(B);
                         }
 
@@ -360,7 +359,7 @@ namespace Project_ID_Card_Part1
                     if (Ucontrol_In_Left.Count > 0)
                     {
                         LastStack("U");
-                        List<Crtl_Prop> E = Ucontrol_In_Left.Pop();
+                        List<Element_Snapshot> E = Ucontrol_In_Left.Pop();
 
                         Clear_Control_List = new List<Control>();
                         foreach (Control ctl in In_Left_side.Controls)
@@ -381,9 +380,9 @@ namespace Project_ID_Card_Part1
                         Clear_Control_List.Clear();
 
 
-                        foreach (Crtl_Prop cl in E)
+                        foreach (Element_Snapshot cl in E)
                         {
-                            Crtl_Prop B = cl;
+                            Element_Snapshot B = cl;
                             Undo_Redo_Control_Creater(B);
                         }
 
@@ -416,7 +415,7 @@ namespace Project_ID_Card_Part1
                     if (Ucontrol_In_Rite.Count > 0)
                     {
                         LastStack("U");
-                        List<Crtl_Prop> E = Ucontrol_In_Rite.Pop();
+                        List<Element_Snapshot> E = Ucontrol_In_Rite.Pop();
 
                         Clear_Control_List = new List<Control>();
                         foreach (Control ctl in In_Rite_side.Controls)
@@ -437,9 +436,9 @@ namespace Project_ID_Card_Part1
                         Clear_Control_List.Clear();
 
 
-                        foreach (Crtl_Prop cl in E)
+                        foreach (Element_Snapshot cl in E)
                         {
-                            Crtl_Prop B = cl;
+                            Element_Snapshot B = cl;
                             Undo_Redo_Control_Creater(B);
                         }
 
@@ -541,7 +540,7 @@ namespace Project_ID_Card_Part1
                     if (Rcontrol.Count > 0)
                     {
                         LastStack("R");
-                        List<Crtl_Prop> E = Rcontrol.Pop();
+                        List<Element_Snapshot> E = Rcontrol.Pop();
 
                         Clear_Control_List = new List<Control>();
                         foreach (Control ctl in canvas.Controls)
@@ -562,9 +561,9 @@ namespace Project_ID_Card_Part1
                         Clear_Control_List.Clear();
 
 
-                        foreach (Crtl_Prop cl in E)
+                        foreach (Element_Snapshot cl in E)
                         {
-                            Crtl_Prop B = cl;
+                            Element_Snapshot B = cl;
                             Undo_Redo_Control_Creater(B);
                         }
 
@@ -591,7 +590,7 @@ namespace Project_ID_Card_Part1
                     if (Rcontrol_side2.Count > 0)
                     {
                         LastStack("R");
-                        List<Crtl_Prop> E = Rcontrol_side2.Pop();
+                        List<Element_Snapshot> E = Rcontrol_side2.Pop();
 
 
                         Clear_Control_List = new List<Control>();
@@ -613,9 +612,9 @@ namespace Project_ID_Card_Part1
                         Clear_Control_List.Clear();
 
 
-                        foreach (Crtl_Prop cl in E)
+                        foreach (Element_Snapshot cl in E)
                         {
-                            Crtl_Prop B = cl;
+                            Element_Snapshot B = cl;
                             Undo_Redo_Control_Creater(B);
                         }
 
@@ -643,7 +642,7 @@ namespace Project_ID_Card_Part1
                     if (Rcontrol_In_Left.Count > 0)
                     {
                         LastStack("R");
-                        List<Crtl_Prop> E = Rcontrol_In_Left.Pop();
+                        List<Element_Snapshot> E = Rcontrol_In_Left.Pop();
 
                         Clear_Control_List = new List<Control>();
                         foreach (Control ctl in In_Left_side.Controls)
@@ -664,9 +663,9 @@ namespace Project_ID_Card_Part1
                         Clear_Control_List.Clear();
 
 
-                        foreach (Crtl_Prop cl in E)
+                        foreach (Element_Snapshot cl in E)
                         {
-                            Crtl_Prop B = cl;
+                            Element_Snapshot B = cl;
                             Undo_Redo_Control_Creater(B);
                         }
 
@@ -694,7 +693,7 @@ namespace Project_ID_Card_Part1
                     if (Rcontrol_In_Rite.Count > 0)
                     {
                         LastStack("R");
-                        List<Crtl_Prop> E = Rcontrol_In_Rite.Pop();
+                        List<Element_Snapshot> E = Rcontrol_In_Rite.Pop();
 
                         Clear_Control_List = new List<Control>();
                         foreach (Control ctl in In_Rite_side.Controls)
@@ -715,9 +714,9 @@ namespace Project_ID_Card_Part1
                         Clear_Control_List.Clear();
 
 
-                        foreach (Crtl_Prop cl in E)
+                        foreach (Element_Snapshot cl in E)
                         {
-                            Crtl_Prop B = cl;
+                            Element_Snapshot B = cl;
                             Undo_Redo_Control_Creater(B);
                         }
 

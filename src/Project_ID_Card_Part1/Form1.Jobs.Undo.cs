@@ -5,26 +5,26 @@ using System.Windows.Forms;
 
 namespace Project_ID_Card_Part1
 {
-    /// <summary>Form1's undo and redo engine: per-side snapshot stacks and the Control-to-Class1 snapshot writer.</summary>
+    /// <summary>Form1's undo and redo engine: per-side snapshot stacks and the Control-to-Element_Snapshot snapshot writer.</summary>
     public partial class Form1
     {
         // Each entry is the snapshot of one side (side record first, then its elements). The top
         // of an undo stack is the current state; the first-stage stacks hold the state before the
         // first recorded change.
-        public Stack<List<Class1>> Ucontrol = new Stack<List<Class1>>(), Rcontrol = new Stack<List<Class1>>();
-        public Stack<List<Class1>> Ucontrol_side2 = new Stack<List<Class1>>(), Rcontrol_side2 = new Stack<List<Class1>>();
-        public Stack<List<Class1>> Ucontrol_In_Left = new Stack<List<Class1>>(), Rcontrol_In_Left = new Stack<List<Class1>>();
-        public Stack<List<Class1>> Ucontrol_In_Rite = new Stack<List<Class1>>(), Rcontrol_In_Rite = new Stack<List<Class1>>();
-        public Stack<List<Class1>> Ucontrol_First_Stage = new Stack<List<Class1>>(), Ucontrol_side2_First_Stage = new Stack<List<Class1>>();
-        public Stack<List<Class1>> Ucontrol_In_Left_First_Stage = new Stack<List<Class1>>(), Ucontrol_In_Rite_First_Stage = new Stack<List<Class1>>();
+        public Stack<List<Element_Snapshot>> Ucontrol = new Stack<List<Element_Snapshot>>(), Rcontrol = new Stack<List<Element_Snapshot>>();
+        public Stack<List<Element_Snapshot>> Ucontrol_side2 = new Stack<List<Element_Snapshot>>(), Rcontrol_side2 = new Stack<List<Element_Snapshot>>();
+        public Stack<List<Element_Snapshot>> Ucontrol_In_Left = new Stack<List<Element_Snapshot>>(), Rcontrol_In_Left = new Stack<List<Element_Snapshot>>();
+        public Stack<List<Element_Snapshot>> Ucontrol_In_Rite = new Stack<List<Element_Snapshot>>(), Rcontrol_In_Rite = new Stack<List<Element_Snapshot>>();
+        public Stack<List<Element_Snapshot>> Ucontrol_First_Stage = new Stack<List<Element_Snapshot>>(), Ucontrol_side2_First_Stage = new Stack<List<Element_Snapshot>>();
+        public Stack<List<Element_Snapshot>> Ucontrol_In_Left_First_Stage = new Stack<List<Element_Snapshot>>(), Ucontrol_In_Rite_First_Stage = new Stack<List<Element_Snapshot>>();
 
         /// <summary>
         /// Snapshot of one side in the order Save_Card_First_Stage uses: the side record, then every
         /// element except plain labels.
         /// </summary>
-        private List<Class1> Snapshot_Of_Side(Mypanel side, bool first_stage)
+        private List<Element_Snapshot> Snapshot_Of_Side(Mypanel side, bool first_stage)
         {
-            List<Class1> list = new List<Class1>();
+            List<Element_Snapshot> list = new List<Element_Snapshot>();
             Undo_Redo_Saver(side, list, true, first_stage);
             foreach (Control cx in side.Controls)
             {
@@ -111,7 +111,7 @@ namespace Project_ID_Card_Part1
         {
             try
             {
-                Stack<List<Class1>> U, R, F;
+                Stack<List<Element_Snapshot>> U, R, F;
                 if (MyCard_Active_Side == ACTIVE_SIDE.Side_2) { U = Ucontrol_side2; R = Rcontrol_side2; F = Ucontrol_side2_First_Stage; }
                 else if (MyCard_Active_Side == ACTIVE_SIDE.Inner_Left) { U = Ucontrol_In_Left; R = Rcontrol_In_Left; F = Ucontrol_In_Left_First_Stage; }
                 else if (MyCard_Active_Side == ACTIVE_SIDE.Inner_Right) { U = Ucontrol_In_Rite; R = Rcontrol_In_Rite; F = Ucontrol_In_Rite_First_Stage; }
@@ -192,7 +192,7 @@ namespace Project_ID_Card_Part1
         /// Parent_name; for elements see the notes there). Images are cloned so the snapshot keeps
         /// its own copy when the element is disposed. first_stage records are built the same way.
         /// </summary>
-        public void Undo_Redo_Saver(Control ctl, List<Class1> list, bool is_side, bool first_stage)
+        public void Undo_Redo_Saver(Control ctl, List<Element_Snapshot> list, bool is_side, bool first_stage)
         {
             try
             {
@@ -202,7 +202,7 @@ namespace Project_ID_Card_Part1
                 {
                     Mypanel p = (Mypanel)ctl;
                     string side_name = Side_Name_Of(p);
-                    list.Add(new Class1(
+                    list.Add(new Element_Snapshot(
                         sel_card_fold_type: SEL_ORIENT,
                         Side_Images: p.MyCard_Image != null ? (Image)p.MyCard_Image.Clone() : null,
                         current_zoom_index: zoom,
@@ -410,7 +410,7 @@ namespace Project_ID_Card_Part1
                     return;
                 }
 
-                list.Add(new Class1(SEL_ORIENT, required_sides, parent_name, lable_style, lable_effect, Color.Empty, Color.Empty, style_value,
+                list.Add(new Element_Snapshot(SEL_ORIENT, required_sides, parent_name, lable_style, lable_effect, Color.Empty, Color.Empty, style_value,
                     type_name, control_text, ctl.Location.X, ctl.Location.Y, ctl.Width, ctl.Height, backcolor, image, PictureBoxSizeMode.Normal,
                     otc_CuteC1, otc_CuteC2, otc_CuteC1_Trnsp, otc_CuteC2_Trnsp, otc_ForeC1, otc_ForeC2, otc_Opacity, otc_font, otc_rotation_value,
                     tc_bordersize, tc_bordercolor, tc_borderstyle, tc_fillc1, tc_fillc2, tc_opacity, tc_style, tc_cornerradius,

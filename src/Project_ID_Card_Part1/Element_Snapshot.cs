@@ -21,7 +21,7 @@ namespace Project_ID_Card_Part1
     /// type would make saving the whole object graph throw at run time.
     /// </summary>
     [Serializable()]
-    public class Class1
+    public class Element_Snapshot
     {
         private string parent_name;
 
@@ -803,7 +803,7 @@ namespace Project_ID_Card_Part1
         #region
 
         //Constructor <1>
-        public Class1(Card_Orientation sel_card_fold_type, int required_sides, string parent_name, string lable_style, string lable_effect, System.Drawing.Color C1, System.Drawing.Color C2, string style_value,
+        public Element_Snapshot(Card_Orientation sel_card_fold_type, int required_sides, string parent_name, string lable_style, string lable_effect, System.Drawing.Color C1, System.Drawing.Color C2, string style_value,
              string m_control_name, string m_control_text, int loc_x, int loc_y, int widh, int height, System.Drawing.Color backcolor, System.Drawing.Image Image, System.Windows.Forms.PictureBoxSizeMode pbsm,
              Color otc_CuteC1, Color otc_CuteC2, float otc_CuteC1_Trnsp, float otc_CuteC2_Trnsp, Color otc_ForeC1, Color otc_ForeC2, bool otc_Opacity, Font otc_font, double otc_rotation_value,
              int tc_bordersize, Color tc_bordercolor, DashStyle tc_borderstyle, Color tc_fillc1, Color tc_fillc2, float tc_opacity, string tc_style, float tc_cornerradius,
@@ -972,7 +972,7 @@ namespace Project_ID_Card_Part1
         #region
 
 
-        public Class1(
+        public Element_Snapshot(
             Card_Orientation sel_card_fold_type,
           System.Drawing.Image Side_Images, int current_zoom_index,
             int required_sides,
