@@ -14,12 +14,12 @@ namespace IDAutomation.Windows.Forms.QRCodeBarcode
     /// <summary>QR code control: holds the symbol settings and renders them as an image (BMPPicture / IndependentEMF).</summary>
     public class QRCodeBarcode : Control
     {
-        /// <summary>Both spellings occur in the program (Alphanumeric in BarCode_PicBox, AlphaNumeric in Form1.19).</summary>
+        /// <summary>Both spellings occur in the program (Alphanumeric in BarCode_PicBox, AlphaNumeric in Form1.BarcodeChecksum).</summary>
         public enum EncodingModes { Byte, AlphaNumeric, Numeric, Alphanumeric = AlphaNumeric }
         public enum ErrorCorrectionLevels { L, M, Q, H }
         public enum Versions { Auto, V01, V02, V03, V04, V05, V06, V07, V08, V09, V10, V11, V12, V13, V14, V15, V16, V17, V18, V19, V20,
             V21, V22, V23, V24, V25, V26, V27, V28, V29, V30, V31, V32, V33, V34, V35, V36, V37, V38, V39, V40 }
-        /// <summary>Both spellings occur in the program (Rotate0… in BarCode_PicBox, R0… in Form1.19).</summary>
+        /// <summary>Both spellings occur in the program (Rotate0… in BarCode_PicBox, R0… in Form1.BarcodeChecksum).</summary>
         public enum RotationAngles { R0, R90, R180, R270, Rotate0 = R0, Rotate90 = R90, Rotate180 = R180, Rotate270 = R270 }
         public enum Resolutions { Screen, Custom }
 

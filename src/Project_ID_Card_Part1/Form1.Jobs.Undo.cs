@@ -186,7 +186,7 @@ namespace Project_ID_Card_Part1
 
         /// <summary>
         /// Adds the snapshot record of a side (is_side) or of one element to list. It is the exact
-        /// inverse of Undo_Redo_Control_Creater (Form1.4): every field is written where that method
+        /// inverse of Undo_Redo_Control_Creater (Form1.UndoControlRebuild): every field is written where that method
         /// reads it, including the re-used fields (for a side the watermark goes into
         /// OTC_Dataset/OTC_Datasetname/TC_fillC1/OTC_CuteC1_Trnsp/TC_style and the image layout into
         /// Parent_name; for elements see the notes there). Images are cloned so the snapshot keeps
