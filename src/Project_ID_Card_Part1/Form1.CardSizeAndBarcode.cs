@@ -524,23 +524,23 @@ namespace Project_ID_Card_Part1
 					// selected unit. Index 0 is mm (factor 1), index 1 is cm (factor 1/10) and
 					// index 2 is inches (factor 1/25.4). For example, 54 mm becomes 5.4 cm or
 					// about 2.126 in.
-					decimal a_selected_index = 1;
-					decimal aCard_width_foo = (decimal)selected_card_size.Width;
-					decimal aCard_height_foo = (decimal)selected_card_size.Height;
+					decimal unit_factor = 1;
+					decimal card_width_mm = (decimal)selected_card_size.Width;
+					decimal card_height_mm = (decimal)selected_card_size.Height;
 					if (pv_cb_sizein.SelectedIndex == 0)
 					{
-						a_selected_index = (decimal)1.0;
+						unit_factor = (decimal)1.0;
 					}
 					else if (pv_cb_sizein.SelectedIndex == 1)
 					{
-						a_selected_index = ((decimal)1 / 10);
+						unit_factor = ((decimal)1 / 10);
 					}
 					else if (pv_cb_sizein.SelectedIndex == 2)
 					{
-						a_selected_index = ((decimal)1 / 25.4M);
+						unit_factor = ((decimal)1 / 25.4M);
 					}
-					card_nm_width.Value = Check_min_max_card_width((aCard_width_foo) * (a_selected_index));
-					card_nm_height.Value = Check_min_max_card_heigt((aCard_height_foo) * (a_selected_index));
+					card_nm_width.Value = Check_min_max_card_width((card_width_mm) * (unit_factor));
+					card_nm_height.Value = Check_min_max_card_heigt((card_height_mm) * (unit_factor));
 				}
 			}
 			catch (System.Exception ex)

@@ -169,15 +169,13 @@ namespace Project_ID_Card_Part1
                 using (Stream readStream = new FileStream(File_name, FileMode.Open, FileAccess.Read, FileShare.Read))
                 {
                     BinaryFormatter formatter = new BinaryFormatter();
-                    List<Save> readed_data_20_feb_2015 =
+                    List<Save> saved_items =
                         (List<Save>)formatter.Deserialize(readStream);
 
                     _Myfile_name = File_name;
 
-                    int jk = 0;
-                    foreach (Save single_save in readed_data_20_feb_2015)
+                    foreach (Save single_save in saved_items)
                     {
-                        jk++;
                         try
                         {
                             if (single_save.Type == "side1")
@@ -862,11 +860,11 @@ namespace Project_ID_Card_Part1
 
 
                                 string a = single_save.OTC_Datasetname;
-                                string[] ghj = a.Split('\\');
-                                string bb = ghj[ghj.Length - 1];
+                                string[] path_parts = a.Split('\\');
+                                string image_file_name = path_parts[path_parts.Length - 1];
 
                               
-                                    if (bb.Length > 0)
+                                    if (image_file_name.Length > 0)
                                     {
 
                                         string ext1 = Path.GetExtension(a);
@@ -874,13 +872,13 @@ namespace Project_ID_Card_Part1
                                         {
                                             // The folder is created when missing, so listing it cannot fail and drop the picture.
                                             Form1.mainobj.Create_Missing_Data_Folders();
-                                            string[] cc = System.IO.Directory.GetFiles(Application.StartupPath + "\\images", "*.dld", SearchOption.AllDirectories);
+                                            string[] dld_files = System.IO.Directory.GetFiles(Application.StartupPath + "\\images", "*.dld", SearchOption.AllDirectories);
 
-                                            foreach (string f in cc)
+                                            foreach (string f in dld_files)
                                             {
-                                                string[] df = f.Split('\\');
-                                                string dd = df[df.Length - 1];
-                                                if (dd == bb)
+                                                string[] found_parts = f.Split('\\');
+                                                string found_name = found_parts[found_parts.Length - 1];
+                                                if (found_name == image_file_name)
                                                 {
                                                     a = f;
                                                     break;
