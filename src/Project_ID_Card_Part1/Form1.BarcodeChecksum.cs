@@ -613,8 +613,8 @@ namespace Project_ID_Card_Part1
                     }
                     // Integer division followed by subtraction gives sumCntValues % 103.
                     // checkSumModulus here holds the quotient, not the remainder.
-                    checkSumModulus = sumCntValues / 103;
-                    int checkSumMultiple = checkSumModulus * 103;
+                    checkSumModulus = sumCntValues / _CODE128_STARTAV;
+                    int checkSumMultiple = checkSumModulus * _CODE128_STARTAV;
                     int checkSumValue = sumCntValues - checkSumMultiple;
 
                     // The result is padded to two digits so it matches a set C pair, for example 7
