@@ -906,8 +906,7 @@ new float[] {   0,    0,    0, 0, 1}
                 return Properties.Resources.add;
             }
             // The chain works on a clone so that the steps which dispose their input never touch
-            // the caller's image. The exception is the no-resize branch below, which uses the
-            // original.
+            // the caller's image. Without resizing, the clone itself goes down the chain.
             Bitmap IMAGE = (Bitmap)Image.Clone();
             try
             {
@@ -915,10 +914,6 @@ new float[] {   0,    0,    0, 0, 1}
                 if (change_img_size)
                 {
                     IMAGE = SET_IMAGE_DIMENSION(IMAGE, dispose_passed_image);
-                }
-                else
-                {
-                    IMAGE = (Bitmap)Image;
                 }
                 try
                 {
