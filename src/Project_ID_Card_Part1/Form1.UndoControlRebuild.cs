@@ -70,12 +70,11 @@ namespace Project_ID_Card_Part1
 					Final_IDcard_Height = m_control.Final_Height;
 
 					// A stored batch table only switches the Excel entry back on in the data
-					// source combo. The table is then cleared on the snapshot, so a second replay
-					// of the same record removes the entry instead.
+					// source combo. The snapshot keeps its table, because undo and redo may
+					// replay the same record again.
 					if (m_control.MY_BatchProcessing_Table != null)
 					{
 						mainobj.Add_Excel_In_Data_Source_Combo();
-						m_control.MY_BatchProcessing_Table = null;
 					}
 					else
 					{

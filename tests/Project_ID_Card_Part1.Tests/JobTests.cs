@@ -81,6 +81,14 @@ namespace Project_ID_Card_Part1.Tests
                 Assert.Equal("Text here", W.On_Side<OrientedTextLabel>().Single().Text);
                 Press(F, "toolStrip_REDO");
                 Assert.Equal("Typed", W.On_Side<OrientedTextLabel>().Single().Text);
+                // Steps taken with an Excel table loaded keep its source entry through undo, redo and undo again.
+                ExcelBatching.MyExcel_Table = new System.Data.DataTable();
+                F.Add_Excel_In_Data_Source_Combo();
+                Press(F, "DTool_tsbtn_text");
+                Press(F, "DTool_tsbtn_text");
+                foreach (string step in new[] { "toolStrip_UNDO", "toolStrip_REDO", "toolStrip_UNDO" }) Press(F, step);
+                Assert.Contains(Data_SourceMode.Excel, F.Text_cb_datasource.Items.Cast<object>());
+                ExcelBatching.MyExcel_Table = null;
             });
         }
 
