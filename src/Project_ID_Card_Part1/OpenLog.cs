@@ -5,6 +5,7 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Drawing.Text;
 
@@ -169,6 +170,7 @@ namespace Project_ID_Card_Part1
                 using (Stream readStream = new FileStream(File_name, FileMode.Open, FileAccess.Read, FileShare.Read))
                 {
                     BinaryFormatter formatter = new BinaryFormatter();
+                    formatter.Binder = new Design_Types();
                     List<Save> saved_items =
                         (List<Save>)formatter.Deserialize(readStream);
 
@@ -1343,6 +1345,22 @@ namespace Project_ID_Card_Part1
             }
         }
 
+        /// <summary>
+        /// Lets a design file make only what a saved design holds: its records and their enums,
+        /// signature strokes, colours, fonts, pictures and tables. Any other type in the file is refused.
+        /// </summary>
+        sealed class Design_Types : SerializationBinder
+        {
+            static readonly Type[] design_types = { typeof(List<Save>), typeof(Save), typeof(Save.Wedding_Details_Struct),
+                typeof(List<string>), typeof(Shapes), typeof(List<List<Point>>), typeof(List<Point>), typeof(Point), typeof(Size),
+                typeof(Color), typeof(Font), typeof(Bitmap), typeof(DataTable), typeof(Version) };
 
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type type = Type.GetType(typeName + ", " + assemblyName);
+                if (type != null && (type.IsEnum || Array.IndexOf(design_types, type) >= 0)) return type;
+                throw new SerializationException(typeName);
+            }
+        }
     }
 }

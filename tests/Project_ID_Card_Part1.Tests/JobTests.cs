@@ -149,14 +149,25 @@ namespace Project_ID_Card_Part1.Tests
             W.NewCard();
             string bad = Path.Combine(W.Temp, "not-a-design.wdr");
             File.WriteAllText(bad, "plain text, not a saved design");
+            string foreign = Path.Combine(W.Temp, "foreign.wdr");
+            using (var fs = File.Create(foreign)) new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(fs, new Foreign_Record());
             Ui.Run(() =>
             {
                 Mypanel card = F.canvas;
                 Assert.False(F.File_Extractor_FORM(bad, true, false));
                 Assert.False(F.File_Extractor_FORM(Path.Combine(W.Temp, "missing.wdr"), true, false));
+                Assert.False(F.File_Extractor_FORM(foreign, true, false));
+                Assert.False(Foreign_Record.Made, "a type that no design holds was made from the file");
                 Assert.Same(card, F.canvas);
                 Assert.Equal("Test card", F.MyCard_Name);
             });
+        }
+
+        [Serializable]
+        class Foreign_Record
+        {
+            public static bool Made;
+            [System.Runtime.Serialization.OnDeserialized] void On_Made(System.Runtime.Serialization.StreamingContext c) { Made = true; }
         }
 
         /// <summary>A red picture on the front, exported through the Export dialog as PNG.</summary>
